@@ -1,0 +1,219 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinToolbars;
+
+namespace Hand.Fendevio.Hojin38
+{
+    public partial class FormMain
+    {
+        public FormMain()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// プログラム名（アセンブリのタイトル）
+        /// </summary>
+        private static string ProgramTitle
+        {
+            get { return typeof(FormMain).Assembly.GetCustomAttribute<AssemblyTitleAttribute>().Title; }
+        }
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            this.Text = ProgramTitle;
+        }
+
+        private void FormMain_Shown(object sender, EventArgs e)
+        {
+            //最近開いたデータから選べるようにする
+            this.UCDataListRecentOpen.Focus();
+        }
+
+        private void FormMain_MdiChildActivate(object sender, EventArgs e)
+        {
+            //アクティブな帳票名をタイトルに表示
+            this.Text = this.ActiveMdiChild == null ? ProgramTitle : ProgramTitle + " - " + this.ActiveMdiChild.Text;
+        }
+
+        private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            this._dataManager.Dispose();
+        }
+
+        //帳票メニューの設定ボタン
+        private void ultraButtonMenuSet_Click(object sender, EventArgs e)
+        {
+            this.ultraToolbarsManager1_ToolClick(this, new ToolClickEventArgs(this.Toolbars.Tools["帳票メニューの設定"], null));
+        }
+
+        private Hand.Fendevio.SchemaCheck.UCSchemaError ucSchemaError;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting1;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting2;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting3;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting4;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting5;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting6;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting7;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting8;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting9;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting10;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting11;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting12;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting13;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting14;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting15;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting16;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting17;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting18;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting19;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting20;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting21;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting22;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting23;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting24;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting25;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting26;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting27;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting28;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting29;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting30;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting31;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting32;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting33;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting34;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting35;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting36;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting37;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting38;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting39;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting40;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting41;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting42;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting43;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting44;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting45;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting46;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting47;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting48;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting49;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting50;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting51;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting52;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting53;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting54;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting55;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting56;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting57;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting58;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting59;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting60;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting61;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting62;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting63;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting64;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting65;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting66;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting67;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting68;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting69;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting70;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting71;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting72;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting73;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting74;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting75;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting76;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting77;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting78;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting79;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting80;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting81;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting82;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting83;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting84;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting85;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting86;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting87;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting88;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting89;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting90;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting91;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting92;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting93;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting94;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting95;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting96;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting97;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting98;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting99;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting100;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting101;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting102;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting103;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting104;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting105;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting106;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting107;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting108;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting109;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting110;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting111;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting112;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting113;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting114;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting115;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting116;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting117;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting118;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting119;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting120;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting121;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting122;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting123;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting124;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting125;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting126;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting127;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting128;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting129;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton1;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton2;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton3;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton4;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton5;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton6;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton7;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton8;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton9;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton10;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton11;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton12;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton13;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton14;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton15;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton16;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton17;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton18;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton19;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton20;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton21;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton22;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton23;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton24;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton25;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton26;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton27;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton28;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton29;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton30;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton31;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton32;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton33;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton34;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton35;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton36;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButton37;
+    }
+}
