@@ -1,6 +1,11 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using Hand.Fendevio.Athena.DenshiMaster2;
+using Hand.Fendevio.Lambda;
 using Infragistics.Win.UltraWinToolbars;
 
 namespace Hand.Fendevio.Hojin38
@@ -46,6 +51,43 @@ namespace Hand.Fendevio.Hojin38
         private void ultraButtonMenuSet_Click(object sender, EventArgs e)
         {
             this.ultraToolbarsManager1_ToolClick(this, new ToolClickEventArgs(this.Toolbars.Tools["帳票メニューの設定"], null));
+        }
+
+        /// <summary>
+        /// 基本情報を開く
+        /// </summary>
+        private void ShowKihonJohoTable()
+        {
+            DataRow menu = this._dataManager.T.Tables["MainMenu"].Select("ID = 'K01000'")[0];
+            MakeMdiChild("K01000", (string)menu["KUBUN"], (string)menu["MEI"]);
+        }
+
+        /// <summary>
+        /// 日付チェック：アクティブな帳票の日付（元号・年・月・日）を確かめる。
+        /// 平成の日付は平成31年4月30日まで。
+        /// </summary>
+        /// <param name="isMessage_">誤りのときメッセージを表示する</param>
+        /// <returns>誤りがなければ true</returns>
+        private bool DateValidating(bool isMessage_)
+        {
+            Form child = this.ActiveMdiChild;
+            if (child == null) return true;
+            string formId = child.Name.Split('_')[0];
+            XElement form = MasterFileLibrary.Master.Elements("Form").FirstOrDefault(f => (string)f.Attribute("ID") == formId);
+            if (form == null) return true;
+            foreach (XElement date in form.Elements("Date"))
+            {
+                if (this._dataManager[(string)date.Attribute("Gengo")].S != "4") continue;
+                int year = this._dataManager[(string)date.Attribute("Year")].I;
+                int month = this._dataManager[(string)date.Attribute("Month")].I;
+                int day = this._dataManager[(string)date.Attribute("Day")].I;
+                if (year * 10000 + month * 100 + day > 310430)
+                {
+                    if (isMessage_) this.messageManagerKobetu.MessageShow("HOJIN104", child.Text);
+                    return false;
+                }
+            }
+            return true;
         }
 
         private Hand.Fendevio.SchemaCheck.UCSchemaError ucSchemaError;

@@ -182,7 +182,9 @@ namespace Hand.Fendevio.Lambda
             // 
             // _dataManager
             // 
+            this._dataManager.LoadDBType = Hand.Fendevio.Lambda.DBType.SQLite;
             this._dataManager.MessageMan = this.messageManagerLambda;
+            this._dataManager.SaveDBType = Hand.Fendevio.Lambda.DBType.SQLiteCompress;
             // 
             // mainMenuDataSet
             // 

@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinToolbars;
 
@@ -9,9 +13,17 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public partial class FormMainBase : Form
     {
+        /// <summary>帳票メニューのグループ（KUBUN）ごとに作ったツールのキー</summary>
+        private readonly Dictionary<string, List<string>> _menuTools = new Dictionary<string, List<string>>();
+
         public FormMainBase()
         {
             InitializeComponent();
+            string menuFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MainMenu.xml");
+            if (File.Exists(menuFile))
+            {
+                this.mainMenuDataSet.ReadXml(menuFile);
+            }
         }
 
         /// <summary>
@@ -27,20 +39,179 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         protected void ultraToolbarsManager1_ToolClick(object sender, ToolClickEventArgs e)
         {
+            FormMDIBase child = this.ActiveMdiChild as FormMDIBase;
             switch (e.Tool.Key)
             {
                 case "新規作成":
+                    foreach (Form form in this.MdiChildren)
+                    {
+                        form.Close();
+                    }
+                    _dataManager.New(this.mainMenuDataSet.Tables["MainMenu"]);
+                    LoadMenuEx(true, true, true, true, true);
+                    break;
                 case "上書き":
+                    child?.CommitEditor();
+                    _dataManager.Save();
+                    break;
                 case "閉じる":
+                    this.ActiveMdiChild?.Close();
+                    break;
                 case "再計算":
+                    child?.CommitEditor();
+                    foreach (string formId in _dataManager.T.Tables["MainMenu"].Select("LEVEL >= 1").Select(r => (string)r["ID"]).Distinct())
+                    {
+                        _dataManager.ForcedInvokeCalculate(formId);
+                    }
+                    RedrawMDIChildren();
+                    break;
                 case "ウィンドウリスト":
+                    ShowWindowList();
+                    break;
                 case "コピー":
+                    (this.ActiveMdiChild?.ActiveControl as TextBoxBase)?.Copy();
+                    break;
                 case "切り取り":
+                    (this.ActiveMdiChild?.ActiveControl as TextBoxBase)?.Cut();
+                    break;
                 case "貼り付け":
+                    (this.ActiveMdiChild?.ActiveControl as TextBoxBase)?.Paste();
+                    break;
                 case "行の貼付け":
                 case "行の削除":
-                    throw new NotImplementedException("#3");
+                    throw new NotImplementedException("#4");
+                default:
+                    // 帳票メニューのツール（ID_KUBUN）は帳票を開く
+                    DataTable menu = _dataManager.T.Tables["MainMenu"];
+                    DataRow row = menu?.Rows.Cast<DataRow>().FirstOrDefault(r => (int)r["LEVEL"] >= 1 && r["ID"] + "_" + r["KUBUN"] == e.Tool.Key);
+                    if (row != null)
+                    {
+                        MakeMdiChild((string)row["ID"], (string)row["KUBUN"], (string)row["MEI"]);
+                    }
+                    break;
             }
+        }
+
+        /// <summary>
+        /// 帳票メニューからツールを作り直す（引数が true のグループだけ）
+        /// </summary>
+        protected void LoadMenuEx(bool hojin_, bool hiren_, bool tihou_, bool nofu_, bool itiran_)
+        {
+            string[] groups = { "HOJIN", "HIREN", "TIHOU", "NOFU", "ITIRAN" };
+            bool[] reload = { hojin_, hiren_, tihou_, nofu_, itiran_ };
+            for (int i = 0; i < groups.Length; i++)
+            {
+                if (!reload[i]) continue;
+                List<string> keys;
+                if (_menuTools.TryGetValue(groups[i], out keys))
+                {
+                    keys.ForEach(this.Toolbars.Tools.Remove);
+                }
+                keys = _menuTools[groups[i]] = new List<string>();
+                DataRow[] rows = _dataManager.T.Tables["MainMenu"].Select("KUBUN = '" + groups[i] + "' AND VISIBLE = true", "LEVEL, SORT");
+                foreach (DataRow row in rows)
+                {
+                    string parent = row["PARENT_ID"] + "_" + row["PARENT_KUBUN"];
+                    if ((int)row["LEVEL"] > 0 && !keys.Contains(parent)) continue;
+                    ButtonTool tool = new ButtonTool(row["ID"] + "_" + row["KUBUN"]);
+                    tool.SharedProps.Caption = (string)row["MEI"];
+                    tool.SharedProps.Category = (int)row["LEVEL"] > 0 ? parent : null;
+                    this.Toolbars.Tools.AddRange(new ToolBase[] { tool });
+                    keys.Add(tool.Key);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 帳票の子画面（Table_帳票ＩＤ）を開く。開いていればアクティブにする。
+        /// </summary>
+        protected void MakeMdiChild(string id_, string kubun_, string text_)
+        {
+            FormMDIBase child = SearchChildForm(id_ + "_" + kubun_);
+            if (child == null)
+            {
+                Type type = GetType().Assembly.GetType(GetType().Namespace + ".Table_" + id_, true);
+                child = (FormMDIBase)Activator.CreateInstance(type, _dataManager);
+                child.Name = id_ + "_" + kubun_;
+                child.Text = text_;
+                child.MdiParent = this;
+                child.Show();
+            }
+            child.Activate();
+        }
+
+        /// <summary>
+        /// 名前（ID_KUBUN）の子画面（ないときは null）
+        /// </summary>
+        public FormMDIBase SearchChildForm(string name_)
+        {
+            return this.MdiChildren.FirstOrDefault(f => f.Name == name_) as FormMDIBase;
+        }
+
+        /// <summary>
+        /// 名前（ID_KUBUN）の子画面を閉じる
+        /// </summary>
+        protected void ChildFormClose(string name_)
+        {
+            SearchChildForm(name_)?.Close();
+        }
+
+        /// <summary>
+        /// すべての子画面を描き直す
+        /// </summary>
+        protected void RedrawMDIChildren()
+        {
+            foreach (FormMDIBase child in this.MdiChildren.OfType<FormMDIBase>())
+            {
+                child.ReDraw();
+            }
+        }
+
+        /// <summary>
+        /// アクティブな子画面を描き直す
+        /// </summary>
+        protected void ActiveChildRedraw()
+        {
+            (this.ActiveMdiChild as FormMDIBase)?.ReDraw();
+        }
+
+        /// <summary>
+        /// ツールを使用可・不可にする
+        /// </summary>
+        protected void MenuEnableSetSub(string toolKey_, bool enable_)
+        {
+            this.Toolbars.Tools[toolKey_].SharedProps.Enabled = enable_;
+        }
+
+        /// <summary>
+        /// 開いている子画面の一覧から選んだ画面をアクティブにする
+        /// </summary>
+        private void ShowWindowList()
+        {
+            using (Form form = new Form())
+            using (ListBox list = new ListBox())
+            {
+                form.Text = "ウィンドウリスト";
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.ShowInTaskbar = false;
+                list.Dock = DockStyle.Fill;
+                list.DisplayMember = "Text";
+                list.Items.AddRange(this.MdiChildren);
+                list.DoubleClick += (s, e) => form.DialogResult = DialogResult.OK;
+                list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) form.DialogResult = DialogResult.OK; };
+                form.Controls.Add(list);
+                if (form.ShowDialog(this) == DialogResult.OK && list.SelectedItem != null)
+                {
+                    ((Form)list.SelectedItem).Activate();
+                }
+            }
+        }
+
+        protected override void OnMdiChildActivate(EventArgs e)
+        {
+            // 子画面がないときだけ最近開いたデータを表示する
+            this.UCDataListRecentOpen.Visible = this.ActiveMdiChild == null;
+            base.OnMdiChildActivate(e);
         }
     }
 }

@@ -1,5 +1,6 @@
 // Infragistics WinForms の代替（スタブ）：タブ付き MDI。
-// MdiParent に指定したフォームを MDI コンテナにする。タブの外観設定は保持するだけ。
+// MdiParent に指定したフォームを MDI コンテナにし、アクティブな子画面を最大化して表示する。
+// タブの外観設定は保持するだけ。
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -20,7 +21,15 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public Form MdiParent
         {
             get { return _mdiParent; }
-            set { _mdiParent = value; _mdiParent.IsMdiContainer = true; }
+            set
+            {
+                _mdiParent = value;
+                _mdiParent.IsMdiContainer = true;
+                _mdiParent.MdiChildActivate += (s, e) =>
+                {
+                    if (_mdiParent.ActiveMdiChild != null) _mdiParent.ActiveMdiChild.WindowState = FormWindowState.Maximized;
+                };
+            }
         }
 
         public void BeginInit() { }

@@ -117,6 +117,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public ToolBase this[string key_] => _tools[key_];
 
+        public void Remove(string key_)
+        {
+            ToolStripMenuItem item = _tools[key_].Item;
+            item.Owner?.Items.Remove(item);
+            _tools.Remove(key_);
+        }
+
         public void AddRange(ToolBase[] tools_)
         {
             foreach (ToolBase tool in tools_)

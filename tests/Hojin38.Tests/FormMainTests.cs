@@ -1,10 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hojin38;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
 using Xunit;
 
 namespace Hojin38.Tests
@@ -19,13 +21,25 @@ namespace Hojin38.Tests
         }
 
         [Fact]
-        public void 新規作成のクリックが基本クラスのツール処理に届く()
+        public void 新規作成した申告の基本情報に入力し上書きすると保存したファイルから読み戻せる()
         {
+            ConfigManager.GetInstance().Setting.DataFolder = DataManagerTests.TempFolder();
             using (FormMain form = new FormMain())
             {
                 form.Show();
-                NotImplementedException ex = Assert.Throws<NotImplementedException>(() => Tool(form, "新規作成").PerformClick());
-                Assert.Equal("#3", ex.Message);
+                Tool(form, "新規作成").PerformClick();
+                Tool(form, "K01000_HOJIN").PerformClick();
+                Form child = form.ActiveMdiChild;
+                Assert.Equal("K01000_HOJIN", child.Name);
+                laTextBox editor = Descendants(child).OfType<laTextBox>().Single();
+                Assert.Equal("5", editor.Text);
+                editor.Text = "4";
+                Tool(form, "上書き").PerformClick();
+
+                string file = Directory.GetFiles(ConfigManager.GetInstance().Setting.DataFolder).Single();
+                DataManager loaded = new DataManager();
+                loaded.Load(file);
+                Assert.Equal("4", loaded["K01000_T_1_1_62"].S);
             }
         }
 
@@ -57,7 +71,7 @@ namespace Hojin38.Tests
             }
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control_)
+        internal static System.Collections.Generic.IEnumerable<Control> Descendants(Control control_)
         {
             foreach (Control child in control_.Controls)
             {
