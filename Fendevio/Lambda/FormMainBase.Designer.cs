@@ -66,6 +66,10 @@ namespace Hand.Fendevio.Lambda
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool35 = new Infragistics.Win.UltraWinToolbars.ButtonTool("ウィンドウリスト");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool36 = new Infragistics.Win.UltraWinToolbars.ButtonTool("目次");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool37 = new Infragistics.Win.UltraWinToolbars.ButtonTool("バージョン情報");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool38 = new Infragistics.Win.UltraWinToolbars.ButtonTool("行の挿入");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool39 = new Infragistics.Win.UltraWinToolbars.ButtonTool("行のコピー");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool40 = new Infragistics.Win.UltraWinToolbars.ButtonTool("行を上へ移動");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool41 = new Infragistics.Win.UltraWinToolbars.ButtonTool("行を下へ移動");
             this.ultraToolbarsManager1 = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
             this._dataManager = new Hand.Fendevio.Lambda.DataManager();
             this.messageManagerLambda = new Hand.Fendevio.FendevioCommon2.MessageManager(this.components);
@@ -140,6 +144,10 @@ namespace Hand.Fendevio.Lambda
             buttonTool35.SharedProps.Category = "ウィンドウ";
             buttonTool36.SharedProps.Category = "ヘルプ";
             buttonTool37.SharedProps.Category = "ヘルプ";
+            buttonTool38.SharedProps.Category = "編集";
+            buttonTool39.SharedProps.Category = "編集";
+            buttonTool40.SharedProps.Category = "編集";
+            buttonTool41.SharedProps.Category = "編集";
             this.ultraToolbarsManager1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             buttonTool1,
             buttonTool2,
@@ -177,7 +185,11 @@ namespace Hand.Fendevio.Lambda
             buttonTool34,
             buttonTool35,
             buttonTool36,
-            buttonTool37});
+            buttonTool37,
+            buttonTool38,
+            buttonTool39,
+            buttonTool40,
+            buttonTool41});
             this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
             // 
             // _dataManager

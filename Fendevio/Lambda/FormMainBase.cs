@@ -77,9 +77,14 @@ namespace Hand.Fendevio.Lambda
                 case "貼り付け":
                     (this.ActiveMdiChild?.ActiveControl as TextBoxBase)?.Paste();
                     break;
-                case "行の貼付け":
+                case "行の挿入":
                 case "行の削除":
-                    throw new NotImplementedException("#4");
+                case "行のコピー":
+                case "行の貼付け":
+                case "行を上へ移動":
+                case "行を下へ移動":
+                    child?.ExecuteRowCommand(e.Tool.Key);
+                    break;
                 default:
                     // 帳票メニューのツール（ID_KUBUN）は帳票を開く
                     DataTable menu = _dataManager.T.Tables["MainMenu"];
@@ -181,6 +186,37 @@ namespace Hand.Fendevio.Lambda
         protected void MenuEnableSetSub(string toolKey_, bool enable_)
         {
             this.Toolbars.Tools[toolKey_].SharedProps.Enabled = enable_;
+        }
+
+        /// <summary>
+        /// セルの編集ツールを使用可・不可にする
+        /// </summary>
+        internal void ApplyCellEditState(CellEditState state_)
+        {
+            MenuEnableSetSub("コピー", state_.IsCopy);
+            MenuEnableSetSub("切り取り", state_.IsCut);
+            MenuEnableSetSub("貼り付け", state_.IsPaste);
+        }
+
+        /// <summary>
+        /// 行の編集ツールを使用可・不可にする
+        /// </summary>
+        internal void ApplyRowEditState(RowEditState state_)
+        {
+            MenuEnableSetSub("行の挿入", state_.IsLength && state_.IsInsert);
+            MenuEnableSetSub("行の削除", state_.IsLength && state_.IsDelete);
+            MenuEnableSetSub("行のコピー", state_.IsLength && state_.IsCopy);
+            MenuEnableSetSub("行の貼付け", state_.IsLength && state_.IsPaste);
+            MenuEnableSetSub("行を上へ移動", state_.IsLength && state_.IsTop);
+            MenuEnableSetSub("行を下へ移動", state_.IsLength && state_.IsBottom);
+        }
+
+        /// <summary>
+        /// 上書き（保存）を使用可・不可にする
+        /// </summary>
+        internal void ApplyOverWriteState(bool enable_)
+        {
+            MenuEnableSetSub("上書き", enable_);
         }
 
         /// <summary>
