@@ -2,7 +2,7 @@ namespace Hand.Fendevio.Hojin38
 {
     using Hand.Fendevio.Lambda;
     using Hand.Fendevio.Lambda.Print;
-    using Hand.Fendevio.Lambda.Print.DrawClass;
+    using static Hand.Fendevio.Lambda.Print.DrawClass;
     using System;
     using System.Data;
 

@@ -223,8 +223,10 @@ namespace Hand.Fendevio.Hojin38
                     dialog.Document = document;
                     dialog.DataManager = this.DataManager;
                     dialog.MessageMan = this.MessageMan;
-                    // Only Option2 is wired to the dialog. Its handler is the Option2_Click event
-                    // of this instance, and it may be null when nobody subscribed.
+                    // Option1 and Option2 are wired to the dialog. Their handlers are the Option1_Click
+                    // and Option2_Click events of this instance, and may be null when nobody subscribed.
+                    dialog.Option1 = this.processSelectButtonEnabled;
+                    dialog.Option1_Click += this.Option1_Click;
                     dialog.Option2 = this.printSettingButtonEnabled;
                     dialog.Option2_Click += this.Option2_Click;
                     dialog.ShowDialog();
@@ -249,6 +251,7 @@ namespace Hand.Fendevio.Hojin38
                 // Load is called with isPreview_ true here as well, so the preview-dependent
                 // layout choices in the static Load apply to this printout.
                 Hand.Fendevio.Lambda.Print.PrintClass printClass = this.Load(id_, true);
+                printClass.SetSelectedItems(new bool[0]);
                 document.DrawClassList.AddRange(printClass.DrawClasses);
                 using (System.Windows.Forms.PrintDialog dialog = new System.Windows.Forms.PrintDialog(){ Document = document })
                 {

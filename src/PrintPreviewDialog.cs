@@ -90,6 +90,8 @@ namespace Hand.Fendevio.Hojin38
       ButtonPrintOut.Click += ButtonPrintOut_Click;
 
       // ボタンの初期化
+      ButtonPrintOption1.Text = "処理選択(&S)";
+      ButtonPrintOption1.Click += ButtonPrintOption1_Click;
       ButtonPrintOption2.Text = "印字設定(&Q)";
       ButtonPrintOption2.Click += ButtonPrintOption2_Click;
     }

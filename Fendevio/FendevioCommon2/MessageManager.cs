@@ -138,6 +138,30 @@ namespace Hand.Fendevio.FendevioCommon2
 
     public enum MessageIconType { None, Information, Question, Warning, Error }
 
+    /// <summary>
+    /// 例外の内容をメッセージの詳細にする
+    /// </summary>
+    public class LambdaException : System.Exception
+    {
+        public LambdaException(string message_, System.Exception inner_) : base(message_, inner_)
+        {
+        }
+
+        /// <summary>
+        /// 例外（内側の例外を含む）の種類・メッセージ・場所
+        /// </summary>
+        public string GetExceptionDetailString()
+        {
+            System.Text.StringBuilder detail = new System.Text.StringBuilder();
+            for (System.Exception e = InnerException; e != null; e = e.InnerException)
+            {
+                detail.AppendLine(e.GetType().FullName + "：" + e.Message);
+                detail.AppendLine(e.StackTrace);
+            }
+            return detail.ToString();
+        }
+    }
+
     public enum ProductType { K }
 
     public enum Win32ErrorCode { ASCIINone }

@@ -141,7 +141,7 @@ namespace Hand.Fendevio.Lambda
                     DataRow row = CurrentRow;
                     DataColumn column = row.Table.Columns[_parts[3]];
                     row[column] = string.IsNullOrEmpty(value) && column.DataType != typeof(string)
-                        ? DBNull.Value
+                        ? column.DefaultValue
                         : Convert.ChangeType(value, column.DataType, CultureInfo.InvariantCulture);
                 }
                 else

@@ -4,10 +4,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Xml.Linq;
 using Hand.Fendevio.Athena.DenshiMaster2;
+using Hand.Fendevio.Cipher;
 using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.MyNumberAPI;
@@ -234,7 +234,8 @@ namespace Hand.Fendevio.Lambda
                     foreach (XElement column in table.Elements("Column"))
                     {
                         string name = (string)column.Attribute("Name");
-                        rowTable.Columns.Add(name, ColumnType((string)column.Attribute("Type")));
+                        DataColumn value = rowTable.Columns.Add(name, ColumnType((string)column.Attribute("Type")));
+                        if (value.DataType == typeof(decimal) || value.DataType == typeof(int)) value.DefaultValue = 0;
                         rowTable.Columns.Add("A_" + name, typeof(FieldAttribute)).DefaultValue = DefaultAttribute(column);
                     }
                 }
@@ -309,12 +310,7 @@ namespace Hand.Fendevio.Lambda
             }
             if (SaveDBType == DBType.SQLiteCompress)
             {
-                using (FileStream source = File.OpenRead(dbPath))
-                using (FileStream target = File.Create(FilePath))
-                using (GZipStream gzip = new GZipStream(target, CompressionMode.Compress))
-                {
-                    source.CopyTo(gzip);
-                }
+                CompressedFile.Pack(dbPath, FilePath);
                 File.Delete(dbPath);
             }
             Modified = false;
@@ -327,15 +323,10 @@ namespace Hand.Fendevio.Lambda
         public void Load(string filePath_)
         {
             string dbPath = filePath_;
-            if (IsGZip(filePath_))
+            if (CompressedFile.IsPacked(filePath_))
             {
                 dbPath = Path.GetTempFileName();
-                using (FileStream source = File.OpenRead(filePath_))
-                using (GZipStream gzip = new GZipStream(source, CompressionMode.Decompress))
-                using (FileStream target = File.Create(dbPath))
-                {
-                    gzip.CopyTo(target);
-                }
+                CompressedFile.Unpack(filePath_, dbPath);
             }
             DataSet ds = CreateTables();
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + dbPath + ";Version=3;Read Only=True"))
@@ -357,14 +348,6 @@ namespace Hand.Fendevio.Lambda
             CurrentViewIdx.Clear();
             FilePath = filePath_;
             Modified = false;
-        }
-
-        private static bool IsGZip(string filePath_)
-        {
-            using (FileStream stream = File.OpenRead(filePath_))
-            {
-                return stream.ReadByte() == 0x1f && stream.ReadByte() == 0x8b;
-            }
         }
 
         private static readonly Dictionary<Type, string> SqlTypes = new Dictionary<Type, string>

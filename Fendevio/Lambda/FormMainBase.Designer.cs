@@ -74,6 +74,8 @@ namespace Hand.Fendevio.Lambda
             this._dataManager = new Hand.Fendevio.Lambda.DataManager();
             this.messageManagerLambda = new Hand.Fendevio.FendevioCommon2.MessageManager(this.components);
             this.messageManagerKobetu = new Hand.Fendevio.FendevioCommon2.MessageManager(this.components);
+            this.messageSettingM64 = new Hand.Fendevio.FendevioCommon2.MessageSetting();
+            this.messageButtonLambdaOK = new Hand.Fendevio.FendevioCommon2.MessageButton();
             this.mainMenuDataSet = new System.Data.DataSet();
             this.UCDataListRecentOpen = new Hand.Fendevio.Lambda.UCDataList();
             this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
@@ -197,6 +199,29 @@ namespace Hand.Fendevio.Lambda
             this._dataManager.LoadDBType = Hand.Fendevio.Lambda.DBType.SQLite;
             this._dataManager.MessageMan = this.messageManagerLambda;
             this._dataManager.SaveDBType = Hand.Fendevio.Lambda.DBType.SQLiteCompress;
+            // 
+            // messageManagerLambda
+            // 
+            this.messageManagerLambda.MessageButtons.AddRange(new Hand.Fendevio.FendevioCommon2.MessageButton[] {
+            this.messageButtonLambdaOK});
+            this.messageManagerLambda.MessageSettings.AddRange(new Hand.Fendevio.FendevioCommon2.MessageSetting[] {
+            this.messageSettingM64});
+            // 
+            // messageSettingM64
+            // 
+            this.messageSettingM64.AcceptButton = "LambdaOK";
+            this.messageSettingM64.Button = new System.Collections.Generic.List<string>(new string[] { "LambdaOK" });
+            this.messageSettingM64.CancelButton = "LambdaOK";
+            this.messageSettingM64.IconType = Hand.Fendevio.FendevioCommon2.MessageIconType.Error;
+            this.messageSettingM64.ID = "M64";
+            this.messageSettingM64.MessageDetail = "<0>";
+            this.messageSettingM64.MessageMain = "レポートの印刷に失敗しました";
+            this.messageSettingM64.Title = "印刷";
+            // 
+            // messageButtonLambdaOK
+            // 
+            this.messageButtonLambdaOK.ID = "LambdaOK";
+            this.messageButtonLambdaOK.Text = "&OK";
             // 
             // mainMenuDataSet
             // 
@@ -326,6 +351,8 @@ namespace Hand.Fendevio.Lambda
         protected Hand.Fendevio.FendevioCommon2.MessageManager messageManagerLambda;
         protected Hand.Fendevio.FendevioCommon2.MessageManager messageManagerKobetu;
         protected System.Data.DataSet mainMenuDataSet;
+        private Hand.Fendevio.FendevioCommon2.MessageSetting messageSettingM64;
+        private Hand.Fendevio.FendevioCommon2.MessageButton messageButtonLambdaOK;
         protected Hand.Fendevio.Lambda.UCDataList UCDataListRecentOpen;
         protected Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager1;
         protected Infragistics.Win.Misc.UltraButton ultraButtonMenuSet;

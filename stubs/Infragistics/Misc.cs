@@ -14,6 +14,12 @@ namespace Infragistics.Win.Misc
     public class UltraButton : Button
     {
     }
+
+    public class UltraLabel : Label
+    {
+        public Appearance Appearance { get; set; }
+        public bool UseAppStyling { get; set; }
+    }
 }
 
 namespace Infragistics.Win.UltraWinToolTip
@@ -42,6 +48,12 @@ namespace Infragistics.Win.UltraWinToolTip
         public UltraToolTipManager() { }
 
         public UltraToolTipManager(IContainer container_) { container_.Add(this); }
+
+        public bool Enabled
+        {
+            get { return _toolTip.Active; }
+            set { _toolTip.Active = value; }
+        }
 
         public void SetUltraToolTip(Control control_, UltraToolTipInfo info_)
         {

@@ -74,7 +74,7 @@ namespace Hojin38.Tests
             Assert.Equal(FieldAttribute.Protect, (FieldAttribute)table.Rows[0]["A_C45"]);
             Assert.Equal(0, dm["C06000_D_1_C113"].I);
             dm["C06000_D_1_C43"].SS = "";
-            Assert.Equal(DBNull.Value, table.Rows[0]["C43"]);
+            Assert.Equal(0m, table.Rows[0]["C43"]);
         }
 
         [Fact]

@@ -1,7 +1,5 @@
-using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
 
 namespace Hand.Fendevio.Lambda.Controls
 {
@@ -9,7 +7,7 @@ namespace Hand.Fendevio.Lambda.Controls
     /// 入力セル：フィールド番号と位置・大きさ
     /// リソースでは「フィールド番号,X,Y,幅,高さ[,エディタ名]」の文字列で表す。
     /// </summary>
-    [TypeConverter(typeof(CellConverter))]
+    [TypeConverter(typeof(Conv.CellConverter))]
     public class Cell
     {
         /// <summary>フィールド番号（明細では列まで：帳票ＩＤ_D_n_列）</summary>
@@ -38,7 +36,7 @@ namespace Hand.Fendevio.Lambda.Controls
     /// 固定文字のセル：位置・大きさと文字
     /// リソースでは「X,Y,幅,高さ,文字」の文字列で表す。
     /// </summary>
-    [TypeConverter(typeof(FixedCellConverter))]
+    [TypeConverter(typeof(Conv.FixedCellConverter))]
     public class FixedCell
     {
         public Point Location { get; set; }
@@ -52,46 +50,6 @@ namespace Hand.Fendevio.Lambda.Controls
         public Rectangle Bounds
         {
             get { return new Rectangle(Location, Size); }
-        }
-    }
-
-    /// <summary>
-    /// リソースの文字列から Cell を作る
-    /// </summary>
-    public class CellConverter : TypeConverter
-    {
-        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
-        {
-            return sourceType == typeof(string) || base.CanConvertFrom(context, sourceType);
-        }
-
-        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
-        {
-            string[] parts = ((string)value).Split(',');
-            return new Cell
-            {
-                FNo = parts[0],
-                Location = new Point(int.Parse(parts[1]), int.Parse(parts[2])),
-                Size = new Size(int.Parse(parts[3]), int.Parse(parts[4])),
-                EditorName = parts.Length > 5 ? parts[5] : "",
-            };
-        }
-    }
-
-    /// <summary>
-    /// リソースの文字列から FixedCell を作る
-    /// </summary>
-    public class FixedCellConverter : CellConverter
-    {
-        public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
-        {
-            string[] parts = ((string)value).Split(new[] { ',' }, 5);
-            return new FixedCell
-            {
-                Location = new Point(int.Parse(parts[0]), int.Parse(parts[1])),
-                Size = new Size(int.Parse(parts[2]), int.Parse(parts[3])),
-                Text = parts.Length > 4 ? parts[4] : "",
-            };
         }
     }
 }
