@@ -16,8 +16,12 @@ namespace Hand.Fendevio.Hojin
     /// </summary>
     public class PrintFieldList : PrintClass
     {
+        /// <summary>
+        /// 帳票のすべての行を印刷する帳票を作る（行を選ぶと作り直す）
+        /// </summary>
         public PrintFieldList(string id_, DataManager dm_) : base(id_, dm_)
         {
+            SetSelectedItems(-1);
         }
 
         protected PrintFieldList(string id_, DataSet ds_) : base(id_, ds_)
@@ -42,6 +46,7 @@ namespace Hand.Fendevio.Hojin
 
         private void AddDrawClass(System.Func<int, bool> isSelected_)
         {
+            drawClasses.Clear();
             // データの帳票ＩＤはクラス名（Print＋帳票ＩＤ）。その帳票のテーブルがなければ印刷する帳票ＩＤ
             string formId = GetType().Name.Substring("Print".Length);
             if (DataManager.T.Tables[formId] == null) formId = ID;
@@ -53,20 +58,24 @@ namespace Hand.Fendevio.Hojin
             }
             foreach (DataTable table in DataManager.T.Tables.Cast<DataTable>().Where(t => t.TableName.Length > formId.Length && t.TableName.StartsWith(formId) && char.IsDigit(t.TableName[formId.Length])))
             {
-                lines.AddRange(table.Select("", "VIEWIDX").Where(r => isSelected_((int)r["VIEWIDX"])).Select(r => RowText(table, r)));
+                lines.AddRange(table.Select("", "VIEWIDX").Where(r => isSelected_((int)r["VIEWIDX"])).SelectMany(r => RowText(table, r)));
             }
             drawClasses.Add(new FieldListDraw(ID, DocumentName, lines));
         }
 
         /// <summary>
-        /// 行の値の一覧（テーブル名・VIEWIDX・空でない列＝値）
+        /// 行の値の一覧（テーブル名と VIEWIDX の行、続いて既定値でない列＝値を１行に６つずつ）
         /// </summary>
-        protected static string RowText(DataTable table_, DataRow row_)
+        protected static IEnumerable<string> RowText(DataTable table_, DataRow row_)
         {
-            IEnumerable<string> values = table_.Columns.Cast<DataColumn>()
-                .Where(c => !c.ColumnName.StartsWith("A_") && c.ColumnName != "VIEWIDX" && row_[c] != System.DBNull.Value && row_[c].ToString() != "")
-                .Select(c => c.ColumnName + "=" + row_[c]);
-            return table_.TableName + " " + (table_.Columns.Contains("VIEWIDX") ? row_["VIEWIDX"] : "") + "　" + string.Join("　", values);
+            List<string> values = table_.Columns.Cast<DataColumn>()
+                .Where(c => !c.ColumnName.StartsWith("A_") && c.ColumnName != "VIEWIDX" && row_[c] != System.DBNull.Value && !row_[c].Equals(c.DefaultValue) && row_[c].ToString() != "")
+                .Select(c => c.ColumnName + "=" + row_[c]).ToList();
+            yield return table_.TableName + " " + (table_.Columns.Contains("VIEWIDX") ? row_["VIEWIDX"] : "");
+            for (int i = 0; i < values.Count; i += 6)
+            {
+                yield return "　" + string.Join("　", values.Skip(i).Take(6));
+            }
         }
     }
 
@@ -108,11 +117,13 @@ namespace Hand.Fendevio.Hojin38
     {
         public PrintDATLST(string id_, DataSet ds_) : base(id_, ds_)
         {
+            SetSelectedItems(-1);
         }
 
         public override void SetSelectedItems(int item_)
         {
-            drawClasses.Add(new FieldListDraw(ID, DocumentName, DataSet.Tables.Cast<DataTable>().SelectMany(t => t.Select("", t.Columns.Contains("VIEWIDX") ? "VIEWIDX" : "").Select(r => RowText(t, r))).ToList()));
+            drawClasses.Clear();
+            drawClasses.Add(new FieldListDraw(ID, DocumentName, DataSet.Tables.Cast<DataTable>().SelectMany(t => t.Select("", t.Columns.Contains("VIEWIDX") ? "VIEWIDX" : "").SelectMany(r => RowText(t, r))).ToList()));
         }
 
         public override void SetSelectedItems(bool[] items_)

@@ -149,6 +149,11 @@ namespace Hand.Fendevio.Lambda.Print
             using (Font font = new Font("ＭＳ ゴシック", record_.Size))
             using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip) { Alignment = record_.Align, LineAlignment = StringAlignment.Center })
             {
+                if (outrec.Stretch == 1F)
+                {
+                    graphics_.DrawString(text, font, Brushes.Black, bounds, format);
+                    return;
+                }
                 System.Drawing.Drawing2D.GraphicsState state = graphics_.Save();
                 graphics_.TranslateTransform(bounds.X, bounds.Y);
                 graphics_.ScaleTransform(outrec.Stretch, 1F);

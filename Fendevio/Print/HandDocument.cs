@@ -16,6 +16,24 @@ namespace Hand.Fendevio.Lambda.Print
         private List<Tuple<DrawClass, int, int>> _pages;
         private int _index;
 
+        public HandDocument()
+        {
+            DefaultPageSettings.PrinterSettings = base.PrinterSettings;
+        }
+
+        /// <summary>
+        /// プリンタの設定（既定のページ設定のプリンタの設定と同じもの）
+        /// </summary>
+        public new PrinterSettings PrinterSettings
+        {
+            get { return base.PrinterSettings; }
+            set
+            {
+                base.PrinterSettings = value;
+                DefaultPageSettings.PrinterSettings = value;
+            }
+        }
+
         public PrintMode PrintMode { get; set; }
 
         public List<DrawClass> DrawClassList { get; } = new List<DrawClass>();
