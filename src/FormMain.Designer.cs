@@ -15,7 +15,15 @@ namespace Hand.Fendevio.Hojin38
         public FormMain()
         {
             InitializeComponent();
+            //ツールのクリックは日付チェックなどの後で基本クラスの共通処理へ
+            this.Toolbars.ToolClick -= base.ultraToolbarsManager1_ToolClick;
+            this.Toolbars.ToolClick += this.ultraToolbarsManager1_ToolClick;
         }
+
+        /// <summary>
+        /// 状態ボタンのチェックを元に戻したことで起きるクリックを無視する
+        /// </summary>
+        private bool _toolClicked;
 
         /// <summary>
         /// プログラム名（アセンブリのタイトル）
@@ -40,6 +48,11 @@ namespace Hand.Fendevio.Hojin38
         {
             //アクティブな帳票名をタイトルに表示
             this.Text = this.ActiveMdiChild == null ? ProgramTitle : ProgramTitle + " - " + this.ActiveMdiChild.Text;
+            //処理選択・印字設定はその帳票にあるときだけ
+            foreach (string toolKey in new[] { "処理選択", "印字設定" })
+            {
+                this.MenuEnableSetSub(toolKey, this.ActiveMdiChild != null && GetProcessSelectToolEnable(toolKey, this.ActiveMdiChild.Name));
+            }
         }
 
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
@@ -88,6 +101,81 @@ namespace Hand.Fendevio.Hojin38
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// 帳票の処理選択・印字設定（マスタの帳票の Process）
+        /// </summary>
+        private static XElement ProcessSetting(string formId_, string toolKey_)
+        {
+            return MasterFileLibrary.Master.Elements("Form").Where(f => (string)f.Attribute("ID") == formId_)
+                .Elements("Process").FirstOrDefault(p => (string)p.Attribute("Tool") == toolKey_);
+        }
+
+        /// <summary>
+        /// 子画面（ID_KUBUN）の帳票に処理選択・印字設定があるか
+        /// </summary>
+        private bool GetProcessSelectToolEnable(string toolKey_, string childName_)
+        {
+            return ProcessSetting(childName_.Split('_')[0], toolKey_) != null;
+        }
+
+        /// <summary>
+        /// 帳票の処理選択・印字設定の画面で選ばせ、変わった値を保存する
+        /// </summary>
+        /// <returns>値を変えたら true</returns>
+        private bool ProcessSelect(string formId_, string toolKey_)
+        {
+            XElement setting = ProcessSetting(formId_, toolKey_);
+            if (setting == null) return false;
+            string fieldNo = (string)setting.Attribute("Field");
+            string value = this._dataManager[fieldNo].S;
+            using (Form form = new Form())
+            {
+                form.Text = toolKey_;
+                form.FormBorderStyle = FormBorderStyle.FixedDialog;
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.ShowInTaskbar = false;
+                form.AutoSize = true;
+                FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(12) };
+                foreach (XElement item in setting.Elements("Item"))
+                {
+                    panel.Controls.Add(new RadioButton { Text = item.Value, Tag = (string)item.Attribute("Value"), AutoSize = true, Checked = (string)item.Attribute("Value") == value });
+                }
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+                panel.Controls.Add(ok);
+                form.AcceptButton = ok;
+                form.Controls.Add(panel);
+                if (form.ShowDialog(this) != DialogResult.OK) return false;
+                string selected = panel.Controls.OfType<RadioButton>().Where(r => r.Checked).Select(r => (string)r.Tag).FirstOrDefault();
+                if (selected == null || selected == value) return false;
+                this._dataManager[fieldNo].SC = selected;
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// 減価償却データのインポート・連動
+        /// </summary>
+        private void GenkaDataImport()
+        {
+            throw new NotImplementedException("#8");
+        }
+
+        /// <summary>
+        /// 税理士基本情報一括変更
+        /// </summary>
+        private void ZeirishiIkkatuProc(FormSearch searchForm_, FormZeirishiIkkatu.InvokeDataListColumnSet columnSet_)
+        {
+            throw new NotImplementedException("#7");
+        }
+
+        /// <summary>
+        /// 税理士基本情報一括変更の申告データの一覧の列
+        /// </summary>
+        private void formZeirishiIkkatu_DataListColumnSet()
+        {
+            throw new NotImplementedException("#7");
         }
 
         private Hand.Fendevio.SchemaCheck.UCSchemaError ucSchemaError;

@@ -173,7 +173,7 @@ namespace Hand.Fendevio.Hojin38
                                 //ユーザーのリアルタイム税計算設定を取得
                                 bool userSetting = ConfigManager.GetInstance().Setting.IsRealTimeCalc;
                                 //申告区分
-                                string uSHINKOKUKBN = _dataManager["X_SHINKOKUKBNkubunCD"].I;
+                                string uSHINKOKUKBN = _dataManager["X_SHINKOKUKBNkubunCD"].S;
 
                                 // Real-time calculation is forced on and saved before the
                                 // carry-forward dialog. The finally block restores the user's

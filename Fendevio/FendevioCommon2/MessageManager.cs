@@ -34,6 +34,23 @@ namespace Hand.Fendevio.FendevioCommon2
                 Format(setting.MessageDetail, args_), setting.CheckBoxText);
         }
 
+        /// <summary>
+        /// 登録していないメッセージを OK ボタンだけで表示する
+        /// </summary>
+        public static void SimpleMessageShow(string title_, string main_, string detail_, string checkBoxText_, MessageIconType icon_)
+        {
+            using (MessageManager manager = new MessageManager())
+            {
+                manager.MessageButtons.Add(new MessageButton { ID = "OK", Text = "&OK" });
+                manager.MessageSettings.Add(new MessageSetting
+                {
+                    ID = "", Title = title_, MessageMain = main_, MessageDetail = detail_, CheckBoxText = checkBoxText_,
+                    IconType = icon_, Button = new List<string> { "OK" }, AcceptButton = "OK", CancelButton = "OK",
+                });
+                manager.MessageShow("");
+            }
+        }
+
         private static string Format(string text_, string[] args_)
         {
             if (text_ == null || args_ == null) return text_;

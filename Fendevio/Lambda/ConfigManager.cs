@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using Hand.Fendevio.Common;
 
 namespace Hand.Fendevio.Lambda
 {
@@ -58,20 +59,5 @@ namespace Hand.Fendevio.Lambda
                 new XmlSerializer(typeof(ConfigSetting)).Serialize(stream, Setting);
             }
         }
-    }
-
-    /// <summary>
-    /// 設定の内容
-    /// </summary>
-    public class ConfigSetting
-    {
-        /// <summary>入力ごとに計算する</summary>
-        public bool IsRealTimeCalc { get; set; } = true;
-
-        /// <summary>ツールチップを表示する</summary>
-        public bool IsTooltipShow { get; set; } = true;
-
-        /// <summary>申告データのフォルダ</summary>
-        public string DataFolder { get; set; }
     }
 }

@@ -10,6 +10,7 @@ using Hand.Fendevio.Athena.DenshiMaster2;
 using Hand.Fendevio.Cipher;
 using Hand.Fendevio.FendevioCipher;
 using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.Lambda.Input;
 using Hand.Fendevio.MyNumberAPI;
 using Mono.Data.Sqlite;
 

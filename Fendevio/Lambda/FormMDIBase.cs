@@ -460,6 +460,19 @@ namespace Hand.Fendevio.Lambda
             if (!_hookedEditors.Add(editor_)) return;
             editor_.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Tab) e.IsInputKey = true; };
             editor_.KeyDown += Editor_KeyDown;
+            editor_.KeyPress += Editor_KeyPress;
+        }
+
+        /// <summary>
+        /// 上書きのときは、入力する文字でカーソルの後の文字を置き換える
+        /// </summary>
+        private static void Editor_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            TextBox textBox = sender as TextBox;
+            if (IsOverWrite && textBox != null && !char.IsControl(e.KeyChar) && textBox.SelectionLength == 0 && textBox.SelectionStart < textBox.TextLength)
+            {
+                textBox.SelectionLength = 1;
+            }
         }
 
         private static string ReadEditor(Control editor_)
@@ -627,6 +640,11 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// 上書きで入力する（入力した文字がカーソルの後の文字を置き換える）
+        /// </summary>
+        internal static bool IsOverWrite { get; set; }
+
+        /// <summary>
         /// ツールバーのセルの編集ツールを今の状態にする
         /// </summary>
         protected void ExecuteChangeCellEditState()
@@ -635,11 +653,12 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// ツールバーの上書き（保存）を今の状態にする
+        /// ツールバーの上書き属性の切り替えを今のセルと上書きの状態にする
         /// </summary>
         protected void ExecuteChangeOverWriteState()
         {
-            MdiParentForm?.ApplyOverWriteState(!this.D.IsReadOnly);
+            bool enable = _editor is TextBox && _cell != null && IsEditable(_row, _cell, _record);
+            MdiParentForm?.ApplyOverWriteState(enable, IsOverWrite);
         }
 
         #endregion

@@ -70,6 +70,7 @@ namespace Hand.Fendevio.Lambda
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool39 = new Infragistics.Win.UltraWinToolbars.ButtonTool("行のコピー");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool40 = new Infragistics.Win.UltraWinToolbars.ButtonTool("行を上へ移動");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool41 = new Infragistics.Win.UltraWinToolbars.ButtonTool("行を下へ移動");
+            Infragistics.Win.UltraWinToolbars.StateButtonTool stateButtonTool1 = new Infragistics.Win.UltraWinToolbars.StateButtonTool("上書き属性の切り替え");
             this.ultraToolbarsManager1 = new Infragistics.Win.UltraWinToolbars.UltraToolbarsManager(this.components);
             this._dataManager = new Hand.Fendevio.Lambda.DataManager();
             this.messageManagerLambda = new Hand.Fendevio.FendevioCommon2.MessageManager(this.components);
@@ -77,7 +78,7 @@ namespace Hand.Fendevio.Lambda
             this.messageSettingM64 = new Hand.Fendevio.FendevioCommon2.MessageSetting();
             this.messageButtonLambdaOK = new Hand.Fendevio.FendevioCommon2.MessageButton();
             this.mainMenuDataSet = new System.Data.DataSet();
-            this.UCDataListRecentOpen = new Hand.Fendevio.Lambda.UCDataList();
+            this.UCDataListRecentOpen = new Hand.Fendevio.Shared.UCDataList();
             this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
             this.ultraTabbedMdiManager1 = new Infragistics.Win.UltraWinTabbedMdi.UltraTabbedMdiManager(this.components);
             this.ultraDockManager1 = new Infragistics.Win.UltraWinDock.UltraDockManager(this.components);
@@ -150,6 +151,7 @@ namespace Hand.Fendevio.Lambda
             buttonTool39.SharedProps.Category = "編集";
             buttonTool40.SharedProps.Category = "編集";
             buttonTool41.SharedProps.Category = "編集";
+            stateButtonTool1.SharedProps.Category = "編集";
             this.ultraToolbarsManager1.Tools.AddRange(new Infragistics.Win.UltraWinToolbars.ToolBase[] {
             buttonTool1,
             buttonTool2,
@@ -191,7 +193,8 @@ namespace Hand.Fendevio.Lambda
             buttonTool38,
             buttonTool39,
             buttonTool40,
-            buttonTool41});
+            buttonTool41,
+            stateButtonTool1});
             this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_ToolClick);
             // 
             // _dataManager
@@ -351,9 +354,10 @@ namespace Hand.Fendevio.Lambda
         protected Hand.Fendevio.FendevioCommon2.MessageManager messageManagerLambda;
         protected Hand.Fendevio.FendevioCommon2.MessageManager messageManagerKobetu;
         protected System.Data.DataSet mainMenuDataSet;
+        protected object licenseDataManager;
         private Hand.Fendevio.FendevioCommon2.MessageSetting messageSettingM64;
         private Hand.Fendevio.FendevioCommon2.MessageButton messageButtonLambdaOK;
-        protected Hand.Fendevio.Lambda.UCDataList UCDataListRecentOpen;
+        protected Hand.Fendevio.Shared.UCDataList UCDataListRecentOpen;
         protected Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager1;
         protected Infragistics.Win.Misc.UltraButton ultraButtonMenuSet;
         protected Infragistics.Win.UltraWinTabbedMdi.UltraTabbedMdiManager ultraTabbedMdiManager1;

@@ -68,6 +68,9 @@ namespace Hand.Fendevio.Lambda
                 case "ウィンドウリスト":
                     ShowWindowList();
                     break;
+                case "上書き属性の切り替え":
+                    FormMDIBase.IsOverWrite = ((StateButtonTool)e.Tool).Checked;
+                    break;
                 case "コピー":
                     (this.ActiveMdiChild?.ActiveControl as TextBoxBase)?.Copy();
                     break;
@@ -189,6 +192,54 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// 申告データを開く画面を表示し、選んだデータを開く
+        /// </summary>
+        protected bool FormOpenShowProc(FormOpen frm_, string title_, string helpId_, DialogPropertyEdit dlgProp_)
+        {
+            throw new NotImplementedException("#7");
+        }
+
+        /// <summary>
+        /// バックアップ・リストアの画面を表示する
+        /// </summary>
+        protected void FormBackUpShowProc(FormBackup frm_, string toolKey_)
+        {
+            throw new NotImplementedException("#7");
+        }
+
+        /// <summary>
+        /// 削除・ステータス変更の画面を表示する
+        /// </summary>
+        protected void DeleteStatusFormShowProc(Form frm_, DialogPropertyEdit dlgProp_)
+        {
+            throw new NotImplementedException("#7");
+        }
+
+        /// <summary>
+        /// 申告データを選び、変換した新しい申告データを作る
+        /// </summary>
+        protected void FormKurikoshiShowProc(Form frm_, ConvertProc convert_, string title_, string helpId_, DialogPropertyEdit dlgProp_)
+        {
+            throw new NotImplementedException("#8");
+        }
+
+        /// <summary>
+        /// プログラムの設定の画面を表示する
+        /// </summary>
+        protected void OptionFormShowProc(FormOptionSetting frm_)
+        {
+            throw new NotImplementedException("#10");
+        }
+
+        /// <summary>
+        /// 帳票メニューの変更で新しく表示した帳票に既定値を入れる
+        /// </summary>
+        protected void DefaultValueSetProc(DataTable edited_, DataTable current_)
+        {
+            throw new NotImplementedException("#10");
+        }
+
+        /// <summary>
         /// セルの編集ツールを使用可・不可にする
         /// </summary>
         internal void ApplyCellEditState(CellEditState state_)
@@ -212,11 +263,12 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 上書き（保存）を使用可・不可にする
+        /// 上書き属性の切り替えを、入力中のエディタと上書きの状態に合わせる
         /// </summary>
-        internal void ApplyOverWriteState(bool enable_)
+        internal void ApplyOverWriteState(bool enable_, bool isOverWrite_)
         {
-            MenuEnableSetSub("上書き", enable_);
+            MenuEnableSetSub("上書き属性の切り替え", enable_);
+            ((StateButtonTool)this.Toolbars.Tools["上書き属性の切り替え"]).InitializeChecked(isOverWrite_);
         }
 
         /// <summary>

@@ -83,6 +83,14 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
+        /// <summary>
+        /// ToolClick を発生させずにチェック状態を設定する
+        /// </summary>
+        public void InitializeChecked(bool checked_)
+        {
+            Item.Checked = checked_;
+        }
+
         internal override void OnClick()
         {
             Checked = !Checked;

@@ -7,6 +7,7 @@ using Hand.Fendevio.FendevioCommon2;
 using Hand.Fendevio.Hojin38;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
+using Infragistics.Win.UltraWinToolbars;
 using Xunit;
 
 namespace Hojin38.Tests
@@ -68,6 +69,137 @@ namespace Hojin38.Tests
                 Assert.Equal("HOJIN022Cancel", kobetu.MessageShow("HOJIN022", "0012", "テスト商事"));
                 Assert.Contains("法人№：0012\r\n法人名：テスト商事", text);
                 Assert.Equal(new[] { "&OK", "キャンセル" }, buttons);
+            }
+        }
+
+        /// <summary>モーダルで開く画面（タイトルか型で探す）を、開いたら処理する</summary>
+        internal static Timer WhenOpened(Func<Form, bool> match_, Action<Form> action_)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(match_);
+                if (form == null || !form.Visible) return;
+                timer.Stop();
+                action_(form);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void Click(FormMain form_, string key_)
+        {
+            typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form_, new object[] { form_, new ToolClickEventArgs(Toolbars(form_).Tools[key_], null) });
+        }
+
+        private static UltraToolbarsManager Toolbars(FormMain form_)
+        {
+            return (UltraToolbarsManager)typeof(FormMainBase).GetProperty("Toolbars", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form_);
+        }
+
+        internal static DataManager Data(FormMain form_)
+        {
+            return (DataManager)typeof(FormMainBase).GetField("_dataManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form_);
+        }
+
+        [Fact]
+        public void 新規作成は既定の行を作り基本情報を開く()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                Assert.Equal("K01000_HOJIN", form.ActiveMdiChild.Name);
+                Assert.Equal(1, Data(form).T.Tables["C060001"].Rows.Count);
+                Assert.Equal(45, Data(form).T.Tables["HTEKIY1"].Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void 平成31年4月30日より後の平成の日付は編集以外のツールを止め状態ボタンを元に戻す()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                DataManager dm = Data(form);
+                dm["K01000_T_1_1_62"].SS = "4";
+                dm["K01000_T_1_1_3"].SS = "31";
+                dm["K01000_T_1_1_4"].SS = "5";
+                dm["K01000_T_1_1_5"].SS = "1";
+                string title = null;
+                WhenOpened(f => f.Text == "基本情報" && f != form.ActiveMdiChild, f => { title = f.Text; f.Close(); });
+                StateButtonTool overWrite = (StateButtonTool)Toolbars(form).Tools["上書き属性の切り替え"];
+                overWrite.Checked = true;
+                Assert.Equal("基本情報", title);
+                Assert.False(overWrite.Checked);
+                Assert.Single(form.MdiChildren);
+
+                Click(form, "閉じる");
+                Assert.Empty(form.MdiChildren);
+                dm["K01000_T_1_1_4"].SS = "4";
+                Click(form, "K01000_HOJIN");
+                overWrite.Checked = true;
+                Assert.True(overWrite.Checked);
+            }
+        }
+
+        [Fact]
+        public void 印刷プレビューは開いている帳票を表示し印字設定のボタンで処理選択の値を変える()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                Click(form, "HTEKIY_HOJIN");
+                Assert.True(Tool(form, "印字設定").Enabled);
+                Assert.False(Tool(form, "処理選択").Enabled);
+                string id = null;
+                bool option1 = true;
+                WhenOpened(f => f is Hand.Fendevio.Hojin38.PrintPreviewDialog, preview =>
+                {
+                    id = ((Hand.Fendevio.Hojin38.PrintPreviewDialog)preview).ID;
+                    option1 = preview.Controls.Find("ButtonPrintOption1", true)[0].Visible;
+                    WhenOpened(f => f.Text == "印字設定", dialog =>
+                    {
+                        Descendants(dialog).OfType<RadioButton>().Single(r => r.Text == "再提出分").Checked = true;
+                        Descendants(dialog).OfType<Button>().Single().PerformClick();
+                    });
+                    ((Button)preview.Controls.Find("ButtonPrintOption2", true)[0]).PerformClick();
+                    preview.Close();
+                });
+                Click(form, "印刷プレビュー");
+                Assert.Equal("HTEKIY", id);
+                Assert.False(option1);
+                Assert.Equal("2", Data(form)["HTEKIY_T_2_1_1"].S);
+            }
+        }
+
+        [Fact]
+        public void デバッグ画面は入力された値を和暦の日付と桁区切りで表示する()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                DataManager dm = Data(form);
+                foreach (string[] field in new[] {
+                    new[] { "H06340_T_1_6_101", "5" }, new[] { "H06340_T_1_6_2", "3" }, new[] { "H06340_T_1_6_3", "4" }, new[] { "H06340_T_1_6_4", "1" },
+                    new[] { "H06340_T_1_7_1", "1234567" }, new[] { "H06260_T_6_6_101", "4" }, new[] { "H06260_T_6_6_2", "30" }, new[] { "H06260_T_6_6_3", "12" }, new[] { "H06260_T_6_6_4", "31" } })
+                {
+                    dm[field[0]].SS = field[1];
+                }
+                Click(form, "デバッグ画面");
+                Form debug = Application.OpenForms.Cast<Form>().Single(f => f is FormDebug);
+                Func<string, string> label = name => debug.Controls.Find(name, true).Single().Text;
+                Assert.Equal("令和3年4月1日", label("label_H06340_T_1_6_2"));
+                Assert.Equal("", label("label_H06340_T_1_6_6"));
+                Assert.Equal("1,234,567", label("label_H06340_T_1_7_1"));
+                Assert.Equal("平成30・12・31", label("label_H06260_T_6_6_2"));
+                dm["H06340_T_1_7_1"].SC = "7";
+                Assert.Equal("7", label("label_H06340_T_1_7_1"));
+                debug.Close();
             }
         }
 

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Globalization;
 
-namespace Hand.Fendevio.Lambda
+namespace Hand.Fendevio.Lambda.Input
 {
     /// <summary>
     /// 申告データの１項目

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
+using Hand.Fendevio.Lambda;
 
-namespace Hand.Fendevio.Lambda
+namespace Hand.Fendevio.Shared
 {
     /// <summary>
     /// データ一覧（最近開いたデータ）

@@ -1,0 +1,17 @@
+namespace Hand.Fendevio.Common
+{
+    /// <summary>
+    /// 設定の内容
+    /// </summary>
+    public class ConfigSetting
+    {
+        /// <summary>入力ごとに計算する</summary>
+        public bool IsRealTimeCalc { get; set; } = true;
+
+        /// <summary>ツールチップを表示する</summary>
+        public bool IsTooltipShow { get; set; } = true;
+
+        /// <summary>申告データのフォルダ</summary>
+        public string DataFolder { get; set; }
+    }
+}

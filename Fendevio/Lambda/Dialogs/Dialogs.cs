@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Hand.Fendevio.FendevioCommon2;
+
+namespace Hand.Fendevio.Lambda
+{
+    /// <summary>
+    /// 申告データを開く
+    /// </summary>
+    public class FormOpen : Form
+    {
+        public FormOpen()
+        {
+            throw new NotImplementedException("#7");
+        }
+    }
+
+    /// <summary>
+    /// 申告データのプロパティ
+    /// </summary>
+    public class DialogPropertyEdit : Form
+    {
+        public DialogPropertyEdit()
+        {
+            throw new NotImplementedException("#7");
+        }
+    }
+
+    /// <summary>
+    /// 申告データのバックアップ・リストア
+    /// </summary>
+    public class FormBackup : Form
+    {
+        public FormBackup(DataManager dm_, MessageManager messageMan_, bool isBackup_)
+        {
+            throw new NotImplementedException("#7");
+        }
+
+        public FormSearch SearchForm { get; set; }
+
+        public FormBackupLog BackupLogForm { get; set; }
+    }
+
+    /// <summary>
+    /// 申告データの検索
+    /// </summary>
+    public class FormSearch : Form
+    {
+        public FormSearch()
+        {
+            throw new NotImplementedException("#7");
+        }
+    }
+
+    /// <summary>
+    /// バックアップ・リストアの記録
+    /// </summary>
+    public class FormBackupLog : Form
+    {
+        public FormBackupLog()
+        {
+            throw new NotImplementedException("#7");
+        }
+    }
+
+    /// <summary>
+    /// 申告データの削除
+    /// </summary>
+    public class FormDelete : Form
+    {
+        public FormDelete()
+        {
+            throw new NotImplementedException("#7");
+        }
+    }
+
+    /// <summary>
+    /// 申告データのステータスの変更
+    /// </summary>
+    public class FormStatusEdit : Form
+    {
+        public FormStatusEdit()
+        {
+            throw new NotImplementedException("#7");
+        }
+    }
+
+    /// <summary>
+    /// プログラムの設定
+    /// </summary>
+    public class FormOptionSetting : Form
+    {
+        public FormOptionSetting()
+        {
+            throw new NotImplementedException("#10");
+        }
+    }
+
+    /// <summary>
+    /// 帳票メニューの設定
+    /// </summary>
+    public class FormMenuEdit : Form
+    {
+        public FormMenuEdit(DataSet menuData_)
+        {
+            throw new NotImplementedException("#10");
+        }
+
+        public bool IsReadOnly { get; set; }
+
+        public MessageManager MessageMan { get; set; }
+
+        public DataSet dataSet;
+
+        public bool IsHOJINChange { get; }
+
+        public bool IsHIRENChange { get; }
+
+        public bool IsTIHOUChange { get; }
+
+        public bool IsNOFUChange { get; }
+
+        public bool IsITIRANChange { get; }
+    }
+
+    /// <summary>
+    /// 入力画面の現在行の項目
+    /// </summary>
+    public class RowDebugForm : Form
+    {
+        public RowDebugForm(FormMDIBase form_)
+        {
+            throw new NotImplementedException("#10");
+        }
+    }
+
+    /// <summary>
+    /// テスト用のデータの作成
+    /// </summary>
+    public class DebugDataCreateForm : Form
+    {
+        public DebugDataCreateForm(DataManager dm_)
+        {
+            throw new NotImplementedException("#10");
+        }
+    }
+
+    /// <summary>
+    /// 帳票メニューの処理
+    /// </summary>
+    public class MenuUtility
+    {
+        /// <summary>
+        /// 帳票メニューの変更で表示しなくなった帳票
+        /// </summary>
+        public static void GetDeleteFormList(DataManager dm_, DataTable before_, List<string> result_)
+        {
+            throw new NotImplementedException("#10");
+        }
+
+        /// <summary>
+        /// 帳票が帳票メニューで選ばれているか
+        /// </summary>
+        public static bool IsFormSelected(DataManager dm_, string id_, string kubun_)
+        {
+            throw new NotImplementedException("#10");
+        }
+    }
+
+    /// <summary>
+    /// 申告データの変換（変換元から変換先を作る）
+    /// </summary>
+    public delegate void ConvertProc(DataManager source_, DataManager target_);
+
+    /// <summary>
+    /// 行を選ぶ一覧のある入力画面
+    /// </summary>
+    public class FormMDIWithDgv : FormMDIBase
+    {
+        public int ViewIndex
+        {
+            get { throw new NotImplementedException("#11"); }
+        }
+
+        public int RowsCount
+        {
+            get { throw new NotImplementedException("#11"); }
+        }
+
+        public bool SetViewIndex(int viewIdx_)
+        {
+            throw new NotImplementedException("#11");
+        }
+
+        public void SelectTab(string fieldNo_)
+        {
+            throw new NotImplementedException("#11");
+        }
+    }
+}
