@@ -461,911 +461,307 @@ namespace Hand.Fendevio.Hojin38
             this.tableLayoutPanel5.Controls.Add(this.label_H06600_T_6_8_120, 3, 7);
             this.tableLayoutPanel5.Controls.Add(this.label_H06600_T_6_9_10, 4, 7);
             this.tableLayoutPanel5.Name = "tableLayoutPanel5";
-            // 
-            // label_H06340_T_1_5_1
-            // 
             this.label_H06340_T_1_5_1.AutoSize = true;
-            this.label_H06340_T_1_5_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_5_1.Name = "label_H06340_T_1_5_1";
-            // 
-            // label_H06340_T_1_6_2
-            // 
             this.label_H06340_T_1_6_2.AutoSize = true;
-            this.label_H06340_T_1_6_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_2.Name = "label_H06340_T_1_6_2";
-            // 
-            // label_H06340_T_1_6_6
-            // 
             this.label_H06340_T_1_6_6.AutoSize = true;
-            this.label_H06340_T_1_6_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_6.Name = "label_H06340_T_1_6_6";
-            // 
-            // label_H06340_T_1_7_1
-            // 
             this.label_H06340_T_1_7_1.AutoSize = true;
-            this.label_H06340_T_1_7_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_7_1.Name = "label_H06340_T_1_7_1";
-            // 
-            // label_H06340_T_1_8_2
-            // 
             this.label_H06340_T_1_8_2.AutoSize = true;
-            this.label_H06340_T_1_8_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_8_2.Name = "label_H06340_T_1_8_2";
-            // 
-            // label_H06340_T_1_5_2
-            // 
             this.label_H06340_T_1_5_2.AutoSize = true;
-            this.label_H06340_T_1_5_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_5_2.Name = "label_H06340_T_1_5_2";
-            // 
-            // label_H06340_T_1_6_10
-            // 
             this.label_H06340_T_1_6_10.AutoSize = true;
-            this.label_H06340_T_1_6_10.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_10.Name = "label_H06340_T_1_6_10";
-            // 
-            // label_H06340_T_1_6_14
-            // 
             this.label_H06340_T_1_6_14.AutoSize = true;
-            this.label_H06340_T_1_6_14.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_14.Name = "label_H06340_T_1_6_14";
-            // 
-            // label_H06340_T_1_7_2
-            // 
             this.label_H06340_T_1_7_2.AutoSize = true;
-            this.label_H06340_T_1_7_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_7_2.Name = "label_H06340_T_1_7_2";
-            // 
-            // label_H06340_T_1_8_4
-            // 
             this.label_H06340_T_1_8_4.AutoSize = true;
-            this.label_H06340_T_1_8_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_8_4.Name = "label_H06340_T_1_8_4";
-            // 
-            // label_H06340_T_1_5_3
-            // 
             this.label_H06340_T_1_5_3.AutoSize = true;
-            this.label_H06340_T_1_5_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_5_3.Name = "label_H06340_T_1_5_3";
-            // 
-            // label_H06340_T_1_6_18
-            // 
             this.label_H06340_T_1_6_18.AutoSize = true;
-            this.label_H06340_T_1_6_18.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_18.Name = "label_H06340_T_1_6_18";
-            // 
-            // label_H06340_T_1_6_22
-            // 
             this.label_H06340_T_1_6_22.AutoSize = true;
-            this.label_H06340_T_1_6_22.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_22.Name = "label_H06340_T_1_6_22";
-            // 
-            // label_H06340_T_1_7_3
-            // 
             this.label_H06340_T_1_7_3.AutoSize = true;
-            this.label_H06340_T_1_7_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_7_3.Name = "label_H06340_T_1_7_3";
-            // 
-            // label_H06340_T_1_8_6
-            // 
             this.label_H06340_T_1_8_6.AutoSize = true;
-            this.label_H06340_T_1_8_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_8_6.Name = "label_H06340_T_1_8_6";
-            // 
-            // label_H06340_T_1_5_4
-            // 
             this.label_H06340_T_1_5_4.AutoSize = true;
-            this.label_H06340_T_1_5_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_5_4.Name = "label_H06340_T_1_5_4";
-            // 
-            // label_H06340_T_1_6_26
-            // 
             this.label_H06340_T_1_6_26.AutoSize = true;
-            this.label_H06340_T_1_6_26.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_26.Name = "label_H06340_T_1_6_26";
-            // 
-            // label_H06340_T_1_6_30
-            // 
             this.label_H06340_T_1_6_30.AutoSize = true;
-            this.label_H06340_T_1_6_30.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_30.Name = "label_H06340_T_1_6_30";
-            // 
-            // label_H06340_T_1_7_4
-            // 
             this.label_H06340_T_1_7_4.AutoSize = true;
-            this.label_H06340_T_1_7_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_7_4.Name = "label_H06340_T_1_7_4";
-            // 
-            // label_H06340_T_1_8_8
-            // 
             this.label_H06340_T_1_8_8.AutoSize = true;
-            this.label_H06340_T_1_8_8.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_8_8.Name = "label_H06340_T_1_8_8";
-            // 
-            // label_H06340_T_1_5_5
-            // 
             this.label_H06340_T_1_5_5.AutoSize = true;
-            this.label_H06340_T_1_5_5.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_5_5.Name = "label_H06340_T_1_5_5";
-            // 
-            // label_H06340_T_1_6_34
-            // 
             this.label_H06340_T_1_6_34.AutoSize = true;
-            this.label_H06340_T_1_6_34.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_34.Name = "label_H06340_T_1_6_34";
-            // 
-            // label_H06340_T_1_6_38
-            // 
             this.label_H06340_T_1_6_38.AutoSize = true;
-            this.label_H06340_T_1_6_38.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_38.Name = "label_H06340_T_1_6_38";
-            // 
-            // label_H06340_T_1_7_5
-            // 
             this.label_H06340_T_1_7_5.AutoSize = true;
-            this.label_H06340_T_1_7_5.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_7_5.Name = "label_H06340_T_1_7_5";
-            // 
-            // label_H06340_T_1_8_10
-            // 
             this.label_H06340_T_1_8_10.AutoSize = true;
-            this.label_H06340_T_1_8_10.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_8_10.Name = "label_H06340_T_1_8_10";
-            // 
-            // label_H06340_T_1_5_6
-            // 
             this.label_H06340_T_1_5_6.AutoSize = true;
-            this.label_H06340_T_1_5_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_5_6.Name = "label_H06340_T_1_5_6";
-            // 
-            // label_H06340_T_1_6_42
-            // 
             this.label_H06340_T_1_6_42.AutoSize = true;
-            this.label_H06340_T_1_6_42.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_42.Name = "label_H06340_T_1_6_42";
-            // 
-            // label_H06340_T_1_6_46
-            // 
             this.label_H06340_T_1_6_46.AutoSize = true;
-            this.label_H06340_T_1_6_46.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_6_46.Name = "label_H06340_T_1_6_46";
-            // 
-            // label_H06340_T_1_7_6
-            // 
             this.label_H06340_T_1_7_6.AutoSize = true;
-            this.label_H06340_T_1_7_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_7_6.Name = "label_H06340_T_1_7_6";
-            // 
-            // label_H06340_T_1_8_12
-            // 
             this.label_H06340_T_1_8_12.AutoSize = true;
-            this.label_H06340_T_1_8_12.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_8_12.Name = "label_H06340_T_1_8_12";
-            // 
-            // label_H06340_T_1_5_7
-            // 
             this.label_H06340_T_1_5_7.AutoSize = true;
-            this.label_H06340_T_1_5_7.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_1_5_7.Name = "label_H06340_T_1_5_7";
-            // 
-            // label_H06340_T_2_5_1
-            // 
             this.label_H06340_T_2_5_1.AutoSize = true;
-            this.label_H06340_T_2_5_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_5_1.Name = "label_H06340_T_2_5_1";
-            // 
-            // label_H06340_T_2_6_2
-            // 
             this.label_H06340_T_2_6_2.AutoSize = true;
-            this.label_H06340_T_2_6_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_2.Name = "label_H06340_T_2_6_2";
-            // 
-            // label_H06340_T_2_6_6
-            // 
             this.label_H06340_T_2_6_6.AutoSize = true;
-            this.label_H06340_T_2_6_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_6.Name = "label_H06340_T_2_6_6";
-            // 
-            // label_H06340_T_2_7_1
-            // 
             this.label_H06340_T_2_7_1.AutoSize = true;
-            this.label_H06340_T_2_7_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_7_1.Name = "label_H06340_T_2_7_1";
-            // 
-            // label_H06340_T_2_8_2
-            // 
             this.label_H06340_T_2_8_2.AutoSize = true;
-            this.label_H06340_T_2_8_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_8_2.Name = "label_H06340_T_2_8_2";
-            // 
-            // label_H06340_T_2_5_2
-            // 
             this.label_H06340_T_2_5_2.AutoSize = true;
-            this.label_H06340_T_2_5_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_5_2.Name = "label_H06340_T_2_5_2";
-            // 
-            // label_H06340_T_2_6_10
-            // 
             this.label_H06340_T_2_6_10.AutoSize = true;
-            this.label_H06340_T_2_6_10.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_10.Name = "label_H06340_T_2_6_10";
-            // 
-            // label_H06340_T_2_6_14
-            // 
             this.label_H06340_T_2_6_14.AutoSize = true;
-            this.label_H06340_T_2_6_14.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_14.Name = "label_H06340_T_2_6_14";
-            // 
-            // label_H06340_T_2_7_2
-            // 
             this.label_H06340_T_2_7_2.AutoSize = true;
-            this.label_H06340_T_2_7_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_7_2.Name = "label_H06340_T_2_7_2";
-            // 
-            // label_H06340_T_2_8_4
-            // 
             this.label_H06340_T_2_8_4.AutoSize = true;
-            this.label_H06340_T_2_8_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_8_4.Name = "label_H06340_T_2_8_4";
-            // 
-            // label_H06340_T_2_5_3
-            // 
             this.label_H06340_T_2_5_3.AutoSize = true;
-            this.label_H06340_T_2_5_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_5_3.Name = "label_H06340_T_2_5_3";
-            // 
-            // label_H06340_T_2_6_18
-            // 
             this.label_H06340_T_2_6_18.AutoSize = true;
-            this.label_H06340_T_2_6_18.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_18.Name = "label_H06340_T_2_6_18";
-            // 
-            // label_H06340_T_2_6_22
-            // 
             this.label_H06340_T_2_6_22.AutoSize = true;
-            this.label_H06340_T_2_6_22.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_22.Name = "label_H06340_T_2_6_22";
-            // 
-            // label_H06340_T_2_7_3
-            // 
             this.label_H06340_T_2_7_3.AutoSize = true;
-            this.label_H06340_T_2_7_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_7_3.Name = "label_H06340_T_2_7_3";
-            // 
-            // label_H06340_T_2_8_6
-            // 
             this.label_H06340_T_2_8_6.AutoSize = true;
-            this.label_H06340_T_2_8_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_8_6.Name = "label_H06340_T_2_8_6";
-            // 
-            // label_H06340_T_2_5_4
-            // 
             this.label_H06340_T_2_5_4.AutoSize = true;
-            this.label_H06340_T_2_5_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_5_4.Name = "label_H06340_T_2_5_4";
-            // 
-            // label_H06340_T_2_6_26
-            // 
             this.label_H06340_T_2_6_26.AutoSize = true;
-            this.label_H06340_T_2_6_26.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_26.Name = "label_H06340_T_2_6_26";
-            // 
-            // label_H06340_T_2_6_30
-            // 
             this.label_H06340_T_2_6_30.AutoSize = true;
-            this.label_H06340_T_2_6_30.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_30.Name = "label_H06340_T_2_6_30";
-            // 
-            // label_H06340_T_2_7_4
-            // 
             this.label_H06340_T_2_7_4.AutoSize = true;
-            this.label_H06340_T_2_7_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_7_4.Name = "label_H06340_T_2_7_4";
-            // 
-            // label_H06340_T_2_8_8
-            // 
             this.label_H06340_T_2_8_8.AutoSize = true;
-            this.label_H06340_T_2_8_8.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_8_8.Name = "label_H06340_T_2_8_8";
-            // 
-            // label_H06340_T_2_5_5
-            // 
             this.label_H06340_T_2_5_5.AutoSize = true;
-            this.label_H06340_T_2_5_5.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_5_5.Name = "label_H06340_T_2_5_5";
-            // 
-            // label_H06340_T_2_6_34
-            // 
             this.label_H06340_T_2_6_34.AutoSize = true;
-            this.label_H06340_T_2_6_34.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_34.Name = "label_H06340_T_2_6_34";
-            // 
-            // label_H06340_T_2_6_38
-            // 
             this.label_H06340_T_2_6_38.AutoSize = true;
-            this.label_H06340_T_2_6_38.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_38.Name = "label_H06340_T_2_6_38";
-            // 
-            // label_H06340_T_2_7_5
-            // 
             this.label_H06340_T_2_7_5.AutoSize = true;
-            this.label_H06340_T_2_7_5.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_7_5.Name = "label_H06340_T_2_7_5";
-            // 
-            // label_H06340_T_2_8_10
-            // 
             this.label_H06340_T_2_8_10.AutoSize = true;
-            this.label_H06340_T_2_8_10.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_8_10.Name = "label_H06340_T_2_8_10";
-            // 
-            // label_H06340_T_2_5_6
-            // 
             this.label_H06340_T_2_5_6.AutoSize = true;
-            this.label_H06340_T_2_5_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_5_6.Name = "label_H06340_T_2_5_6";
-            // 
-            // label_H06340_T_2_6_42
-            // 
             this.label_H06340_T_2_6_42.AutoSize = true;
-            this.label_H06340_T_2_6_42.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_42.Name = "label_H06340_T_2_6_42";
-            // 
-            // label_H06340_T_2_6_46
-            // 
             this.label_H06340_T_2_6_46.AutoSize = true;
-            this.label_H06340_T_2_6_46.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_6_46.Name = "label_H06340_T_2_6_46";
-            // 
-            // label_H06340_T_2_7_6
-            // 
             this.label_H06340_T_2_7_6.AutoSize = true;
-            this.label_H06340_T_2_7_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_7_6.Name = "label_H06340_T_2_7_6";
-            // 
-            // label_H06340_T_2_8_12
-            // 
             this.label_H06340_T_2_8_12.AutoSize = true;
-            this.label_H06340_T_2_8_12.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_8_12.Name = "label_H06340_T_2_8_12";
-            // 
-            // label_H06340_T_2_5_7
-            // 
             this.label_H06340_T_2_5_7.AutoSize = true;
-            this.label_H06340_T_2_5_7.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06340_T_2_5_7.Name = "label_H06340_T_2_5_7";
-            // 
-            // label_H06260_T_6_5_1
-            // 
             this.label_H06260_T_6_5_1.AutoSize = true;
-            this.label_H06260_T_6_5_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_5_1.Name = "label_H06260_T_6_5_1";
-            // 
-            // label_H06260_T_6_6_2
-            // 
             this.label_H06260_T_6_6_2.AutoSize = true;
-            this.label_H06260_T_6_6_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_2.Name = "label_H06260_T_6_6_2";
-            // 
-            // label_H06260_T_6_6_6
-            // 
             this.label_H06260_T_6_6_6.AutoSize = true;
-            this.label_H06260_T_6_6_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_6.Name = "label_H06260_T_6_6_6";
-            // 
-            // label_H06260_T_6_7_1
-            // 
             this.label_H06260_T_6_7_1.AutoSize = true;
-            this.label_H06260_T_6_7_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_7_1.Name = "label_H06260_T_6_7_1";
-            // 
-            // label_H06260_T_6_8_1
-            // 
             this.label_H06260_T_6_8_1.AutoSize = true;
-            this.label_H06260_T_6_8_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_8_1.Name = "label_H06260_T_6_8_1";
-            // 
-            // label_H06260_T_6_5_2
-            // 
             this.label_H06260_T_6_5_2.AutoSize = true;
-            this.label_H06260_T_6_5_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_5_2.Name = "label_H06260_T_6_5_2";
-            // 
-            // label_H06260_T_6_6_10
-            // 
             this.label_H06260_T_6_6_10.AutoSize = true;
-            this.label_H06260_T_6_6_10.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_10.Name = "label_H06260_T_6_6_10";
-            // 
-            // label_H06260_T_6_6_14
-            // 
             this.label_H06260_T_6_6_14.AutoSize = true;
-            this.label_H06260_T_6_6_14.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_14.Name = "label_H06260_T_6_6_14";
-            // 
-            // label_H06260_T_6_7_2
-            // 
             this.label_H06260_T_6_7_2.AutoSize = true;
-            this.label_H06260_T_6_7_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_7_2.Name = "label_H06260_T_6_7_2";
-            // 
-            // label_H06260_T_6_8_2
-            // 
             this.label_H06260_T_6_8_2.AutoSize = true;
-            this.label_H06260_T_6_8_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_8_2.Name = "label_H06260_T_6_8_2";
-            // 
-            // label_H06260_T_6_5_3
-            // 
             this.label_H06260_T_6_5_3.AutoSize = true;
-            this.label_H06260_T_6_5_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_5_3.Name = "label_H06260_T_6_5_3";
-            // 
-            // label_H06260_T_6_6_18
-            // 
             this.label_H06260_T_6_6_18.AutoSize = true;
-            this.label_H06260_T_6_6_18.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_18.Name = "label_H06260_T_6_6_18";
-            // 
-            // label_H06260_T_6_6_22
-            // 
             this.label_H06260_T_6_6_22.AutoSize = true;
-            this.label_H06260_T_6_6_22.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_22.Name = "label_H06260_T_6_6_22";
-            // 
-            // label_H06260_T_6_7_3
-            // 
             this.label_H06260_T_6_7_3.AutoSize = true;
-            this.label_H06260_T_6_7_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_7_3.Name = "label_H06260_T_6_7_3";
-            // 
-            // label_H06260_T_6_8_3
-            // 
             this.label_H06260_T_6_8_3.AutoSize = true;
-            this.label_H06260_T_6_8_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_8_3.Name = "label_H06260_T_6_8_3";
-            // 
-            // label_H06260_T_6_5_4
-            // 
             this.label_H06260_T_6_5_4.AutoSize = true;
-            this.label_H06260_T_6_5_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_5_4.Name = "label_H06260_T_6_5_4";
-            // 
-            // label_H06260_T_6_5_1_
-            // 
             this.label_H06260_T_6_5_1_.AutoSize = true;
-            this.label_H06260_T_6_5_1_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_5_1_.Name = "label_H06260_T_6_5_1_";
-            // 
-            // label_H06260_T_6_6_2_
-            // 
             this.label_H06260_T_6_6_2_.AutoSize = true;
-            this.label_H06260_T_6_6_2_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_2_.Name = "label_H06260_T_6_6_2_";
-            // 
-            // label_H06260_T_6_6_6_
-            // 
             this.label_H06260_T_6_6_6_.AutoSize = true;
-            this.label_H06260_T_6_6_6_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_6_.Name = "label_H06260_T_6_6_6_";
-            // 
-            // label_H06260_T_6_15_1
-            // 
             this.label_H06260_T_6_15_1.AutoSize = true;
-            this.label_H06260_T_6_15_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_15_1.Name = "label_H06260_T_6_15_1";
-            // 
-            // label_H06260_T_6_16_1
-            // 
             this.label_H06260_T_6_16_1.AutoSize = true;
-            this.label_H06260_T_6_16_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_16_1.Name = "label_H06260_T_6_16_1";
-            // 
-            // label_H06260_T_6_17_1
-            // 
             this.label_H06260_T_6_17_1.AutoSize = true;
-            this.label_H06260_T_6_17_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_17_1.Name = "label_H06260_T_6_17_1";
-            // 
-            // label_H06260_T_6_18_1
-            // 
             this.label_H06260_T_6_18_1.AutoSize = true;
-            this.label_H06260_T_6_18_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_18_1.Name = "label_H06260_T_6_18_1";
-            // 
-            // label_H06260_T_6_5_2_
-            // 
             this.label_H06260_T_6_5_2_.AutoSize = true;
-            this.label_H06260_T_6_5_2_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_5_2_.Name = "label_H06260_T_6_5_2_";
-            // 
-            // label_H06260_T_6_6_10_
-            // 
             this.label_H06260_T_6_6_10_.AutoSize = true;
-            this.label_H06260_T_6_6_10_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_10_.Name = "label_H06260_T_6_6_10_";
-            // 
-            // label_H06260_T_6_6_14_
-            // 
             this.label_H06260_T_6_6_14_.AutoSize = true;
-            this.label_H06260_T_6_6_14_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_14_.Name = "label_H06260_T_6_6_14_";
-            // 
-            // label_H06260_T_6_15_2
-            // 
             this.label_H06260_T_6_15_2.AutoSize = true;
-            this.label_H06260_T_6_15_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_15_2.Name = "label_H06260_T_6_15_2";
-            // 
-            // label_H06260_T_6_16_2
-            // 
             this.label_H06260_T_6_16_2.AutoSize = true;
-            this.label_H06260_T_6_16_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_16_2.Name = "label_H06260_T_6_16_2";
-            // 
-            // label_H06260_T_6_17_2
-            // 
             this.label_H06260_T_6_17_2.AutoSize = true;
-            this.label_H06260_T_6_17_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_17_2.Name = "label_H06260_T_6_17_2";
-            // 
-            // label_H06260_T_6_18_2
-            // 
             this.label_H06260_T_6_18_2.AutoSize = true;
-            this.label_H06260_T_6_18_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_18_2.Name = "label_H06260_T_6_18_2";
-            // 
-            // label_H06260_T_6_5_3_
-            // 
             this.label_H06260_T_6_5_3_.AutoSize = true;
-            this.label_H06260_T_6_5_3_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_5_3_.Name = "label_H06260_T_6_5_3_";
-            // 
-            // label_H06260_T_6_6_18_
-            // 
             this.label_H06260_T_6_6_18_.AutoSize = true;
-            this.label_H06260_T_6_6_18_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_18_.Name = "label_H06260_T_6_6_18_";
-            // 
-            // label_H06260_T_6_6_22_
-            // 
             this.label_H06260_T_6_6_22_.AutoSize = true;
-            this.label_H06260_T_6_6_22_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_6_22_.Name = "label_H06260_T_6_6_22_";
-            // 
-            // label_H06260_T_6_15_3
-            // 
             this.label_H06260_T_6_15_3.AutoSize = true;
-            this.label_H06260_T_6_15_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_15_3.Name = "label_H06260_T_6_15_3";
-            // 
-            // label_H06260_T_6_16_3
-            // 
             this.label_H06260_T_6_16_3.AutoSize = true;
-            this.label_H06260_T_6_16_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_16_3.Name = "label_H06260_T_6_16_3";
-            // 
-            // label_H06260_T_6_17_3
-            // 
             this.label_H06260_T_6_17_3.AutoSize = true;
-            this.label_H06260_T_6_17_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_17_3.Name = "label_H06260_T_6_17_3";
-            // 
-            // label_H06260_T_6_18_3
-            // 
             this.label_H06260_T_6_18_3.AutoSize = true;
-            this.label_H06260_T_6_18_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_18_3.Name = "label_H06260_T_6_18_3";
-            // 
-            // label_H06260_T_6_5_4_
-            // 
             this.label_H06260_T_6_5_4_.AutoSize = true;
-            this.label_H06260_T_6_5_4_.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06260_T_6_5_4_.Name = "label_H06260_T_6_5_4_";
-            // 
-            // label_H06600_T_4_5_1
-            // 
             this.label_H06600_T_4_5_1.AutoSize = true;
-            this.label_H06600_T_4_5_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_5_1.Name = "label_H06600_T_4_5_1";
-            // 
-            // label_H06600_T_4_6_101
-            // 
             this.label_H06600_T_4_6_101.AutoSize = true;
-            this.label_H06600_T_4_6_101.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_6_101.Name = "label_H06600_T_4_6_101";
-            // 
-            // label_H06600_T_4_6_102
-            // 
             this.label_H06600_T_4_6_102.AutoSize = true;
-            this.label_H06600_T_4_6_102.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_6_102.Name = "label_H06600_T_4_6_102";
-            // 
-            // label_H06600_T_4_7_1
-            // 
             this.label_H06600_T_4_7_1.AutoSize = true;
-            this.label_H06600_T_4_7_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_7_1.Name = "label_H06600_T_4_7_1";
-            // 
-            // label_H06600_T_4_8_1
-            // 
             this.label_H06600_T_4_8_1.AutoSize = true;
-            this.label_H06600_T_4_8_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_8_1.Name = "label_H06600_T_4_8_1";
-            // 
-            // label_H06600_T_4_5_2
-            // 
             this.label_H06600_T_4_5_2.AutoSize = true;
-            this.label_H06600_T_4_5_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_5_2.Name = "label_H06600_T_4_5_2";
-            // 
-            // label_H06600_T_4_6_103
-            // 
             this.label_H06600_T_4_6_103.AutoSize = true;
-            this.label_H06600_T_4_6_103.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_6_103.Name = "label_H06600_T_4_6_103";
-            // 
-            // label_H06600_T_4_6_104
-            // 
             this.label_H06600_T_4_6_104.AutoSize = true;
-            this.label_H06600_T_4_6_104.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_6_104.Name = "label_H06600_T_4_6_104";
-            // 
-            // label_H06600_T_4_7_2
-            // 
             this.label_H06600_T_4_7_2.AutoSize = true;
-            this.label_H06600_T_4_7_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_7_2.Name = "label_H06600_T_4_7_2";
-            // 
-            // label_H06600_T_4_8_2
-            // 
             this.label_H06600_T_4_8_2.AutoSize = true;
-            this.label_H06600_T_4_8_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_8_2.Name = "label_H06600_T_4_8_2";
-            // 
-            // label_H06600_T_4_5_3
-            // 
             this.label_H06600_T_4_5_3.AutoSize = true;
-            this.label_H06600_T_4_5_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_4_5_3.Name = "label_H06600_T_4_5_3";
-            // 
-            // label_H06600_T_6_7_1
-            // 
             this.label_H06600_T_6_7_1.AutoSize = true;
-            this.label_H06600_T_6_7_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_1.Name = "label_H06600_T_6_7_1";
-            // 
-            // label_H06600_T_6_8_101
-            // 
             this.label_H06600_T_6_8_101.AutoSize = true;
-            this.label_H06600_T_6_8_101.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_101.Name = "label_H06600_T_6_8_101";
-            // 
-            // label_H06600_T_6_8_102
-            // 
             this.label_H06600_T_6_8_102.AutoSize = true;
-            this.label_H06600_T_6_8_102.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_102.Name = "label_H06600_T_6_8_102";
-            // 
-            // label_H06600_T_6_9_1
-            // 
             this.label_H06600_T_6_9_1.AutoSize = true;
-            this.label_H06600_T_6_9_1.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_1.Name = "label_H06600_T_6_9_1";
-            // 
-            // label_H06600_T_6_7_2
-            // 
             this.label_H06600_T_6_7_2.AutoSize = true;
-            this.label_H06600_T_6_7_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_2.Name = "label_H06600_T_6_7_2";
-            // 
-            // label_H06600_T_6_8_103
-            // 
             this.label_H06600_T_6_8_103.AutoSize = true;
-            this.label_H06600_T_6_8_103.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_103.Name = "label_H06600_T_6_8_103";
-            // 
-            // label_H06600_T_6_8_104
-            // 
             this.label_H06600_T_6_8_104.AutoSize = true;
-            this.label_H06600_T_6_8_104.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_104.Name = "label_H06600_T_6_8_104";
-            // 
-            // label_H06600_T_6_9_2
-            // 
             this.label_H06600_T_6_9_2.AutoSize = true;
-            this.label_H06600_T_6_9_2.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_2.Name = "label_H06600_T_6_9_2";
-            // 
-            // label_H06600_T_6_7_3
-            // 
             this.label_H06600_T_6_7_3.AutoSize = true;
-            this.label_H06600_T_6_7_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_3.Name = "label_H06600_T_6_7_3";
-            // 
-            // label_H06600_T_6_8_105
-            // 
             this.label_H06600_T_6_8_105.AutoSize = true;
-            this.label_H06600_T_6_8_105.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_105.Name = "label_H06600_T_6_8_105";
-            // 
-            // label_H06600_T_6_8_106
-            // 
             this.label_H06600_T_6_8_106.AutoSize = true;
-            this.label_H06600_T_6_8_106.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_106.Name = "label_H06600_T_6_8_106";
-            // 
-            // label_H06600_T_6_9_3
-            // 
             this.label_H06600_T_6_9_3.AutoSize = true;
-            this.label_H06600_T_6_9_3.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_3.Name = "label_H06600_T_6_9_3";
-            // 
-            // label_H06600_T_6_7_4
-            // 
             this.label_H06600_T_6_7_4.AutoSize = true;
-            this.label_H06600_T_6_7_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_4.Name = "label_H06600_T_6_7_4";
-            // 
-            // label_H06600_T_6_8_107
-            // 
             this.label_H06600_T_6_8_107.AutoSize = true;
-            this.label_H06600_T_6_8_107.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_107.Name = "label_H06600_T_6_8_107";
-            // 
-            // label_H06600_T_6_8_108
-            // 
             this.label_H06600_T_6_8_108.AutoSize = true;
-            this.label_H06600_T_6_8_108.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_108.Name = "label_H06600_T_6_8_108";
-            // 
-            // label_H06600_T_6_9_4
-            // 
             this.label_H06600_T_6_9_4.AutoSize = true;
-            this.label_H06600_T_6_9_4.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_4.Name = "label_H06600_T_6_9_4";
-            // 
-            // label_H06600_T_6_7_5
-            // 
             this.label_H06600_T_6_7_5.AutoSize = true;
-            this.label_H06600_T_6_7_5.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_5.Name = "label_H06600_T_6_7_5";
-            // 
-            // label_H06600_T_6_8_109
-            // 
             this.label_H06600_T_6_8_109.AutoSize = true;
-            this.label_H06600_T_6_8_109.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_109.Name = "label_H06600_T_6_8_109";
-            // 
-            // label_H06600_T_6_8_110
-            // 
             this.label_H06600_T_6_8_110.AutoSize = true;
-            this.label_H06600_T_6_8_110.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_110.Name = "label_H06600_T_6_8_110";
-            // 
-            // label_H06600_T_6_9_5
-            // 
             this.label_H06600_T_6_9_5.AutoSize = true;
-            this.label_H06600_T_6_9_5.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_5.Name = "label_H06600_T_6_9_5";
-            // 
-            // label_H06600_T_6_7_6
-            // 
             this.label_H06600_T_6_7_6.AutoSize = true;
-            this.label_H06600_T_6_7_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_6.Name = "label_H06600_T_6_7_6";
-            // 
-            // label_H06600_T_6_8_111
-            // 
             this.label_H06600_T_6_8_111.AutoSize = true;
-            this.label_H06600_T_6_8_111.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_111.Name = "label_H06600_T_6_8_111";
-            // 
-            // label_H06600_T_6_8_112
-            // 
             this.label_H06600_T_6_8_112.AutoSize = true;
-            this.label_H06600_T_6_8_112.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_112.Name = "label_H06600_T_6_8_112";
-            // 
-            // label_H06600_T_6_9_6
-            // 
             this.label_H06600_T_6_9_6.AutoSize = true;
-            this.label_H06600_T_6_9_6.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_6.Name = "label_H06600_T_6_9_6";
-            // 
-            // label_H06600_T_6_7_7
-            // 
             this.label_H06600_T_6_7_7.AutoSize = true;
-            this.label_H06600_T_6_7_7.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_7.Name = "label_H06600_T_6_7_7";
-            // 
-            // label_H06600_T_6_8_113
-            // 
             this.label_H06600_T_6_8_113.AutoSize = true;
-            this.label_H06600_T_6_8_113.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_113.Name = "label_H06600_T_6_8_113";
-            // 
-            // label_H06600_T_6_8_114
-            // 
             this.label_H06600_T_6_8_114.AutoSize = true;
-            this.label_H06600_T_6_8_114.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_114.Name = "label_H06600_T_6_8_114";
-            // 
-            // label_H06600_T_6_9_7
-            // 
             this.label_H06600_T_6_9_7.AutoSize = true;
-            this.label_H06600_T_6_9_7.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_7.Name = "label_H06600_T_6_9_7";
-            // 
-            // label_H06600_T_6_7_8
-            // 
             this.label_H06600_T_6_7_8.AutoSize = true;
-            this.label_H06600_T_6_7_8.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_8.Name = "label_H06600_T_6_7_8";
-            // 
-            // label_H06600_T_6_8_115
-            // 
             this.label_H06600_T_6_8_115.AutoSize = true;
-            this.label_H06600_T_6_8_115.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_115.Name = "label_H06600_T_6_8_115";
-            // 
-            // label_H06600_T_6_8_116
-            // 
             this.label_H06600_T_6_8_116.AutoSize = true;
-            this.label_H06600_T_6_8_116.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_116.Name = "label_H06600_T_6_8_116";
-            // 
-            // label_H06600_T_6_9_8
-            // 
             this.label_H06600_T_6_9_8.AutoSize = true;
-            this.label_H06600_T_6_9_8.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_8.Name = "label_H06600_T_6_9_8";
-            // 
-            // label_H06600_T_6_7_9
-            // 
             this.label_H06600_T_6_7_9.AutoSize = true;
-            this.label_H06600_T_6_7_9.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_9.Name = "label_H06600_T_6_7_9";
-            // 
-            // label_H06600_T_6_8_117
-            // 
             this.label_H06600_T_6_8_117.AutoSize = true;
-            this.label_H06600_T_6_8_117.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_117.Name = "label_H06600_T_6_8_117";
-            // 
-            // label_H06600_T_6_8_118
-            // 
             this.label_H06600_T_6_8_118.AutoSize = true;
-            this.label_H06600_T_6_8_118.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_118.Name = "label_H06600_T_6_8_118";
-            // 
-            // label_H06600_T_6_9_9
-            // 
             this.label_H06600_T_6_9_9.AutoSize = true;
-            this.label_H06600_T_6_9_9.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_9.Name = "label_H06600_T_6_9_9";
-            // 
-            // label_H06600_T_6_7_10
-            // 
             this.label_H06600_T_6_7_10.AutoSize = true;
-            this.label_H06600_T_6_7_10.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_7_10.Name = "label_H06600_T_6_7_10";
-            // 
-            // label_H06600_T_6_8_119
-            // 
             this.label_H06600_T_6_8_119.AutoSize = true;
-            this.label_H06600_T_6_8_119.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_119.Name = "label_H06600_T_6_8_119";
-            // 
-            // label_H06600_T_6_8_120
-            // 
             this.label_H06600_T_6_8_120.AutoSize = true;
-            this.label_H06600_T_6_8_120.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_8_120.Name = "label_H06600_T_6_8_120";
-            // 
-            // label_H06600_T_6_9_10
-            // 
             this.label_H06600_T_6_9_10.AutoSize = true;
-            this.label_H06600_T_6_9_10.Margin = new System.Windows.Forms.Padding(8, 2, 8, 2);
             this.label_H06600_T_6_9_10.Name = "label_H06600_T_6_9_10";
             // 
             // FormDebug
