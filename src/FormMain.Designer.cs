@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -36,6 +37,13 @@ namespace Hand.Fendevio.Hojin38
         private void FormMain_Load(object sender, EventArgs e)
         {
             this.Text = ProgramTitle;
+            //最近開いたデータ：ダブルクリックで開く
+            this.UCDataListRecentOpen.Files = ConfigManager.GetInstance().Setting.RecentFiles;
+            this.UCDataListRecentOpen.DataOpen += file_ =>
+            {
+                this.OpenData(file_);
+                ShowKihonJohoTable();
+            };
         }
 
         private void FormMain_Shown(object sender, EventArgs e)
@@ -163,21 +171,33 @@ namespace Hand.Fendevio.Hojin38
         }
 
         /// <summary>
-        /// 税理士基本情報一括変更
+        /// 税理士基本情報一括変更：入力した税理士の情報をチェックした申告データに書き込む
         /// </summary>
         private void ZeirishiIkkatuProc(FormSearch searchForm_, FormZeirishiIkkatu.InvokeDataListColumnSet columnSet_)
         {
-            throw new NotImplementedException("#7");
+            using (formZeirishiIkkatu = new FormZeirishiIkkatu())
+            {
+                formZeirishiIkkatu.SearchForm = searchForm_;
+                formZeirishiIkkatu.DataListColumnSet += columnSet_;
+                if (formZeirishiIkkatu.ShowDialog(this) != DialogResult.OK) return;
+                foreach (string file in formZeirishiIkkatu.DataList.SelectedFiles)
+                {
+                    this.RewriteData(file, dm => { foreach (KeyValuePair<string, string> field in formZeirishiIkkatu.Fields) dm[field.Key].SS = field.Value; });
+                }
+            }
+            this.UCDataListRecentOpen.ReLoad();
         }
 
         /// <summary>
-        /// 税理士基本情報一括変更の申告データの一覧の列
+        /// 税理士基本情報一括変更の申告データの一覧に、税理士の事務所名と電話番号の列を足す
         /// </summary>
         private void formZeirishiIkkatu_DataListColumnSet()
         {
-            throw new NotImplementedException("#7");
+            formZeirishiIkkatu.DataList.AddColumn("事務所名", "X_ZEIRISHIJIMUSYONM");
+            formZeirishiIkkatu.DataList.AddColumn("電話番号", "X_ZEIRISHITELtel1");
         }
 
+        private FormZeirishiIkkatu formZeirishiIkkatu;
         private Hand.Fendevio.SchemaCheck.UCSchemaError ucSchemaError;
         private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting1;
         private Hand.Fendevio.FendevioCommon2.MessageSetting messageSetting2;

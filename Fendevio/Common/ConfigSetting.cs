@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Hand.Fendevio.Common
 {
     /// <summary>
@@ -13,5 +15,8 @@ namespace Hand.Fendevio.Common
 
         /// <summary>申告データのフォルダ</summary>
         public string DataFolder { get; set; }
+
+        /// <summary>最近開いた申告データ（新しい順）</summary>
+        public List<string> RecentFiles { get; set; } = new List<string>();
     }
 }

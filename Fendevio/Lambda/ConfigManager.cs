@@ -38,7 +38,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public ConfigSetting Setting { get; }
 
-        private static string HomeFolder
+        internal static string HomeFolder
         {
             get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), Application.ProductName); }
         }

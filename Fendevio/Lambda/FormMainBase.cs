@@ -143,6 +143,9 @@ namespace Hand.Fendevio.Lambda
                 child.Name = id_ + "_" + kubun_;
                 child.Text = text_;
                 child.MdiParent = this;
+                //帳票を開いている間は最近開いたデータを隠し、最後の帳票を閉じたら表示する
+                child.FormClosed += (sender_, e_) => this.UCDataListRecentOpen.Visible = this.MdiChildren.All(f => f == sender_);
+                this.UCDataListRecentOpen.Visible = false;
                 child.Show();
             }
             child.Activate();
@@ -196,7 +199,30 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         protected bool FormOpenShowProc(FormOpen frm_, string title_, string helpId_, DialogPropertyEdit dlgProp_)
         {
-            throw new NotImplementedException("#7");
+            frm_.Text = title_;
+            frm_.PropertyDialog = dlgProp_;
+            if (frm_.ShowDialog(this) != DialogResult.OK) return false;
+            OpenData(frm_.DataList.SelectedFiles[0]);
+            return true;
+        }
+
+        /// <summary>
+        /// 申告データを開き、帳票メニューを作り直して最近開いたデータに加える
+        /// </summary>
+        protected void OpenData(string filePath_)
+        {
+            foreach (Form form in this.MdiChildren)
+            {
+                form.Close();
+            }
+            _dataManager.Load(filePath_);
+            LoadMenuEx(true, true, true, true, true);
+            List<string> recent = ConfigManager.GetInstance().Setting.RecentFiles;
+            recent.Remove(filePath_);
+            recent.Insert(0, filePath_);
+            recent.RemoveRange(Math.Min(recent.Count, 10), Math.Max(recent.Count - 10, 0));
+            ConfigManager.GetInstance().Save();
+            this.UCDataListRecentOpen.Files = recent;
         }
 
         /// <summary>
@@ -204,15 +230,47 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         protected void FormBackUpShowProc(FormBackup frm_, string toolKey_)
         {
-            throw new NotImplementedException("#7");
+            frm_.Text = toolKey_;
+            frm_.ShowDialog(this);
+            RedrawMDIChildren();
+            this.UCDataListRecentOpen.ReLoad();
         }
 
         /// <summary>
-        /// 削除・ステータス変更の画面を表示する
+        /// 削除・ステータス変更の画面を表示し、チェックした申告データを削除する・ステータスを変える
         /// </summary>
-        protected void DeleteStatusFormShowProc(Form frm_, DialogPropertyEdit dlgProp_)
+        protected void DeleteStatusFormShowProc(FormDataListBase frm_, DialogPropertyEdit dlgProp_)
         {
-            throw new NotImplementedException("#7");
+            frm_.PropertyDialog = dlgProp_;
+            if (frm_.ShowDialog(this) != DialogResult.OK) return;
+            foreach (string file in frm_.DataList.SelectedFiles)
+            {
+                if (frm_ is FormStatusEdit)
+                {
+                    RewriteData(file, dm => dm["X_STATUS"].SS = ((FormStatusEdit)frm_).Status);
+                }
+                else
+                {
+                    File.Delete(file);
+                }
+            }
+            this.UCDataListRecentOpen.Files = ConfigManager.GetInstance().Setting.RecentFiles;
+        }
+
+        /// <summary>
+        /// 保存してある申告データを書き換えて保存する（開いている申告データはそのデータで）
+        /// </summary>
+        protected void RewriteData(string filePath_, Action<DataManager> change_)
+        {
+            DataManager dm = _dataManager;
+            if (filePath_ != _dataManager.FilePath)
+            {
+                dm = new DataManager { SaveDBType = _dataManager.SaveDBType };
+                dm.Load(filePath_);
+            }
+            change_(dm);
+            dm.Save();
+            RedrawMDIChildren();
         }
 
         /// <summary>

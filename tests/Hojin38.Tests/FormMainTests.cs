@@ -87,7 +87,7 @@ namespace Hojin38.Tests
             return timer;
         }
 
-        private static void Click(FormMain form_, string key_)
+        internal static void Click(FormMain form_, string key_)
         {
             typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(form_, new object[] { form_, new ToolClickEventArgs(Toolbars(form_).Tools[key_], null) });
