@@ -19,6 +19,8 @@ namespace Hand.Fendevio.Hojin38
             //ツールのクリックは日付チェックなどの後で基本クラスの共通処理へ
             this.Toolbars.ToolClick -= base.ultraToolbarsManager1_ToolClick;
             this.Toolbars.ToolClick += this.ultraToolbarsManager1_ToolClick;
+            //データ変換などで表示する個別のメッセージ
+            this._dataManager.MessageManKobetu = this.messageManagerKobetu;
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public class DataManager : Component
     {
-        private DataSet _t = new DataSet("T");
+        private DataSet _t = CreateTables();
 
         /// <summary>明細テーブルごとの現在行（VIEWIDX）</summary>
         internal readonly Dictionary<string, int> CurrentViewIdx = new Dictionary<string, int>();
@@ -133,6 +133,17 @@ namespace Hand.Fendevio.Lambda
             CurrentViewIdx.Clear();
             FilePath = "";
             Modified = false;
+        }
+
+        /// <summary>
+        /// 申告データを写す（保存すると新しいファイルになる）
+        /// </summary>
+        public void CopyFrom(DataManager source_)
+        {
+            _t = source_.T.Copy();
+            CurrentViewIdx.Clear();
+            FilePath = "";
+            Modified = true;
         }
 
         /// <summary>

@@ -274,11 +274,19 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 申告データを選び、変換した新しい申告データを作る
+        /// 申告データを選び、変換した新しい申告データを保存して開く
         /// </summary>
-        protected void FormKurikoshiShowProc(Form frm_, ConvertProc convert_, string title_, string helpId_, DialogPropertyEdit dlgProp_)
+        protected void FormKurikoshiShowProc(FormDataListBase frm_, ConvertProc convert_, string title_, string helpId_, DialogPropertyEdit dlgProp_)
         {
-            throw new NotImplementedException("#8");
+            frm_.Text = title_;
+            frm_.PropertyDialog = dlgProp_;
+            if (frm_.ShowDialog(this) != DialogResult.OK) return;
+            DataManager source = new DataManager { MessageMan = _dataManager.MessageMan, MessageManKobetu = _dataManager.MessageManKobetu };
+            source.Load(frm_.DataList.SelectedFiles[0]);
+            DataManager target = new DataManager { SaveDBType = _dataManager.SaveDBType };
+            if (!convert_(source, target)) return;
+            target.Save();
+            OpenData(target.FilePath);
         }
 
         /// <summary>

@@ -150,10 +150,15 @@ namespace Hand.Fendevio.Shared
         }
 
         /// <summary>
-        /// 申告データの属性の文字（Date は 元号・年・月・日 の項目から 令和5.4.1 の形）
+        /// 申告データの属性の文字（Items はコードの名前、Date は 元号・年・月・日 の項目から 令和5.4.1 の形）
         /// </summary>
         public static string PropertyText(DataManager dm_, XElement property_)
         {
+            if (property_.Attribute("Items") != null)
+            {
+                string code = dm_[(string)property_.Attribute("Field")].S + ":";
+                return ((string)property_.Attribute("Items")).Split(',').Where(i => i.StartsWith(code)).Select(i => i.Substring(code.Length)).FirstOrDefault() ?? "";
+            }
             if (property_.Attribute("Field") != null) return dm_[(string)property_.Attribute("Field")].S;
             string[] date = ((string)property_.Attribute("Date")).Split(',');
             return dm_[date[1]].I == 0 ? "" : string.Format("{0}{1}.{2}.{3}", Utility.GengoFromShort(dm_[date[0]].S), dm_[date[1]].I, dm_[date[2]].I, dm_[date[3]].I);

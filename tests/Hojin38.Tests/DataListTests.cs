@@ -15,7 +15,7 @@ namespace Hojin38.Tests
     public class DataListTests
     {
         /// <summary>データフォルダに、法人名と事業年度（令和3年・4年・5年の4月1日から）の違う申告データを保存する</summary>
-        private static string[] SaveReturns(params string[] names_)
+        internal static string[] SaveReturns(params string[] names_)
         {
             string folder = ConfigManager.GetInstance().Setting.DataFolder = DataManagerTests.TempFolder();
             return names_.Select((name, i) =>
@@ -31,12 +31,12 @@ namespace Hojin38.Tests
             }).ToArray();
         }
 
-        private static UltraGrid Grid(Form dialog_)
+        internal static UltraGrid Grid(Form dialog_)
         {
             return Descendants(dialog_).OfType<UltraGrid>().First();
         }
 
-        private static List<DataRowView> Rows(Form dialog_)
+        internal static List<DataRowView> Rows(Form dialog_)
         {
             return Grid(dialog_).Rows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem).ToList();
         }
@@ -46,19 +46,19 @@ namespace Hojin38.Tests
             Rows(dialog_).Where(r => names_.Contains((string)r["法人名"])).ToList().ForEach(r => r["選択"] = true);
         }
 
-        private static void Select(Form dialog_, string name_)
+        internal static void Select(Form dialog_, string name_)
         {
             UltraGrid grid = Grid(dialog_);
             grid.CurrentCell = grid.Rows[Rows(dialog_).FindIndex(r => (string)r["法人名"] == name_)].Cells["ファイル"];
         }
 
-        private static void Press(Form dialog_, string text_)
+        internal static void Press(Form dialog_, string text_)
         {
             Descendants(dialog_).OfType<Button>().First(b => b.Text == text_).PerformClick();
         }
 
         /// <summary>画面の操作で出るメッセージの文を読んで閉じる</summary>
-        private static string MessageOf(System.Action action_)
+        internal static string MessageOf(System.Action action_)
         {
             string text = null;
             WhenOpened(f => f.GetType() == typeof(Form), m =>
@@ -70,7 +70,7 @@ namespace Hojin38.Tests
             return text;
         }
 
-        private static DataManager Load(string file_)
+        internal static DataManager Load(string file_)
         {
             DataManager dm = new DataManager();
             dm.Load(file_);

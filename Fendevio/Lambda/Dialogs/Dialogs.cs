@@ -89,9 +89,9 @@ namespace Hand.Fendevio.Lambda
     }
 
     /// <summary>
-    /// 申告データの変換（変換元から変換先を作る）
+    /// 申告データの変換（変換元から変換先を作る。やめたときは false）
     /// </summary>
-    public delegate void ConvertProc(DataManager source_, DataManager target_);
+    public delegate bool ConvertProc(DataManager source_, DataManager target_);
 
     /// <summary>
     /// 行を選ぶ一覧のある入力画面

@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin38;
+using Hand.Fendevio.Lambda;
+using Xunit;
+using static Hojin38.Tests.DataListTests;
+using static Hojin38.Tests.FormMainTests;
+
+namespace Hojin38.Tests
+{
+    public class ConversionTests
+    {
+        /// <summary>事業年度（元号、年、月、日 ×２）と適用額明細・第二十号様式の行を入れた申告データを保存する</summary>
+        private static string SaveReturn(params int[] dates_)
+        {
+            string file = SaveReturns("甲商事")[0];
+            DataManager dm = Load(file);
+            TenkiManager.SetDefaultTable(dm);
+            string[] fields = { "62", "3", "4", "5", "63", "6", "7", "8" };
+            for (int i = 0; i < fields.Length; i++) dm["K01000_T_1_1_" + fields[i]].SS = dates_[i].ToString();
+            dm.T.Tables["HTEKIY1"].Rows[0]["C2"] = "租税特別措置法第42条";
+            dm.CreateInitDBRows("C200001", 1);
+            dm.Save();
+            return file;
+        }
+
+        private static string Date(DataManager dm_, params string[] fields_)
+        {
+            return string.Join(".", fields_.Select(f => dm_["K01000_T_1_1_" + f].S));
+        }
+
+        /// <summary>変換の画面で申告データを選んで OK し、出たメッセージ（answer_ のボタンで答える）の１行目を返す</summary>
+        private static List<string> Convert(FormMain form_, string key_, string answer_ = null)
+        {
+            List<string> messages = new List<string>();
+            Timer watcher = null;
+            System.Action<Form> answer = null;
+            answer = m =>
+            {
+                Button button = Descendants(m).OfType<Button>().First(b => answer_ == null || b.Name == answer_);
+                messages.Add(string.Join("", Descendants(m).OfType<Label>().Select(l => l.Text)).Split('\r')[0]);
+                button.PerformClick();
+                watcher = WhenOpened(f => f.GetType() == typeof(Form) && f != m, answer);
+            };
+            WhenOpened(f => f is FormOpen, d =>
+            {
+                watcher = WhenOpened(f => f.GetType() == typeof(Form), answer);
+                Press(d, "OK");
+            });
+            Click(form_, key_);
+            watcher.Stop();
+            return messages;
+        }
+
+        [Fact]
+        public void データ繰越は次の事業年度の申告データを作り今期の帳票を空にし税率の変わる年は知らせて開く()
+        {
+            string file = SaveReturn(4, 31, 4, 1, 5, 2, 3, 31);
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                List<string> messages = Convert(form, "データ繰越B");
+                DataManager dm = Data(form);
+                Assert.NotEqual(file, dm.FilePath);
+                Assert.Equal("甲商事", Load(dm.FilePath)["X_NOZEISHANM"].S);
+                Assert.Equal("5.2.4.1", Date(dm, "62", "3", "4", "5"));
+                Assert.Equal("5.3.3.31", Date(dm, "63", "6", "7", "8"));
+                Assert.Equal("1", dm["X_SHINKOKUKBNkubunCD"].S);
+                Assert.Equal(System.DBNull.Value, dm.T.Tables["HTEKIY1"].Rows[0]["C2"]);
+                Assert.Equal(45, dm.T.Tables["HTEKIY1"].Rows.Count);
+                Assert.Equal(1, dm.T.Tables["C200001"].Rows.Count);
+                Assert.Equal(new[] { "令和元年10月1日以降開始する事業年度より地方税の税率が", "令和元年10月１日以降に開始する事業年度より地方税の" }, messages);
+                Assert.Equal("租税特別措置法第42条", Load(file).T.Tables["HTEKIY1"].Rows[0]["C2"]);
+            }
+        }
+
+        [Fact]
+        public void 修正申告データは同じ事業年度のデータを写し申告区分を修正にする()
+        {
+            string file = SaveReturn(5, 3, 4, 1, 5, 4, 3, 31);
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Assert.Empty(Convert(form, "修正申告データ作成"));
+                DataManager dm = Load(Data(form).FilePath);
+                Assert.Equal("2", dm["X_SHINKOKUKBNkubunCD"].S);
+                Assert.Equal("5.3.4.1", Date(dm, "62", "3", "4", "5"));
+                Assert.Equal("租税特別措置法第42条", dm.T.Tables["HTEKIY1"].Rows[0]["C2"]);
+            }
+        }
+
+        [Fact]
+        public void 予定申告データは事業年度が６月以下なら確かめてやめることができ続けると次の事業年度で作る()
+        {
+            string file = SaveReturn(5, 5, 4, 1, 5, 5, 9, 30);
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Assert.Equal(new[] { "この法人データは予定申告の必要はありません" }, Convert(form, "予定申告データ作成B", "HOJIN022Cancel"));
+                Assert.Single(Directory.GetFiles(ConfigManager.GetInstance().Setting.DataFolder));
+
+                Assert.Equal(new[] { "この法人データは予定申告の必要はありません" }, Convert(form, "予定申告データ作成B", "HOJIN022OK"));
+                DataManager dm = Load(Data(form).FilePath);
+                Assert.Equal("3", dm["X_SHINKOKUKBNkubunCD"].S);
+                Assert.Equal("5.5.10.1", Date(dm, "62", "3", "4", "5"));
+                Assert.Equal("5.6.9.30", Date(dm, "63", "6", "7", "8"));
+            }
+        }
+    }
+}
