@@ -31,17 +31,6 @@ namespace Hand.Fendevio.Hojin38
     }
 
     /// <summary>
-    /// 財務諸表のインポート
-    /// </summary>
-    public class FormXBRLImport : Form
-    {
-        public FormXBRLImport(DataManager dm_, MessageManager messageManLambda_, MessageManager messageManKobetu_)
-        {
-            throw new NotImplementedException("#8");
-        }
-    }
-
-    /// <summary>
     /// 申告データの変換。申告区分（X_SHINKOKUKBNkubunCD）は 1：確定、2：修正、3：予定
     /// </summary>
     public static class ConvertMain
@@ -131,24 +120,6 @@ namespace Hand.Fendevio.Hojin38
         {
             XElement date = MasterFileLibrary.Master.Elements("Form").Single(f => (string)f.Attribute("ID") == "K01000").Elements("Date").ElementAt(index_);
             return new[] { "Gengo", "Year", "Month", "Day" }.Select(a => (string)date.Attribute(a)).ToArray();
-        }
-    }
-
-    /// <summary>
-    /// 財務諸表
-    /// </summary>
-    public class Table_DZAIMU : FormMDIBase
-    {
-        public Table_DZAIMU(DataManager dataManager_)
-        {
-            throw new NotImplementedException("#8");
-        }
-
-        public int ViewIdx { get; set; }
-
-        public void SelectTab(string name_)
-        {
-            throw new NotImplementedException("#8");
         }
     }
 }

@@ -108,5 +108,60 @@ namespace Hojin38.Tests
                 Assert.Equal("5.6.9.30", Date(dm, "63", "6", "7", "8"));
             }
         }
+
+        [Fact]
+        public void 財務諸表のインポートは科目の金額を足して取り込み合わない行をログに残して財務諸表を開く()
+        {
+            string csv = Path.Combine(DataManagerTests.TempFolder(), "決算.csv");
+            File.WriteAllLines(csv, new[] { "帳票名,科目名,金額", "貸借対照表,現金及び預金,1000000", "貸借対照表,現金及び預金,234", "損益計算書,売上高,5000000", "貸借対照表,のれん代,100" });
+            string message = null;
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                WhenOpened(f => f is FormXBRLImport, d =>
+                {
+                    Descendants(d).OfType<TextBox>().Single().Text = csv;
+                    message = MessageOf(() => Press(d, "インポート"));
+                });
+                Click(form, "テキストファイルの出力");
+                DataManager dm = Data(form);
+                Assert.Equal(1000234m, dm.T.Tables["DZAIMU1"].Select("C1 = '現金及び預金'")[0]["C2"]);
+                Assert.Equal(5000000m, dm.T.Tables["DZAIMU2"].Select("C1 = '売上高'")[0]["C2"]);
+                Assert.Equal(9, dm.T.Tables["DZAIMU2"].Rows.Count);
+                Assert.Equal("", dm["DZAIMU_T_999_999_999"].S);
+                Assert.StartsWith("財務諸表インポートログのCSVファイルを保存しました", message);
+                Assert.Equal("貸借対照表,のれん代,100,科目名が貸借対照表にありません", File.ReadAllLines(Path.Combine(Path.GetDirectoryName(csv), "決算_ログ.csv"))[1]);
+                Table_DZAIMU zaimu = (Table_DZAIMU)form.ActiveMdiChild;
+                Assert.Equal("DZAIMU_DENSHI", zaimu.Name);
+                zaimu.SelectTab("個別注記表");
+                Assert.Equal(4, zaimu.ViewIdx);
+            }
+        }
+
+        [Fact]
+        public void 財務諸表のインポートはファイルと三つの列が選ばれていないか同じ列のときは知らせて取り込まない()
+        {
+            string csv = Path.Combine(DataManagerTests.TempFolder(), "決算.csv");
+            File.WriteAllLines(csv, new[] { "区分,名前,当期", "貸借対照表,現金及び預金,1000000" });
+            List<string> messages = new List<string>();
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                WhenOpened(f => f is FormXBRLImport, d =>
+                {
+                    messages.Add(MessageOf(() => Press(d, "インポート")));
+                    Descendants(d).OfType<TextBox>().Single().Text = csv;
+                    messages.Add(MessageOf(() => Press(d, "インポート")));
+                    Descendants(d).OfType<ComboBox>().ToList().ForEach(c => c.SelectedIndex = 0);
+                    messages.Add(MessageOf(() => Press(d, "インポート")));
+                    Press(d, "キャンセル");
+                });
+                Click(form, "テキストファイルの出力");
+                Assert.Null(form.ActiveMdiChild);
+                Assert.Equal(0, Data(form).T.Tables["DZAIMU1"].Rows.Count);
+            }
+            Assert.Equal(new[] { "ファイルが指定されていません", "帳票名を選択してください", "【インポート項目の設定】で「帳票名」「科目名」「金額(当期)」に同じ列を設定することはできません" }, messages);
+        }
     }
 }
