@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -169,8 +170,62 @@ namespace Hand.Fendevio.Hojin38
         /// </summary>
         private void GenkaDataImport()
         {
-            throw new NotImplementedException("#8");
+            //連動の対象の別表（償却方法ごと）が帳票メニューにあるか
+            Dictionary<string, string> targets = new Dictionary<string, string> { { "定額法", "H16010" }, { "定率法", "H16020" } };
+            if (!targets.Values.Any(id => MenuUtility.IsFormSelected(_dataManager, id, "HOJIN")))
+            {
+                messageManagerKobetu.MessageShow("HOJIN048");
+                return;
+            }
+            if (messageManagerKobetu.MessageShow("HOJIN049") != "HOJINOK") return;
+            string[] files;
+            using (OpenFileDialog dialog = new OpenFileDialog { Title = "減価償却データの選択", Filter = "減価償却データ|*.csv", Multiselect = true })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK || dialog.FileNames.Length == 0)
+                {
+                    messageManagerKobetu.MessageShow("HOJIN050");
+                    return;
+                }
+                files = dialog.FileNames;
+            }
+            //読めるデータか（減価償却プログラムで開いていない、連動バージョンが同じ）
+            List<string[]> assets = new List<string[]>();
+            foreach (string file in files)
+            {
+                string[] lines = File.ReadAllLines(file);
+                int version;
+                string error = File.Exists(file + ".lock") ? "HOJIN064" : !int.TryParse(lines.FirstOrDefault()?.Split(',').ElementAtOrDefault(1), out version) ? "HOJIN051"
+                    : version > GenkaRendoVersion ? "HOJIN065" : version < GenkaRendoVersion ? "HOJIN066" : null;
+                decimal number;
+                if (error == null && lines.Skip(2).Select(l => l.Split(',')).Any(a => a.Length != 7 || !targets.ContainsKey(a[0]) || !a.Skip(3).All(v => decimal.TryParse(v, out number)))) error = "HOJIN051";
+                if (error != null)
+                {
+                    messageManagerKobetu.MessageShow(error, Path.GetFileName(file));
+                    return;
+                }
+                assets.AddRange(lines.Skip(2).Select(l => l.Split(',')));
+            }
+            //各別表の入力済みのデータを消して、償却方法の別表の行にする
+            foreach (KeyValuePair<string, string> target in targets)
+            {
+                _dataManager.DeleteFormIdDatasNonDB(target.Value, "1");
+                DataTable table = _dataManager.T.Tables[target.Value + "1"];
+                foreach (string[] asset in assets.Where(a => a[0] == target.Key))
+                {
+                    DataRow row = table.NewRow();
+                    row["VIEWIDX"] = table.Rows.Count + 1;
+                    for (int i = 1; i <= 6; i++) row["C" + i] = asset[i];
+                    table.Rows.Add(row);
+                }
+            }
+            _dataManager.Modified = true;
+            RedrawMDIChildren();
         }
+
+        /// <summary>
+        /// 読み込む減価償却データの連動バージョン
+        /// </summary>
+        private const int GenkaRendoVersion = 2;
 
         /// <summary>
         /// 税理士基本情報一括変更：入力した税理士の情報をチェックした申告データに書き込む

@@ -93,4 +93,24 @@ namespace Hand.Fendevio.Hojin38
             this.tabControl1.SelectedTab = this.tabControl1.TabPages.Cast<TabPage>().First(t => t.Text == tabText_);
         }
     }
+
+    /// <summary>
+    /// 別表十六（一）旧定額法又は定額法による減価償却資産の償却額の計算に関する明細書
+    /// </summary>
+    public class Table_H16010 : FormTableList
+    {
+        public Table_H16010(DataManager dataManager_) : base(dataManager_, "H16010")
+        {
+        }
+    }
+
+    /// <summary>
+    /// 別表十六（二）旧定率法又は定率法による減価償却資産の償却額の計算に関する明細書
+    /// </summary>
+    public class Table_H16020 : FormTableList
+    {
+        public Table_H16020(DataManager dataManager_) : base(dataManager_, "H16020")
+        {
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -162,6 +163,74 @@ namespace Hojin38.Tests
                 Assert.Equal(0, Data(form).T.Tables["DZAIMU1"].Rows.Count);
             }
             Assert.Equal(new[] { "ファイルが指定されていません", "帳票名を選択してください", "【インポート項目の設定】で「帳票名」「科目名」「金額(当期)」に同じ列を設定することはできません" }, messages);
+        }
+
+        /// <summary>減価償却データ（連動バージョン、償却方法ごとの資産の行）を書く</summary>
+        private static string GenkaFile(int version_, params string[] assets_)
+        {
+            string file = Path.Combine(DataManagerTests.TempFolder(), "償却.csv");
+            File.WriteAllLines(file, new[] { "減価償却データ," + version_, "償却方法,資産の種類,取得年月,取得価額,耐用年数,期首帳簿価額,当期償却額" }.Concat(assets_));
+            return file;
+        }
+
+        /// <summary>減価償却データ連動で開始を確かめるメッセージに OK し、ファイルを選んで、出たメッセージを返す</summary>
+        private static List<string> GenkaImport(FormMain form_, string file_)
+        {
+            List<string> messages = new List<string>();
+            Timer watcher = null;
+            WhenOpened(f => f.GetType() == typeof(Form), m =>
+            {
+                WhenOpened(f => f.Text == "減価償却データの選択", d =>
+                {
+                    Descendants(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file_;
+                    watcher = WhenOpened(f => f.GetType() == typeof(Form), e =>
+                    {
+                        messages.Add(string.Join("", Descendants(e).Where(c => c is Label || c is TextBox).Select(c => c.Text)));
+                        e.Close();
+                    });
+                    Descendants(d).OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                });
+                Descendants(m).OfType<Button>().Single(b => b.Name == "HOJINOK").PerformClick();
+            });
+            Click(form_, "減価償却データ連動");
+            watcher.Stop();
+            return messages;
+        }
+
+        [Fact]
+        public void 減価償却データ連動は入力済みの行を消して償却方法ごとの別表に資産を入れる()
+        {
+            string file = GenkaFile(2, "定額法,建物,令和2.4,10000000,24,9000000,417000", "定率法,車両運搬具,令和3.10,3000000,6,2000000,666000", "定額法,器具備品,令和4.1,500000,5,400000,100000");
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                Data(form).CreateInitDBRows("H160101", 3);
+                Assert.Empty(GenkaImport(form, file));
+                DataTable teigaku = Data(form).T.Tables["H160101"];
+                Assert.Equal(new object[] { 1, "建物", "令和2.4", 10000000m, 24, 9000000m, 417000m }, new[] { "VIEWIDX", "C1", "C2", "C3", "C4", "C5", "C6" }.Select(c => teigaku.Rows[0][c]));
+                Assert.Equal(2, teigaku.Rows.Count);
+                Assert.Equal("車両運搬具", Data(form).T.Tables["H160201"].Rows[0]["C1"]);
+            }
+        }
+
+        [Fact]
+        public void 減価償却データ連動は別表が帳票メニューにないときと開いているデータと連動バージョンの違うデータを断る()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                string locked = GenkaFile(2, "定額法,建物,令和2.4,10000000,24,9000000,417000");
+                File.WriteAllText(locked + ".lock", "");
+                Assert.Contains("減価償却プログラムで開いているデータはデータ連動できません", GenkaImport(form, locked).Single());
+                Assert.Equal(0, Data(form).T.Tables["H160101"].Rows.Count);
+                Assert.Contains("新しいバージョンのデータです", GenkaImport(form, GenkaFile(3)).Single());
+                Assert.Contains("古いバージョンのデータです", GenkaImport(form, GenkaFile(1)).Single());
+
+                foreach (DataRow row in Data(form).T.Tables["MainMenu"].Select("ID LIKE 'H160*'")) row["VISIBLE"] = false;
+                Assert.Equal("連動の対象となる別表が帳票メニューに表示されていません", MessageOf(() => Click(form, "減価償却データ連動")));
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.FendevioCommon2;
 
@@ -84,7 +85,8 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public static bool IsFormSelected(DataManager dm_, string id_, string kubun_)
         {
-            throw new NotImplementedException("#10");
+            return dm_.T.Tables["MainMenu"] != null && dm_.T.Tables["MainMenu"].Rows.Cast<DataRow>()
+                .Any(r => (string)r["ID"] == id_ && (string)r["KUBUN"] == kubun_ && (bool)r["VISIBLE"]);
         }
     }
 
