@@ -8,7 +8,7 @@ using Hand.Fendevio.Lambda;
 namespace Hand.Fendevio.Hojin38
 {
     /// <summary>
-    /// 明細テーブルを一覧で入力する画面：マスタの帳票の明細テーブルごとにタブを作り、列（MEI を見出し）を表で表示する
+    /// 明細テーブルを一覧で入力する画面：マスタの帳票の明細テーブルごとにタブ（テーブルか帳票の MEI）を作り、列（MEI を見出し）を表で表示する
     /// </summary>
     public class FormTableList : FormMDIBase
     {
@@ -21,7 +21,8 @@ namespace Hand.Fendevio.Hojin38
         {
             InitializeComponent();
             D = dataManager_;
-            foreach (XElement table in MasterFileLibrary.Master.Elements("Form").Single(f => (string)f.Attribute("ID") == formId_).Elements("Table"))
+            XElement form = MasterFileLibrary.Master.Elements("Form").Single(f => (string)f.Attribute("ID") == formId_);
+            foreach (XElement table in form.Elements("Table"))
             {
                 DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, AutoGenerateColumns = false };
                 foreach (XElement column in table.Elements("Column"))
@@ -32,7 +33,7 @@ namespace Hand.Fendevio.Hojin38
                     grid.Columns.Add(gridColumn);
                 }
                 grid.DataSource = new DataView(dataManager_.T.Tables[formId_ + (string)table.Attribute("No")], "", "VIEWIDX", DataViewRowState.CurrentRows);
-                TabPage page = new TabPage((string)table.Attribute("MEI"));
+                TabPage page = new TabPage((string)table.Attribute("MEI") ?? (string)form.Attribute("MEI"));
                 page.Controls.Add(grid);
                 this.tabControl1.TabPages.Add(page);
             }
