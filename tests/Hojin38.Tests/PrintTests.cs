@@ -235,7 +235,7 @@ namespace Hojin38.Tests
         }
 
         /// <summary>既定のプリンタ（cups-pdf）に印刷させ、書かれた PDF（jobs_ 件）のページ数を返す</summary>
-        private static int PrintedPdf(int jobs_, Action print_)
+        internal static int PrintedPdf(int jobs_, Action print_)
         {
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
             Directory.CreateDirectory(folder);
