@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using Hand.Fendevio.Athena.DenshiMaster2;
 using Hand.Fendevio.Lambda;
 
 namespace Hand.Fendevio.Hojin38
@@ -14,18 +16,21 @@ namespace Hand.Fendevio.Hojin38
         /// </summary>
         public static void AllExecute(DataManager dm_, EventArgs e_)
         {
-            throw new NotImplementedException("#10");
+            foreach (string formId in dm_.T.Tables["MainMenu"].Select("LEVEL >= 1").Select(r => (string)r["ID"]).Distinct())
+            {
+                dm_.ForcedInvokeCalculate(formId);
+            }
         }
     }
 
     /// <summary>
-    /// バージョン情報
+    /// バージョン情報：プログラムとライブラリのバージョン（アセンブリから）、マスタの版、ライセンスの情報
     /// </summary>
-    public class FormVersionInfo : Form
+    public partial class FormVersionInfo : Form
     {
         public FormVersionInfo()
         {
-            throw new NotImplementedException("#10");
+            InitializeComponent();
         }
 
         public DataManager DM { get; set; }
@@ -34,27 +39,48 @@ namespace Hand.Fendevio.Hojin38
 
         public static string ProgramVersion
         {
-            get { throw new NotImplementedException("#10"); }
+            get { return Version(typeof(FormVersionInfo)); }
         }
 
         public static string LambdaDLLVersion
         {
-            get { throw new NotImplementedException("#10"); }
+            get { return Version(typeof(DataManager)); }
         }
 
         public static string PrintDLLVersion
         {
-            get { throw new NotImplementedException("#10"); }
+            get { return Version(typeof(Lambda.Print.DrawClass)); }
         }
 
         public static string DenshiMasterDLLVersion
         {
-            get { throw new NotImplementedException("#10"); }
+            get { return Version(typeof(MasterFileLibrary)); }
         }
 
         public static string FendevioCommonDLLVersion
         {
-            get { throw new NotImplementedException("#10"); }
+            get { return Version(typeof(Hand.Fendevio.FendevioCommon2.MessageManager)); }
+        }
+
+        private static string Version(Type type_)
+        {
+            return type_.Assembly.GetName().Version.ToString();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            this.labelVersion.Text = string.Join(Environment.NewLine, new[]
+            {
+                Application.ProductName + "（" + ((System.Reflection.AssemblyTitleAttribute)Attribute.GetCustomAttribute(typeof(FormVersionInfo).Assembly, typeof(System.Reflection.AssemblyTitleAttribute))).Title + "）",
+                "プログラム　" + ProgramVersion,
+                "Lambda　" + LambdaDLLVersion,
+                "Print　" + PrintDLLVersion,
+                "DenshiMaster　" + DenshiMasterDLLVersion,
+                "FendevioCommon　" + FendevioCommonDLLVersion,
+                "Master.xml　" + MasterFileLibrary.GetMasterFileVersion(),
+                "ライセンス　" + (LicenseDataManager == null ? "ライセンスの情報はありません" : LicenseDataManager.ToString()),
+            });
+            base.OnLoad(e);
         }
     }
 }

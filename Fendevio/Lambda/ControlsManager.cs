@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Lambda
     }
 
     /// <summary>
-    /// ヘルプ（PDF のマニュアル）
+    /// ヘルプ（PDF のマニュアル Help.pdf を、設定の PDF ビューアでページを指定して開く）
     /// </summary>
     public class ShowHelp
     {
@@ -39,7 +39,9 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public static void ShowPDFHelp(int page_)
         {
-            throw new NotImplementedException("#10");
+            Common.ConfigSetting setting = ConfigManager.GetInstance().Setting;
+            string file = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Help.pdf");
+            System.Diagnostics.Process.Start(setting.PdfViewer, string.Format(setting.PdfViewerArguments, file, page_));
         }
     }
 }

@@ -4,6 +4,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using Hand.Fendevio.Athena.DenshiMaster2;
 using Infragistics.Win.UltraWinToolbars;
 
 namespace Hand.Fendevio.Lambda
@@ -294,7 +296,9 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         protected void OptionFormShowProc(FormOptionSetting frm_)
         {
-            throw new NotImplementedException("#10");
+            if (frm_.ShowDialog(this) != DialogResult.OK) return;
+            ConfigManager.GetInstance().Save();
+            this.ultraToolTipManager1.Enabled = ConfigManager.GetInstance().Setting.IsTooltipShow;
         }
 
         /// <summary>
@@ -302,7 +306,15 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         protected void DefaultValueSetProc(DataTable edited_, DataTable current_)
         {
-            throw new NotImplementedException("#10");
+            foreach (DataRow row in edited_.Select("LEVEL >= 1 AND VISIBLE = true"))
+            {
+                if (current_.Select("ID = '" + row["ID"] + "' AND VISIBLE = true").Length > 0) continue;
+                XElement form = MasterFileLibrary.Master.Elements("Form").FirstOrDefault(f => (string)f.Attribute("ID") == (string)row["ID"]);
+                foreach (XElement table in form?.Elements("Table").Where(t => t.Attribute("Rows") != null) ?? new XElement[0])
+                {
+                    _dataManager.CreateInitDBRows((string)row["ID"] + (string)table.Attribute("No"), (int)table.Attribute("Rows"));
+                }
+            }
         }
 
         /// <summary>

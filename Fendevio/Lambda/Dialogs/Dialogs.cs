@@ -8,66 +8,6 @@ using Hand.Fendevio.FendevioCommon2;
 namespace Hand.Fendevio.Lambda
 {
     /// <summary>
-    /// プログラムの設定
-    /// </summary>
-    public class FormOptionSetting : Form
-    {
-        public FormOptionSetting()
-        {
-            throw new NotImplementedException("#10");
-        }
-    }
-
-    /// <summary>
-    /// 帳票メニューの設定
-    /// </summary>
-    public class FormMenuEdit : Form
-    {
-        public FormMenuEdit(DataSet menuData_)
-        {
-            throw new NotImplementedException("#10");
-        }
-
-        public bool IsReadOnly { get; set; }
-
-        public MessageManager MessageMan { get; set; }
-
-        public DataSet dataSet;
-
-        public bool IsHOJINChange { get; }
-
-        public bool IsHIRENChange { get; }
-
-        public bool IsTIHOUChange { get; }
-
-        public bool IsNOFUChange { get; }
-
-        public bool IsITIRANChange { get; }
-    }
-
-    /// <summary>
-    /// 入力画面の現在行の項目
-    /// </summary>
-    public class RowDebugForm : Form
-    {
-        public RowDebugForm(FormMDIBase form_)
-        {
-            throw new NotImplementedException("#10");
-        }
-    }
-
-    /// <summary>
-    /// テスト用のデータの作成
-    /// </summary>
-    public class DebugDataCreateForm : Form
-    {
-        public DebugDataCreateForm(DataManager dm_)
-        {
-            throw new NotImplementedException("#10");
-        }
-    }
-
-    /// <summary>
     /// 帳票メニューの処理
     /// </summary>
     public class MenuUtility
@@ -77,7 +17,11 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public static void GetDeleteFormList(DataManager dm_, DataTable before_, List<string> result_)
         {
-            throw new NotImplementedException("#10");
+            foreach (DataRow row in before_.Select("LEVEL >= 1 AND VISIBLE = true"))
+            {
+                string id = (string)row["ID"];
+                if (!result_.Contains(id) && !dm_.T.Tables["MainMenu"].Rows.Cast<DataRow>().Any(r => (string)r["ID"] == id && (bool)r["VISIBLE"])) result_.Add(id);
+            }
         }
 
         /// <summary>
