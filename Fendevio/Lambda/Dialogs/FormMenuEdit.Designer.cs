@@ -47,6 +47,7 @@ namespace Hand.Fendevio.Lambda
             // 
             // checkedListBoxForms
             // 
+            this.checkedListBoxForms.CheckOnClick = true;
             this.checkedListBoxForms.Location = new System.Drawing.Point(8, 42);
             this.checkedListBoxForms.Name = "checkedListBoxForms";
             this.checkedListBoxForms.Size = new System.Drawing.Size(300, 300);

@@ -75,15 +75,21 @@ namespace Hand.Fendevio.Lambda
 
         private void comboBoxGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
+            _filling = true;
             this.checkedListBoxForms.Items.Clear();
             foreach (DataRow row in GroupRows(Groups[this.comboBoxGroup.SelectedIndex]))
             {
-                this.checkedListBoxForms.Items.Add(row["MEI"], (bool)row["VISIBLE"]);
+                this.checkedListBoxForms.SetItemChecked(this.checkedListBoxForms.Items.Add(row["MEI"]), (bool)row["VISIBLE"]);
             }
+            _filling = false;
         }
+
+        /// <summary>一覧を作り直している間（チェックの変更はデータから）</summary>
+        private bool _filling;
 
         private void checkedListBoxForms_ItemCheck(object sender, ItemCheckEventArgs e)
         {
+            if (_filling) return;
             GroupRows(Groups[this.comboBoxGroup.SelectedIndex])[e.Index]["VISIBLE"] = e.NewValue == CheckState.Checked;
         }
 
