@@ -22,6 +22,13 @@ namespace Hand.Fendevio.Hojin38
             this.Toolbars.ToolClick += this.ultraToolbarsManager1_ToolClick;
             //データ変換などで表示する個別のメッセージ
             this._dataManager.MessageManKobetu = this.messageManagerKobetu;
+            //上書き・再計算の後にスキーマチェックし、エラーのダブルクリックでその項目へ移る
+            this.Toolbars.ToolClick += (sender_, e_) =>
+            {
+                if (e_.Tool.Key == "上書き" || e_.Tool.Key == "再計算") this.ucSchemaError.Check(this._dataManager);
+            };
+            this.ucSchemaError.CellValue = SetCellValue;
+            this.ucSchemaError.ErrorSelected += error_ => TyohyoOpen(error_.ID, error_.Kubun, error_.Text, error_.FieldNo, error_.ViewIdx);
         }
 
         /// <summary>

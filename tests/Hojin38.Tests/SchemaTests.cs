@@ -1,0 +1,89 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Hand.Fendevio.Hojin38;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.SchemaCheck;
+using Xunit;
+using static Hojin38.Tests.FormMainTests;
+
+namespace Hojin38.Tests
+{
+    public class SchemaTests
+    {
+        /// <summary>エラーの一覧の行をダブルクリックする</summary>
+        private static void DoubleClick(ListView list_, int index_)
+        {
+            list_.Items[index_].Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list_, new object[] { System.EventArgs.Empty });
+        }
+
+        /// <summary>新規作成し、都道府県の行（事務所の名称なし）と適用額明細書の数字でない値を入れて上書きしたときのエラーの一覧</summary>
+        private static ListView Errors(FormMain form_)
+        {
+            ConfigManager.GetInstance().Setting.DataFolder = DataManagerTests.TempFolder();
+            form_.Show();
+            Tool(form_, "新規作成").PerformClick();
+            Data(form_).T.Tables["C060001"].Rows[0]["C2"] = "東京都";
+            Data(form_)["HTEKIY_T_1_1_2"].SS = "abc";
+            Tool(form_, "上書き").PerformClick();
+            return Descendants(form_).OfType<UCSchemaError>().Single().Controls.OfType<ListView>().Single();
+        }
+
+        [Fact]
+        public void 上書きしたスキーマエラーを帳票名と行と都道府県名で示しダブルクリックでその項目へ移る()
+        {
+            using (FormMain form = new FormMain())
+            {
+                ListView list = Errors(form);
+                Assert.Equal(new[] { "基本情報||||事業年度（自）の年を入力してください", "基本情報||||事業年度（至）の年を入力してください",
+                    "C06000|1|東京都||事務所の名称を入力してください", "適用額明細書||||数字で入力してください" },
+                    list.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))));
+
+                foreach (var jump in new[] { new { Index = 1, Form = "K01000_HOJIN", Field = "K01000_T_1_1_6" }, new { Index = 2, Form = "C06000_TIHOU", Field = "C06000_D_1_C1" }, new { Index = 3, Form = "HTEKIY_HOJIN", Field = "HTEKIY_T_1_1_2" } })
+                {
+                    DoubleClick(list, jump.Index);
+                    FormMDIBase child = (FormMDIBase)form.ActiveMdiChild;
+                    Assert.Equal(jump.Form, child.Name);
+                    Assert.Equal(jump.Field, child.GetActiveFldNo());
+                }
+                Assert.Equal(1, ((FormMDIBase)form.ActiveMdiChild.MdiParent.MdiChildren.Single(f => f.Name == "C06000_TIHOU")).GetActiveRow()["VIEWIDX"]);
+            }
+        }
+
+        [Fact]
+        public void 固定の項目と帳票メニューで隠した帳票へは移らない()
+        {
+            using (FormMain form = new FormMain())
+            {
+                ListView list = Errors(form);
+                foreach (Form child in form.MdiChildren) child.Close();
+                Data(form)["K01000_T_1_1_3"].SS = "";
+                Data(form).T.Tables["K01000"].Rows.Find("K01000_T_1_1_3")["A"] = FieldAttribute.Fixed;
+                DoubleClick(list, 0);
+                Data(form).T.Tables["MainMenu"].Select("ID = 'HTEKIY'")[0]["VISIBLE"] = false;
+                DoubleClick(list, 3);
+                Assert.Empty(form.MdiChildren);
+            }
+        }
+
+        [Fact]
+        public void 明細の行の都道府県名と市町村名は帳票ごとの列から作る()
+        {
+            DataTable table = new DataTable();
+            foreach (string column in new[] { "C1", "C2", "C4", "C5", "C9999" }) table.Columns.Add(column, typeof(string));
+            table.Columns.Add("VIEWIDX", typeof(int));
+            DataRow row = table.Rows.Add("甲", "札幌市", "北海道", "中央区", "摘要", 3);
+            using (FormMain form = new FormMain())
+            {
+                MethodInfo set = typeof(FormMain).GetMethod("SetCellValue", BindingFlags.Instance | BindingFlags.NonPublic);
+                System.Func<string, string, DataRow, string> cell = (column, id, r) => (string)set.Invoke(form, new object[] { column, id, r });
+                Assert.Equal(new[] { "北海道", "中央区", "札幌市", "", "北海道", "札幌市", "摘要", "3甲", "甲", "", "" },
+                    new[] { cell("都道府県名", "CJIGYO", row), cell("市町村名", "CJIGYO", row), cell("都道府県名", "C06000", row), cell("市町村名", "C07004", row),
+                        cell("都道府県名", "C20300", row), cell("市町村名", "C20430", row), cell("都道府県名", "H17101", row), cell("都道府県名", "H17312", row),
+                        cell("市町村名", "H13010", row), cell("都道府県名", "C06000", null), cell("都道府県名", "K01000", row) });
+            }
+        }
+    }
+}
