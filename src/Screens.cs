@@ -1,6 +1,11 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using Hand.Fendevio.Athena.DenshiMaster2;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using Hand.Fendevio.Lambda.Conv;
 
 namespace Hand.Fendevio.Hojin38
 {
@@ -125,94 +130,146 @@ namespace Hand.Fendevio.Hojin38
     }
 
     /// <summary>
-    /// KZKSA1
+    /// 単独項目の部分（帳票ＩＤ_T_部分_…）をタブに分けた画面：タブごとに、その部分のマスタの項目を上から１行ずつ並べる
     /// </summary>
-    public class Table_KZKSA1 : FormMDIBase
+    public class FormPartTabs : FormMDIBase
     {
-        public Table_KZKSA1(DataManager dataManager_)
+        public FormPartTabs()
         {
-            throw new NotImplementedException("#11");
+            InitializeComponent();
         }
 
-        public TabControl tabControl1;
+        /// <param name="tabs_">タブごとの部分の番号（"1,2" のように）</param>
+        protected FormPartTabs(DataManager dataManager_, string formId_, params string[] tabs_)
+        {
+            InitializeComponent();
+            D = dataManager_;
+            XElement form = MasterFileLibrary.Master.Elements("Form").Single(f => (string)f.Attribute("ID") == formId_);
+            foreach (string tab in tabs_)
+            {
+                string[] parts = tab.Split(',');
+                Row row = new Row { BackColor = System.Drawing.Color.WhiteSmoke, Name = "row" + tab.Replace(",", "_"), Size = new System.Drawing.Size(600, 446) };
+                int y = 1;
+                foreach (string fieldNo in form.Elements("Field").Select(f => (string)f.Attribute("No")).Where(no => parts.Contains(no.Split('_')[2])))
+                {
+                    row.FixedCells.Add((FixedCell)new FixedCellConverter().ConvertFrom(string.Format("2,{0},18,1,{1}", y, fieldNo)));
+                    row.Cells.Add((Cell)new CellConverter().ConvertFrom(string.Format("{0},22,{1},12,1", fieldNo, y)));
+                    y += 2;
+                }
+                TabPage page = new TabPage((string)form.Attribute("MEI") + "（" + tab + "）");
+                page.Controls.Add(row);
+                this.tabControl1.TabPages.Add(page);
+            }
+        }
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.TabIndex = 1;
+            // 
+            // laTextBox1
+            // 
+            this.laTextBox1.Location = new System.Drawing.Point(0, 456);
+            this.laTextBox1.Name = "laTextBox1";
+            this.laTextBox1.Size = new System.Drawing.Size(67, 20);
+            this.laTextBox1.TabIndex = 2;
+            // 
+            // FormPartTabs
+            // 
+            this.ClientSize = new System.Drawing.Size(620, 486);
+            this.Controls.Add(this.laTextBox1);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "FormPartTabs";
+            this.Controls.SetChildIndex(this.tabControl1, 0);
+            this.Controls.SetChildIndex(this.laTextBox1, 0);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        public System.Windows.Forms.TabControl tabControl1;
+        private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
+    }
+
+    /// <summary>
+    /// KZKSA1
+    /// </summary>
+    public class Table_KZKSA1 : FormPartTabs
+    {
+        public Table_KZKSA1(DataManager dataManager_) : base(dataManager_, "KZKSA1", "1,2", "3", "4,10,5", "6,7")
+        {
+        }
     }
 
     /// <summary>
     /// KZKSA2
     /// </summary>
-    public class Table_KZKSA2 : FormMDIBase
+    public class Table_KZKSA2 : FormPartTabs
     {
-        public Table_KZKSA2(DataManager dataManager_)
+        public Table_KZKSA2(DataManager dataManager_) : base(dataManager_, "KZKSA2", "1,2", "3", "4,10,5", "6,7")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public TabControl tabControl1;
     }
 
     /// <summary>
     /// H06013
     /// </summary>
-    public class Table_H06013 : FormMDIBase
+    public class Table_H06013 : FormPartTabs
     {
-        public Table_H06013(DataManager dataManager_)
+        public Table_H06013(DataManager dataManager_) : base(dataManager_, "H06013", "1", "2", "3")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public TabControl tabControl1;
     }
 
     /// <summary>
     /// H06052
     /// </summary>
-    public class Table_H06052 : FormMDIBase
+    public class Table_H06052 : FormPartTabs
     {
-        public Table_H06052(DataManager dataManager_)
+        public Table_H06052(DataManager dataManager_) : base(dataManager_, "H06052", "1", "2", "3")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public TabControl tabControl1;
     }
 
     /// <summary>
     /// H08000
     /// </summary>
-    public class Table_H08000 : FormMDIBase
+    public class Table_H08000 : FormPartTabs
     {
-        public Table_H08000(DataManager dataManager_)
+        public Table_H08000(DataManager dataManager_) : base(dataManager_, "H08000", "3", "2", "1", "4")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public TabControl tabControl1;
     }
 
     /// <summary>
     /// H14020
     /// </summary>
-    public class Table_H14020 : FormMDIBase
+    public class Table_H14020 : FormPartTabs
     {
-        public Table_H14020(DataManager dataManager_)
+        public Table_H14020(DataManager dataManager_) : base(dataManager_, "H14020", "1", "2", "4", "3")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public TabControl tabControl1;
     }
 
     /// <summary>
     /// H10061
     /// </summary>
-    public class Table_H10061 : FormMDIBase
+    public class Table_H10061 : FormPartTabs
     {
-        public Table_H10061(DataManager dataManager_)
+        public Table_H10061(DataManager dataManager_) : base(dataManager_, "H10061", "1", "2")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public TabControl tabControl1;
     }
-
 }

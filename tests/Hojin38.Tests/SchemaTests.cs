@@ -85,5 +85,25 @@ namespace Hojin38.Tests
                         cell("市町村名", "H13010", row), cell("都道府県名", "C06000", null), cell("都道府県名", "K01000", row) });
             }
         }
+
+        [Fact]
+        public void 項目へ移るときは部分の番号でタブを選びその項目にカーソルを置く()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Tool(form, "新規作成").PerformClick();
+                MethodInfo open = typeof(FormMain).GetMethod("TyohyoOpen", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (var jump in new[] { new { ID = "H08000", Kubun = "HOJIN", Field = "H08000_T_1_1_1", Tab = 2 }, new { ID = "H14020", Kubun = "HOJIN", Field = "H14020_T_4_1_1", Tab = 2 },
+                    new { ID = "KZKSA1", Kubun = "TIHOU", Field = "KZKSA1_T_10_1_1", Tab = 2 }, new { ID = "H06013", Kubun = "HOJIN", Field = "H06013_T_3_1_1", Tab = 2 } })
+                {
+                    open.Invoke(form, new object[] { jump.ID, jump.Kubun, jump.ID, jump.Field, 0 });
+                    FormPartTabs child = (FormPartTabs)form.ActiveMdiChild;
+                    Assert.Equal(jump.ID + "_" + jump.Kubun, child.Name);
+                    Assert.Equal(jump.Tab, child.tabControl1.SelectedIndex);
+                    Assert.Equal(jump.Field, child.GetActiveFldNo());
+                }
+            }
+        }
     }
 }
