@@ -10,123 +10,117 @@ using Hand.Fendevio.Lambda.Conv;
 namespace Hand.Fendevio.Hojin38
 {
     /// <summary>
-    /// H06024
+    /// 管内事業費の集計（H06023 の事業所）
     /// </summary>
-    public class Table_H06024 : FormMDIBase
+    public class Table_H06024 : FormMDIGridBase
     {
-        public Table_H06024(DataManager dataManager_)
+        public Table_H06024(DataManager dataManager_) : base(dataManager_, "H06023", "C403", null)
         {
-            throw new NotImplementedException("#11");
         }
-
-        public int ViewIdx { get; set; }
-
-        public DataGridView dataGridView1;
     }
 
     /// <summary>
-    /// H06025
+    /// 事業所ごとの明細（H06023 の事業所）
     /// </summary>
-    public class Table_H06025 : FormMDIBase
+    public class Table_H06025 : FormMDIGridBase
     {
-        public Table_H06025(DataManager dataManager_)
+        public Table_H06025(DataManager dataManager_) : base(dataManager_, "H06023", "C403", null)
         {
-            throw new NotImplementedException("#11");
         }
-
-        public int ViewIdx { get; set; }
-
-        public DataGridView dataGridView1;
     }
 
     /// <summary>
     /// C07300
     /// </summary>
-    public class Table_C07300 : FormMDIBase
+    public class Table_C07300 : FormMDIGridBase
     {
-        public Table_C07300(DataManager dataManager_)
+        public Table_C07300(DataManager dataManager_) : base(dataManager_, "C07300", "C2", "C3")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public int ViewIdx { get; set; }
-
-        public DataGridView dataGridView1;
     }
 
     /// <summary>
-    /// C20000
+    /// 第二十号様式（市町村ごと）
     /// </summary>
-    public class Table_C20000 : FormMDIBase
+    public class Table_C20000 : FormMDIGridBase
     {
-        public Table_C20000(DataManager dataManager_)
+        public Table_C20000(DataManager dataManager_) : base(dataManager_, "C20000", "C4", "C2")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public int ViewIdx { get; set; }
-
-        public DataGridView dataGridView1;
     }
 
     /// <summary>
     /// C20430
     /// </summary>
-    public class Table_C20430 : FormMDIBase
+    public class Table_C20430 : FormMDIGridBase
     {
-        public Table_C20430(DataManager dataManager_)
+        public Table_C20430(DataManager dataManager_) : base(dataManager_, "C20430", "C4", "C2")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public int ViewIdx { get; set; }
-
-        public DataGridView dataGridView1;
     }
 
     /// <summary>
     /// C20500
     /// </summary>
-    public class Table_C20500 : FormMDIBase
+    public class Table_C20500 : FormMDIGridBase
     {
-        public Table_C20500(DataManager dataManager_)
+        public Table_C20500(DataManager dataManager_) : base(dataManager_, "C20500", "C4", "C2")
         {
-            throw new NotImplementedException("#11");
         }
-
-        public int ViewIdx { get; set; }
-
-        public DataGridView dataGridView1;
-    }
-
-    /// <summary>
-    /// C07001Base
-    /// </summary>
-    public class Table_C07001Base : FormMDIBase
-    {
-        public Table_C07001Base(DataManager dataManager_)
-        {
-            throw new NotImplementedException("#11");
-        }
-
-        public int ViewIdx { get; set; }
-
-        public DataGridView dataGridView1;
     }
 
     /// <summary>
     /// C20300
     /// </summary>
-    public class Table_C20300 : FormMDIBase
+    public class Table_C20300 : FormMDIGridBase
     {
-        public Table_C20300(DataManager dataManager_)
+        public Table_C20300(DataManager dataManager_) : base(dataManager_, "C20300", "C4", "C2")
         {
-            throw new NotImplementedException("#11");
+        }
+    }
+
+    /// <summary>
+    /// C07001～C07006 の画面（都道府県ごと）
+    /// </summary>
+    public class Table_C07001Base : FormMDIGridBase
+    {
+        public Table_C07001Base()
+        {
         }
 
-        public int ViewIdx { get; set; }
+        protected Table_C07001Base(DataManager dataManager_, string formId_) : base(dataManager_, formId_, "C2", null)
+        {
+        }
+    }
 
-        public DataGridView dataGridView1;
+    public class Table_C07001 : Table_C07001Base
+    {
+        public Table_C07001(DataManager dataManager_) : base(dataManager_, "C07001") { }
+    }
+
+    public class Table_C07002 : Table_C07001Base
+    {
+        public Table_C07002(DataManager dataManager_) : base(dataManager_, "C07002") { }
+    }
+
+    public class Table_C07003 : Table_C07001Base
+    {
+        public Table_C07003(DataManager dataManager_) : base(dataManager_, "C07003") { }
+    }
+
+    public class Table_C07004 : Table_C07001Base
+    {
+        public Table_C07004(DataManager dataManager_) : base(dataManager_, "C07004") { }
+    }
+
+    public class Table_C07005 : Table_C07001Base
+    {
+        public Table_C07005(DataManager dataManager_) : base(dataManager_, "C07005") { }
+    }
+
+    public class Table_C07006 : Table_C07001Base
+    {
+        public Table_C07006(DataManager dataManager_) : base(dataManager_, "C07006") { }
     }
 
     /// <summary>

@@ -71,7 +71,7 @@ namespace Hand.Fendevio.Lambda
 
         #region 入力領域
 
-        private static IEnumerable<Control> Descendants(Control control_)
+        protected static IEnumerable<Control> Descendants(Control control_)
         {
             foreach (Control child in control_.Controls)
             {

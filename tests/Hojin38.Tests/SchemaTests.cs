@@ -105,5 +105,28 @@ namespace Hojin38.Tests
                 }
             }
         }
+
+        [Fact]
+        public void 一覧のある画面へは一覧で行を選んでその行の項目へ移る()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Tool(form, "新規作成").PerformClick();
+                DataManager dm = Data(form);
+                dm.CreateInitDBRows("C200001", 2);
+                dm.T.Tables["C200001"].Rows[0]["C4"] = "北海道";
+                dm.T.Tables["C200001"].Rows[1]["C4"] = "東京都";
+                dm.T.Tables["C200001"].Rows[1]["C123"] = 5000m;
+                typeof(FormMain).GetMethod("TyohyoOpen", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "C20000", "TIHOU", "C20000", "C20000_D_1_C123", 2 });
+                Table_C20000 child = (Table_C20000)form.ActiveMdiChild;
+                Assert.Equal(2, child.ViewIdx);
+                Assert.Equal("C20000_D_1_C123", child.GetActiveFldNo());
+                Assert.Equal(5000m, child.GetActiveRow()["C123"]);
+                child.dataGridView1.CurrentCell = child.dataGridView1.Rows[0].Cells["KenMei"];
+                Assert.Equal(1, child.ViewIdx);
+                Assert.Equal(0m, child.GetActiveRow()["C123"]);
+            }
+        }
     }
 }

@@ -54,13 +54,13 @@ namespace Hojin38.Tests
                 Assert.DoesNotContain(form.MdiChildren, f => f.Name == "HTEKIY_HOJIN");
                 Assert.Throws<System.InvalidOperationException>(() => Tool(form, "HTEKIY_HOJIN"));
                 Assert.Equal(0, Data(form).T.Tables["HTEKIY1"].Rows.Count);
-                Assert.Equal(new[] { "K01000", "KZDAIA", "H16020", "H16010", "H06013", "H06052", "H08000", "H10061", "H14020" }, MenuOrder(Data(form)));
+                Assert.Equal(new[] { "K01000", "KZDAIA", "H16020", "H16010", "H06013", "H06052", "H08000", "H10061", "H14020", "H06024", "H06025" }, MenuOrder(Data(form)));
                 Click(form, "上書き");
-                Assert.Equal(new[] { "K01000", "KZDAIA", "H16020", "H16010", "H06013", "H06052", "H08000", "H10061", "H14020" }, MenuOrder(Load(Data(form).FilePath)));
+                Assert.Equal(new[] { "K01000", "KZDAIA", "H16020", "H16010", "H06013", "H06052", "H08000", "H10061", "H14020", "H06024", "H06025" }, MenuOrder(Load(Data(form).FilePath)));
 
                 Data(form).IsReadOnly = true;
                 EditMenu(form, "税務代理権限証書", "基本情報");
-                Assert.Equal(new[] { "K01000", "KZDAIA", "H16020", "H16010", "H06013", "H06052", "H08000", "H10061", "H14020" }, MenuOrder(Data(form)));
+                Assert.Equal(new[] { "K01000", "KZDAIA", "H16020", "H16010", "H06013", "H06052", "H08000", "H10061", "H14020", "H06024", "H06025" }, MenuOrder(Data(form)));
             }
         }
 
@@ -71,12 +71,12 @@ namespace Hojin38.Tests
             {
                 Click(form, "新規作成");
                 DataTable menu = Data(form).T.Tables["MainMenu"];
-                int[] sorts = { 19, 12, 15, 17, 18 };
+                int[] sorts = { 29, 22, 25, 27, 28 };
                 DataRow[] rows = menu.Select("KUBUN = 'HOJIN' AND LEVEL = 1", "SORT");
                 for (int i = 0; i < sorts.Length; i++) rows[i]["SORT"] = sorts[i];
                 rows[3]["VISIBLE"] = false;
                 typeof(FormMain).GetMethod("RebuildingMenuSort", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "HOJIN" });
-                Assert.Equal(new[] { "H06013:1", "H06052:2", "H08000:3", "H10061:4", "H14020:5", "HTEKIY:6", "KZDAIA:7", "H16020:8", "K01000:9", "H16010:10" },
+                Assert.Equal(new[] { "H06013:1", "H06052:2", "H08000:3", "H10061:4", "H14020:5", "H06024:6", "H06025:7", "HTEKIY:8", "KZDAIA:9", "H16020:10", "K01000:11", "H16010:12" },
                     menu.Select("KUBUN = 'HOJIN' AND LEVEL = 1", "SORT").Select(r => r["ID"] + ":" + r["SORT"]));
             }
         }

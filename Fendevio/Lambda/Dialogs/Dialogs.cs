@@ -38,30 +38,4 @@ namespace Hand.Fendevio.Lambda
     /// 申告データの変換（変換元から変換先を作る。やめたときは false）
     /// </summary>
     public delegate bool ConvertProc(DataManager source_, DataManager target_);
-
-    /// <summary>
-    /// 行を選ぶ一覧のある入力画面
-    /// </summary>
-    public class FormMDIWithDgv : FormMDIBase
-    {
-        public int ViewIndex
-        {
-            get { throw new NotImplementedException("#11"); }
-        }
-
-        public int RowsCount
-        {
-            get { throw new NotImplementedException("#11"); }
-        }
-
-        public bool SetViewIndex(int viewIdx_)
-        {
-            throw new NotImplementedException("#11");
-        }
-
-        public void SelectTab(string fieldNo_)
-        {
-            throw new NotImplementedException("#11");
-        }
-    }
 }
