@@ -58,11 +58,17 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 行の数が変わったときは一覧を作り直し、選んでいる行の値を表示する
+        /// 一覧の名前を今の値にし（行の数が変わったときは作り直す）、選んでいる行の値を表示する
         /// </summary>
         public override void DBReDraw()
         {
-            if (this.dataGridView1.Rows.Count != D.T.Tables[_table].Rows.Count) FillList();
+            DataRow[] rows = D.T.Tables[_table].Select("", "VIEWIDX");
+            if (this.dataGridView1.Rows.Count != rows.Length) FillList();
+            for (int i = 0; i < rows.Length; i++)
+            {
+                this.dataGridView1.Rows[i].Cells["KenMei"].Value = rows[i][_kenMei];
+                if (_jigyoshoMei != null) this.dataGridView1.Rows[i].Cells["JigyoshoMei"].Value = rows[i][_jigyoshoMei];
+            }
             base.DBReDraw();
         }
 
