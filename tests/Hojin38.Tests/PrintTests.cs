@@ -33,10 +33,15 @@ namespace Hojin38.Tests
         /// <summary>印刷してファイル（PostScript）に書き、ページ数と文字を返す</summary>
         internal static Tuple<int, string> PrintToText(PrintClass printClass_)
         {
+            return PrintToText(printClass_.DrawClasses);
+        }
+
+        internal static Tuple<int, string> PrintToText(IEnumerable<DrawClass> drawClasses_)
+        {
             string ps = Path.Combine(DataManagerTests.TempFolder(), "print.ps");
             using (HandDocument document = new HandDocument())
             {
-                document.DrawClassList.AddRange(printClass_.DrawClasses);
+                document.DrawClassList.AddRange(drawClasses_);
                 document.PrinterSettings.PrintToFile = true;
                 document.PrinterSettings.PrintFileName = ps;
                 document.PrintController = new StandardPrintController();

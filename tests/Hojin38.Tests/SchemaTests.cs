@@ -123,9 +123,25 @@ namespace Hojin38.Tests
                 Assert.Equal(2, child.ViewIdx);
                 Assert.Equal("C20000_D_1_C123", child.GetActiveFldNo());
                 Assert.Equal(5000m, child.GetActiveRow()["C123"]);
+                System.Collections.Generic.List<Hand.Fendevio.Lambda.Print.DrawClass> preview = null;
+                WhenOpened(f => f is Hand.Fendevio.Hojin38.PrintPreviewDialog, d =>
+                {
+                    preview = ((Hand.Fendevio.Hojin38.PrintPreviewDialog)d).Document.DrawClassList.ToList();
+                    d.Close();
+                });
+                Click(form, "印刷プレビュー");
+                string printed = PrintTests.PrintToText(preview).Item2;
+                Assert.Contains("C123=5000", printed);
+                Assert.DoesNotContain("北海道", printed);
                 child.dataGridView1.CurrentCell = child.dataGridView1.Rows[0].Cells["KenMei"];
                 Assert.Equal(1, child.ViewIdx);
                 Assert.Equal(0m, child.GetActiveRow()["C123"]);
+
+                dm.CreateInitDBRows("H060231", 2);
+                typeof(FormMain).GetMethod("TyohyoOpen", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "H06025", "HOJIN", "H06025", "H06023_D_1_C205", 2 });
+                Table_H06025 h06025 = (Table_H06025)form.ActiveMdiChild;
+                Assert.Equal(2, h06025.ViewIdx);
+                Assert.Equal("H06023_D_1_C205", h06025.GetActiveFldNo());
             }
         }
     }
