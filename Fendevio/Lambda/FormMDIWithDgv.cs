@@ -41,7 +41,6 @@ namespace Hand.Fendevio.Lambda
                 this.rowDetail.Cells.Add((Cell)new CellConverter().ConvertFrom(string.Format("{0}_D_1_{1},18,{2},16,1", formId_, column, y)));
                 y += 2;
             }
-            FillList();
         }
 
         /// <summary>
@@ -72,7 +71,7 @@ namespace Hand.Fendevio.Lambda
             base.DBReDraw();
         }
 
-        /// <summary>一覧を作り直している間（行の選択は ViewIndex のまま）</summary>
+        /// <summary>一覧を作り直している間（行の選択は ViewIndex のまま。名前は DBReDraw が入れる）</summary>
         private bool _filling;
 
         private void FillList()
@@ -81,7 +80,7 @@ namespace Hand.Fendevio.Lambda
             this.dataGridView1.Rows.Clear();
             foreach (DataRow row in D.T.Tables[_table].Select("", "VIEWIDX"))
             {
-                int index = this.dataGridView1.Rows.Add(row[_kenMei], _jigyoshoMei == null ? "" : row[_jigyoshoMei], row["VIEWIDX"]);
+                int index = this.dataGridView1.Rows.Add(null, null, row["VIEWIDX"]);
                 if ((int)row["VIEWIDX"] == ViewIndex) this.dataGridView1.Rows[index].Cells["KenMei"].Selected = true;
             }
             D.CurrentViewIdx[_table] = ViewIndex;

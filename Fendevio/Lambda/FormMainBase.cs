@@ -222,7 +222,7 @@ namespace Hand.Fendevio.Lambda
             List<string> recent = ConfigManager.GetInstance().Setting.RecentFiles;
             recent.Remove(filePath_);
             recent.Insert(0, filePath_);
-            recent.RemoveRange(Math.Min(recent.Count, 10), Math.Max(recent.Count - 10, 0));
+            if (recent.Count > 10) recent.RemoveRange(10, recent.Count - 10);
             ConfigManager.GetInstance().Save();
             this.UCDataListRecentOpen.Files = recent;
         }
