@@ -691,11 +691,11 @@ namespace Hand.Fendevio.Lambda
             CommitEditor();
             if (_cell == null) return;
             RowEditState state = ChangeRowEditStateEx();
-            DataRow dataRow = _row.GetDataRow(_record);
+            DataRow dataRow = GetActiveRow();
             switch (toolKey_)
             {
                 case "行の挿入":
-                    if (state.IsInsert) RowAdd((int)dataRow["VIEWIDX"] - 1, dataRow.Table.TableName, _cell.FNo);
+                    if (state.IsInsert) RowAdd(dataRow == null ? 0 : (int)dataRow["VIEWIDX"] - 1, dataRow?.Table.TableName, _cell.FNo);
                     return;
                 case "行の削除":
                     if (!state.IsDelete) return;

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -62,6 +63,7 @@ namespace Hand.Fendevio.Lambda
         public override void DBReDraw()
         {
             DataRow[] rows = D.T.Tables[_table].Select("", "VIEWIDX");
+            ViewIndex = Math.Max(1, Math.Min(ViewIndex, rows.Length));
             if (this.dataGridView1.Rows.Count != rows.Length) FillList();
             for (int i = 0; i < rows.Length; i++)
             {
@@ -93,6 +95,23 @@ namespace Hand.Fendevio.Lambda
             ViewIndex = (int)this.dataGridView1.Rows[e.RowIndex].Cells["Idx"].Value;
             D.CurrentViewIdx[_table] = ViewIndex;
             base.DBReDraw();
+        }
+
+        /// <summary>
+        /// 行の編集：一覧の行の挿入（行がないときも）と、選んでいる行の削除
+        /// </summary>
+        protected override RowEditState ChangeRowEditStateEx()
+        {
+            return new RowEditState { IsLength = !D.IsReadOnly, IsInsert = true, IsDelete = GetActiveRow() != null };
+        }
+
+        /// <summary>
+        /// 選んでいる行の前に行を挿入し、挿入した行を選ぶ
+        /// </summary>
+        public override void RowAdd(int index_, string tableId_, string fieldNo_)
+        {
+            ViewIndex = index_ + 1;
+            base.RowAdd(index_, _table, fieldNo_);
         }
 
         #region Component Designer generated code

@@ -144,5 +144,32 @@ namespace Hojin38.Tests
                 Assert.Equal("H06023_D_1_C205", h06025.GetActiveFldNo());
             }
         }
+    
+
+        [Fact]
+        public void 一覧のある画面は行のない表にも行を挿入し選んでいる行を削除する()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Tool(form, "新規作成").PerformClick();
+                DataTable table = Data(form).T.Tables["H060231"];
+                Tool(form, "H06024_HOJIN").PerformClick();
+                Table_H06024 child = (Table_H06024)form.ActiveMdiChild;
+                child.MoveFieldNo("H06023_D_1_C403");
+                Assert.False(Tool(form, "行の削除").Enabled);
+                Click(form, "行の挿入");
+                Descendants(child).OfType<Hand.Fendevio.Lambda.Controls.laTextBox>().First(t => t.Visible && t.Cell?.FNo == "H06023_D_1_C403").Text = "札幌";
+                Click(form, "行の挿入");
+                Assert.Equal(new[] { "", "札幌" }, child.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["KenMei"].Value.ToString()));
+                Assert.Equal(1, child.ViewIdx);
+                Assert.True(Tool(form, "行の削除").Enabled);
+                Click(form, "行の削除");
+                Assert.Equal("札幌", (string)table.Rows.Cast<DataRow>().Single()["C403"]);
+                Assert.Equal(1, (int)table.Rows[0]["VIEWIDX"]);
+                Assert.Equal("札幌", child.dataGridView1.Rows.Cast<DataGridViewRow>().Single().Cells["KenMei"].Value);
+                Assert.Same(table.Rows[0], child.GetActiveRow());
+            }
+        }
     }
 }

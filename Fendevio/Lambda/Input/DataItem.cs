@@ -117,7 +117,8 @@ namespace Hand.Fendevio.Lambda.Input
                 if (IsRowField)
                 {
                     DataRow row = CurrentRow;
-                    return row == null ? FieldAttribute.Namespc : (FieldAttribute)row["A_" + _parts[3]];
+                    // 明細の行がないときは入力できない
+                    return row == null ? FieldAttribute.Lock : (FieldAttribute)row["A_" + _parts[3]];
                 }
                 DataRow fieldRow = FieldRow(false);
                 return fieldRow != null ? (FieldAttribute)fieldRow["A"] : DataManager.DefaultAttribute(DataManager.FieldDefinition(_fieldNo));
