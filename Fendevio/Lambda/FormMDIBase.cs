@@ -126,7 +126,7 @@ namespace Hand.Fendevio.Lambda
             LayoutRows();
             base.OnLoad(e);
             RefreshFixedEditors();
-            Cell first = Rows.SelectMany(r => r.Cells).FirstOrDefault(c => IsEditable(c.FNo));
+            Cell first = Rows.Where(r => !IsOnHiddenTab(r)).SelectMany(r => r.Cells).FirstOrDefault(c => IsEditable(c.FNo));
             string fieldNo = this.DefaultFieldNo ?? first?.FNo;
             if (fieldNo != null) MoveFieldNo(fieldNo);
         }

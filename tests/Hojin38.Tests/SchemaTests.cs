@@ -93,6 +93,8 @@ namespace Hojin38.Tests
             {
                 form.Show();
                 Tool(form, "新規作成").PerformClick();
+                Tool(form, "H14020_HOJIN").PerformClick();
+                Assert.Equal("H14020_T_1_1_1", ((FormMDIBase)form.ActiveMdiChild).GetActiveFldNo());
                 MethodInfo open = typeof(FormMain).GetMethod("TyohyoOpen", BindingFlags.Instance | BindingFlags.NonPublic);
                 foreach (var jump in new[] { new { ID = "H08000", Kubun = "HOJIN", Field = "H08000_T_1_1_1", Tab = 2 }, new { ID = "H14020", Kubun = "HOJIN", Field = "H14020_T_4_1_1", Tab = 2 },
                     new { ID = "KZKSA1", Kubun = "TIHOU", Field = "KZKSA1_T_10_1_1", Tab = 2 }, new { ID = "H06013", Kubun = "HOJIN", Field = "H06013_T_3_1_1", Tab = 2 } })
