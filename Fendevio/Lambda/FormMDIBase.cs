@@ -695,7 +695,8 @@ namespace Hand.Fendevio.Lambda
             switch (toolKey_)
             {
                 case "行の挿入":
-                    if (state.IsInsert) RowAdd(dataRow == null ? 0 : (int)dataRow["VIEWIDX"] - 1, dataRow?.Table.TableName, _cell.FNo);
+                    string[] parts = _cell.FNo.Split('_');
+                    if (state.IsInsert) RowAdd(dataRow == null ? 0 : (int)dataRow["VIEWIDX"] - 1, parts[0] + parts[2], _cell.FNo);
                     return;
                 case "行の削除":
                     if (!state.IsDelete) return;

@@ -111,7 +111,7 @@ namespace Hand.Fendevio.Lambda
         public override void RowAdd(int index_, string tableId_, string fieldNo_)
         {
             ViewIndex = index_ + 1;
-            base.RowAdd(index_, _table, fieldNo_);
+            base.RowAdd(index_, tableId_, fieldNo_);
         }
 
         #region Component Designer generated code
