@@ -812,8 +812,10 @@ namespace Hand.Fendevio.Hojin38
         private bool PreviewDialogOption2Click(object sender, string id_)
         {
             // The preview's 印字設定 button runs the same ProcessSelect as the toolbar tool, using the
-            // previewed form's ID.
-            return ProcessSelect(id_, "印字設定");
+            // previewed form's ID, and redraws the active child as the tool does.
+            if (!ProcessSelect(id_, "印字設定")) return false;
+            this.ActiveChildRedraw();
+            return true;
         }
 	}
 }

@@ -80,7 +80,7 @@ namespace Hand.Fendevio.Hojin38
                 }
                 else
                 {
-                    printClass.SetSelectedItems(-1);
+                    printClass.SetSelectedItems(new bool[0]);
                 }
                 document.DrawClassList.AddRange(printClass.DrawClasses);
             }

@@ -16,6 +16,9 @@ namespace Hand.Fendevio.Hojin
     /// </summary>
     public class PrintFieldList : PrintClass
     {
+        /// <summary>事業所ごとの帳票（あて名・納付書）の事業所のテーブル：選ばれた事業所を１事業所１ページで、法人名と印刷する</summary>
+        private static readonly Dictionary<string, string> _officeTables = new Dictionary<string, string> { { "LFUKEN", "C060001" }, { "NFUKE1", "C060001" }, { "LSICHO", "C200001" }, { "NSICHO", "C200001" } };
+
         /// <summary>
         /// 帳票のすべての行を印刷する帳票を作る（行を選ぶと作り直す）
         /// </summary>
@@ -47,9 +50,18 @@ namespace Hand.Fendevio.Hojin
         private void AddDrawClass(System.Func<int, bool> isSelected_)
         {
             drawClasses.Clear();
-            // データの帳票ＩＤはクラス名（Print＋帳票ＩＤ）。その帳票のテーブルがなければ印刷する帳票ＩＤ
+            string offices;
+            if (_officeTables.TryGetValue(ID, out offices))
+            {
+                foreach (DataRow office in DataManager.T.Tables[offices].Select("", "VIEWIDX").Where(r => isSelected_((int)r["VIEWIDX"])))
+                {
+                    drawClasses.Add(new FieldListDraw(ID, DocumentName, new[] { "法人名　" + DataManager["X_NOZEISHANM"].S }.Concat(RowText(office.Table, office)).ToList()));
+                }
+                if (drawClasses.Count > 0) return;
+            }
+            // データの帳票ＩＤはクラス名（Print＋帳票ＩＤ）。その帳票のテーブルがなければ印刷する帳票ＩＤ（再提出分の適用額明細書 HTEKIG は HTEKIY）
             string formId = GetType().Name.Substring("Print".Length);
-            if (DataManager.T.Tables[formId] == null) formId = ID;
+            if (DataManager.T.Tables[formId] == null) formId = ID == "HTEKIG" ? "HTEKIY" : ID;
             List<string> lines = new List<string>();
             DataTable fields = DataManager.T.Tables[formId];
             if (fields != null)

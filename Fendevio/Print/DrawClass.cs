@@ -98,19 +98,23 @@ namespace Hand.Fendevio.Lambda.Print
         /// <summary>出力レコード</summary>
         protected List<LayoutRecord> Layout { get; } = new List<LayoutRecord>();
 
+        /// <summary>１ミリメートルの Graphics の単位での長さ</summary>
+        private float _mm;
+
         /// <summary>
         /// ページを描く
         /// </summary>
         /// <param name="target_">写しの種類（0 は区別なし）</param>
-        internal void Draw(Graphics graphics_, int pageNo_, int target_)
+        /// <param name="mm_">１ミリメートルの Graphics の単位での長さ</param>
+        internal void Draw(Graphics graphics_, int pageNo_, int target_, float mm_)
         {
             CurPageNo = pageNo_;
-            graphics_.PageUnit = GraphicsUnit.Millimeter;
+            _mm = mm_;
             if (target_ != 0)
             {
                 using (Font font = new Font("ＭＳ ゴシック", 9F))
                 {
-                    graphics_.DrawString("（" + Enum.GetName(typeof(Targets), target_) + "）", font, Brushes.Black, 170F, 5F);
+                    graphics_.DrawString("（" + Enum.GetName(typeof(Targets), target_) + "）", font, Brushes.Black, 170F * _mm, 5F * _mm);
                 }
             }
             foreach (LayoutRecord record in Layout.Where(r => r.Page == 0 || r.Page == pageNo_))
@@ -145,7 +149,7 @@ namespace Hand.Fendevio.Lambda.Print
             if (!outrec.IsPrint || outrec.Text == null) return;
 
             string text = (outrec.IsMinus ? "△" : "") + string.Join("\n", outrec.Text);
-            RectangleF bounds = new RectangleF(record_.X, record_.Y + line_ * record_.Pitch, record_.Width, record_.Height);
+            RectangleF bounds = new RectangleF(record_.X * _mm, (record_.Y + line_ * record_.Pitch) * _mm, record_.Width * _mm, record_.Height * _mm);
             using (Font font = new Font("ＭＳ ゴシック", record_.Size))
             using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip) { Alignment = record_.Align, LineAlignment = StringAlignment.Center })
             {

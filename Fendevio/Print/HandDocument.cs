@@ -75,8 +75,15 @@ namespace Hand.Fendevio.Lambda.Print
         {
             base.OnPrintPage(e);
             Tuple<DrawClass, int, int> page = _pages[_index++];
-            e.Graphics.TranslateTransform(-PrintableRect.X, -PrintableRect.Y);
-            page.Item1.Draw(e.Graphics, page.Item2, page.Item3);
+            // 単位はプレビュー（1/100 インチの画像）が 1/100 インチ、印刷がポイント（Mono のプリンタの Graphics は文字の位置を単位で換算しない）
+            float inch = 100F;
+            if (!PrintController.IsPreview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                inch = 72F;
+            }
+            e.Graphics.TranslateTransform(-PrintableRect.X * inch / 100F, -PrintableRect.Y * inch / 100F);
+            page.Item1.Draw(e.Graphics, page.Item2, page.Item3, inch / 25.4F);
             e.HasMorePages = _index < _pages.Count;
         }
 

@@ -101,6 +101,18 @@ namespace Infragistics.Win.UltraWinEditors
 
         public bool UseAppStyling { get; set; }
 
+        /// <summary>右から左の表示（保持するだけ。Mono の NumericUpDown は右から左の数字を描かず、入力した数字を先頭に入れる）</summary>
+        public new RightToLeft RightToLeft { get; set; }
+
+        /// <summary>
+        /// フォーカスを受けたら値の全体を選ぶ（入力した数字で値を置き換える）。クリックの後に選ぶ
+        /// </summary>
+        protected override void OnEnter(System.EventArgs e)
+        {
+            base.OnEnter(e);
+            BeginInvoke((System.Action)(() => Select(0, Text.Length)));
+        }
+
         public object MinValue
         {
             get { return (int)Minimum; }

@@ -146,17 +146,19 @@ namespace Hojin38.Tests
         }
 
         [Fact]
-        public void 印刷プレビューは開いている帳票を表示し印字設定のボタンで処理選択の値を変える()
+        public void 印刷プレビューは開いている帳票を表示し印字設定のボタンで処理選択の値を変え再提出分の行と画面を出す()
         {
             using (FormMain form = new FormMain())
             {
                 form.Show();
                 Click(form, "新規作成");
                 Click(form, "HTEKIY_HOJIN");
+                Data(form).T.Tables["HTEKIY1"].Rows[0]["C1"] = "Tokubetsu";
                 Assert.True(Tool(form, "印字設定").Enabled);
                 Assert.False(Tool(form, "処理選択").Enabled);
                 string id = null;
                 bool option1 = true;
+                string printed = null;
                 WhenOpened(f => f is Hand.Fendevio.Hojin38.PrintPreviewDialog, preview =>
                 {
                     id = ((Hand.Fendevio.Hojin38.PrintPreviewDialog)preview).ID;
@@ -167,12 +169,15 @@ namespace Hojin38.Tests
                         Descendants(dialog).OfType<Button>().Single().PerformClick();
                     });
                     ((Button)preview.Controls.Find("ButtonPrintOption2", true)[0]).PerformClick();
+                    printed = PrintTests.PrintToText(((Hand.Fendevio.Hojin38.PrintPreviewDialog)preview).Document.DrawClassList).Item2;
                     preview.Close();
                 });
                 Click(form, "印刷プレビュー");
                 Assert.Equal("HTEKIY", id);
                 Assert.False(option1);
                 Assert.Equal("2", Data(form)["HTEKIY_T_2_1_1"].S);
+                Assert.Matches(@"HTEKIY1 1\s+C1=Tokubetsu", printed);
+                Assert.True(((RadioButton)form.ActiveMdiChild.Controls.Find("laRadioButton2", true)[0]).Checked);
             }
         }
 

@@ -12,10 +12,16 @@ namespace Hojin38.Tests
         /// <summary>新規作成した申告で、印刷のツールの画面の帳票（名前）を選んで印刷し、出力された PDF のページ数を返す</summary>
         private static int Print(string key_, params string[] items_)
         {
+            return Print(key_, dm => { }, items_);
+        }
+
+        private static int Print(string key_, System.Action<Hand.Fendevio.Lambda.DataManager> data_, params string[] items_)
+        {
             using (FormMain form = new FormMain())
             {
                 form.Show();
                 Click(form, "新規作成");
+                data_(Data(form));
                 return PrintedPdf(1, () =>
                 {
                     WhenOpened(f => f is PrintSelectDialog, d =>
@@ -32,7 +38,7 @@ namespace Hojin38.Tests
         [Fact]
         public void 白紙印刷は選んだ帳票をデータなしで印刷し何も選ばないと知らせて印刷しない()
         {
-            Assert.Equal(2, Print("白紙印刷", "基本情報", "C06570"));
+            Assert.Equal(3, Print("白紙印刷", "基本情報", "C06570", "C07002"));
 
             string message = null;
             using (FormMain form = new FormMain())
@@ -58,9 +64,8 @@ namespace Hojin38.Tests
         [Fact]
         public void 納付書B4印刷は選んだ納付書を印刷する()
         {
-            Assert.Equal(2, Print("納付書B4印刷", "法人税の納付書", "都道府県民税・事業税の納付書"));
-            string pdf = new System.IO.DirectoryInfo(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "PDF")).GetFiles().OrderBy(f => f.LastWriteTime).Last().FullName;
-            Assert.Matches(@"Page size:\s+72\d x 10[23]\d pts", System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdfinfo", pdf) { RedirectStandardOutput = true, UseShellExecute = false }).StandardOutput.ReadToEnd());
+            Assert.Equal(3, Print("納付書B4印刷", Offices, "法人税の納付書", "都道府県民税・事業税の納付書"));
+            Assert.Matches(@"Page size:\s+72\d x 10[23]\d pts", Run("pdfinfo", LastPdf()));
         }
 
         [Fact]
@@ -70,9 +75,22 @@ namespace Hojin38.Tests
         }
 
         [Fact]
-        public void あて名印刷は選んだあて名を印刷する()
+        public void あて名印刷は選んだあて名を事業所ごとに法人名と印刷する()
         {
-            Assert.Equal(1, Print("あて名印刷", "都道府県のあて名"));
+            Assert.Equal(3, Print("あて名印刷", Offices, "都道府県のあて名", "市町村のあて名"));
+            string text = Run("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -sOutputFile=- " + LastPdf());
+            Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(text, "Kou Shoji").Count);
+            Assert.Matches(@"C060001 2\s+C2=Osaka", text);
+            Assert.Matches(@"C200001 1\s+C2=Sapporo", text);
+        }
+
+        /// <summary>法人名と、都道府県２つ・市町村１つの事業所（PDF から読めるように英字）</summary>
+        private static void Offices(Hand.Fendevio.Lambda.DataManager dm_)
+        {
+            dm_["X_NOZEISHANM"].SS = "Kou Shoji";
+            dm_.CreateInitDBRows("C060001", 2);
+            dm_.T.Tables["C060001"].Rows[1]["C2"] = "Osaka";
+            dm_.T.Tables["C200001"].Rows[0]["C2"] = "Sapporo";
         }
     }
 }

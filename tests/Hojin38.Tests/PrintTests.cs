@@ -36,7 +36,7 @@ namespace Hojin38.Tests
             return PrintToText(printClass_.DrawClasses);
         }
 
-        internal static Tuple<int, string> PrintToText(IEnumerable<DrawClass> drawClasses_)
+        internal static Tuple<int, string> PrintToText(IEnumerable<DrawClass> drawClasses_, string device_ = "txtwrite")
         {
             string ps = Path.Combine(DataManagerTests.TempFolder(), "print.ps");
             using (HandDocument document = new HandDocument())
@@ -48,14 +48,20 @@ namespace Hojin38.Tests
                 document.Print();
             }
             int pages = int.Parse(Regex.Match(File.ReadAllText(ps), @"%%Pages: (\d+)").Groups[1].Value);
-            return Tuple.Create(pages, Run("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -sOutputFile=- " + ps));
+            return Tuple.Create(pages, Run("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=" + device_ + " -sOutputFile=- " + ps));
         }
 
-        private static string Run(string file_, string arguments_)
+        /// <summary>最後に出力された PDF</summary>
+        internal static string LastPdf()
         {
-            using (Process process = Process.Start(new ProcessStartInfo(file_, arguments_) { UseShellExecute = false, RedirectStandardOutput = true }))
+            return new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF")).GetFiles().OrderBy(f => f.LastWriteTime).Last().FullName;
+        }
+
+        internal static string Run(string file_, string arguments_)
+        {
+            using (Process process = Process.Start(new ProcessStartInfo(file_, arguments_) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true }))
             {
-                string output = process.StandardOutput.ReadToEnd();
+                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
                 process.WaitForExit();
                 return output;
             }
@@ -159,6 +165,14 @@ namespace Hojin38.Tests
             Assert.DoesNotMatch(@"C65\s*0", text);
             dm["CKYOTU_T_14_1_1"].SS = "1";
             Assert.Matches(@"C65\s*0", PrintToText(print).Item2);
+
+            // 位置はミリメートル：左端 X=15mm（42.5pt）、C167（Y=177～182mm）の下は A4（842pt）の下から約 330pt、見出し（Y=10mm）の上は約 810pt
+            office["C167"] = 1000m;
+            string box = PrintToText(print.DrawClasses, "bbox").Item2;
+            int[] bounds = Regex.Match(box, @"%%BoundingBox: (\d+) (\d+) (\d+) (\d+)").Groups.Cast<Group>().Skip(1).Select(g => int.Parse(g.Value)).ToArray();
+            Assert.InRange(bounds[0], 40, 48);
+            Assert.InRange(bounds[1], 318, 335);
+            Assert.InRange(bounds[3], 800, 815);
         }
 
         [Fact]
@@ -271,6 +285,54 @@ namespace Hojin38.Tests
                 ((HandNumericEditor)dialog.Controls.Find("editorMinNo", true)[0]).Value = from_;
                 ((HandNumericEditor)dialog.Controls.Find("editorMaxNo", true)[0]).Value = to_;
                 ((Button)dialog.Controls.Find("buttonPrintOut", true)[0]).PerformClick();
+            }
+        }
+
+        /// <summary>利用者のように数値のエディタへ入力する（フォーカスを移し、文字を１つずつ送る）</summary>
+        private static void TypeNumber(Control editor_, string text_)
+        {
+            editor_.Select();
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            TextBox box = editor_.Controls.OfType<TextBox>().Single();
+            foreach (char c in text_)
+            {
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+            }
+        }
+
+        [Fact]
+        public void プレビューの印刷ボタンの個別印刷は入力したページの範囲をすべての写しと部数で印刷する()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                FormMainTests.Click(form, "新規作成");
+                FormMainTests.Data(form).CreateInitDBRows("C073001", 30);
+                FormMainTests.Click(form, "C20500_TIHOU");
+                int printed = PrintedPdf(1, () =>
+                {
+                    FormMainTests.WhenOpened(f => f is Hand.Fendevio.Hojin38.PrintPreviewDialog, preview =>
+                    {
+                        FormMainTests.WhenOpened(f => f is PrintKobetsuDialog, dialog =>
+                        {
+                            ((RadioButton)dialog.Controls.Find("radioButtonRange", true)[0]).Checked = true;
+                            TypeNumber(dialog.Controls.Find("editorMinNo", true)[0], "2");
+                            TypeNumber(dialog.Controls.Find("editorMaxNo", true)[0], "3");
+                            ((NumericUpDown)dialog.Controls.Find("numericCopies", true)[0]).Value = 2;
+                            ((Button)dialog.Controls.Find("buttonPrintOut", true)[0]).PerformClick();
+                        });
+                        ((Button)preview.Controls.Find("ButtonPrintOut", true)[0]).PerformClick();
+                        preview.Close();
+                    });
+                    FormMainTests.Click(form, "印刷プレビュー");
+                });
+                // C20500_1 の２ページ × 提出用・控用 × ２部
+                Assert.Equal(8, printed);
             }
         }
 

@@ -155,7 +155,7 @@ namespace Hojin38.Tests
                 string clipboard = Clipboard.GetText();
                 Assert.Contains("Master.xml,38.1.0&br;", clipboard);
                 string cpu = File.ReadAllLines("/proc/cpuinfo").First(l => l.StartsWith("model name") || l.StartsWith("CPU implementer")).Split(':')[1].Trim();
-                Assert.Matches("Processor Name,[^&]*" + cpu + "[^&]*&br;Processor ClockSpeed,[0-9]+&br;", clipboard);
+                Assert.Matches("Processor Name,[^&]*" + System.Text.RegularExpressions.Regex.Escape(cpu) + "[^&]*&br;Processor ClockSpeed,[0-9]+&br;", clipboard);
             }
         }
 
