@@ -45,6 +45,7 @@ namespace Hand.Fendevio.Hojin38
         /// </summary>
         public static bool Kurikoshi(DataManager source_, DataManager target_)
         {
+            if (!CheckJigyoNendo(source_, "データ繰越")) return false;
             NextYear(source_, target_, "1");
             if (JigyoNendo(source_, 0) < ZeiritsuKaisei && JigyoNendo(target_, 0) >= ZeiritsuKaisei)
             {
@@ -70,6 +71,7 @@ namespace Hand.Fendevio.Hojin38
         /// </summary>
         public static bool Yotei(DataManager source_, DataManager target_)
         {
+            if (!CheckJigyoNendo(source_, "予定申告データ作成")) return false;
             if (JigyoNendo(source_, 1) < JigyoNendo(source_, 0).AddMonths(6) &&
                 source_.MessageManKobetu.MessageShow("HOJIN022", Path.GetFileNameWithoutExtension(source_.FilePath), source_["X_NOZEISHANM"].S) != "HOJIN022OK")
             {
@@ -92,6 +94,27 @@ namespace Hand.Fendevio.Hojin38
             SetJigyoNendo(target_, 0, from);
             SetJigyoNendo(target_, 1, from.AddYears(1).AddDays(-1));
             target_[ShinkokuKubun].SS = kubun_;
+        }
+
+        /// <summary>
+        /// 事業年度（自・至）が入力された正しい日付か。そうでなければ HOJIN145 で知らせる
+        /// </summary>
+        private static bool CheckJigyoNendo(DataManager source_, string title_)
+        {
+            try
+            {
+                if (source_[DateFields(0)[1]].I > 0 && source_[DateFields(1)[1]].I > 0)
+                {
+                    JigyoNendo(source_, 0);
+                    JigyoNendo(source_, 1);
+                    return true;
+                }
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+            }
+            source_.MessageManKobetu.MessageShow("HOJIN145", title_);
+            return false;
         }
 
         /// <summary>

@@ -252,7 +252,7 @@ namespace Hand.Fendevio.Hojin38
             // 
             this.tableLayoutPanel1.AutoSize = true;
             this.tableLayoutPanel1.ColumnCount = 5;
-            this.tableLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(3, 16);
             this.tableLayoutPanel1.Controls.Add(this.label_H06340_T_1_5_1, 0, 0);
             this.tableLayoutPanel1.Controls.Add(this.label_H06340_T_1_6_2, 1, 0);
             this.tableLayoutPanel1.Controls.Add(this.label_H06340_T_1_6_6, 2, 0);
@@ -297,7 +297,7 @@ namespace Hand.Fendevio.Hojin38
             // 
             this.tableLayoutPanel2.AutoSize = true;
             this.tableLayoutPanel2.ColumnCount = 5;
-            this.tableLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel2.Location = new System.Drawing.Point(3, 16);
             this.tableLayoutPanel2.Controls.Add(this.label_H06340_T_2_5_1, 0, 0);
             this.tableLayoutPanel2.Controls.Add(this.label_H06340_T_2_6_2, 1, 0);
             this.tableLayoutPanel2.Controls.Add(this.label_H06340_T_2_6_6, 2, 0);
@@ -342,7 +342,7 @@ namespace Hand.Fendevio.Hojin38
             // 
             this.tableLayoutPanel3.AutoSize = true;
             this.tableLayoutPanel3.ColumnCount = 5;
-            this.tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel3.Location = new System.Drawing.Point(3, 16);
             this.tableLayoutPanel3.Controls.Add(this.label_H06260_T_6_5_1, 0, 0);
             this.tableLayoutPanel3.Controls.Add(this.label_H06260_T_6_6_2, 1, 0);
             this.tableLayoutPanel3.Controls.Add(this.label_H06260_T_6_6_6, 2, 0);
@@ -394,7 +394,7 @@ namespace Hand.Fendevio.Hojin38
             // 
             this.tableLayoutPanel4.AutoSize = true;
             this.tableLayoutPanel4.ColumnCount = 5;
-            this.tableLayoutPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel4.Location = new System.Drawing.Point(3, 16);
             this.tableLayoutPanel4.Controls.Add(this.label_H06600_T_4_5_1, 0, 0);
             this.tableLayoutPanel4.Controls.Add(this.label_H06600_T_4_6_101, 1, 0);
             this.tableLayoutPanel4.Controls.Add(this.label_H06600_T_4_6_102, 2, 0);
@@ -419,7 +419,7 @@ namespace Hand.Fendevio.Hojin38
             // 
             this.tableLayoutPanel5.AutoSize = true;
             this.tableLayoutPanel5.ColumnCount = 5;
-            this.tableLayoutPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanel5.Location = new System.Drawing.Point(3, 16);
             this.tableLayoutPanel5.Controls.Add(this.label_H06600_T_6_7_1, 0, 0);
             this.tableLayoutPanel5.Controls.Add(this.label_H06600_T_6_8_101, 1, 0);
             this.tableLayoutPanel5.Controls.Add(this.label_H06600_T_6_8_102, 2, 0);

@@ -41,7 +41,15 @@ namespace Hand.Fendevio.Lambda
         {
             Common.ConfigSetting setting = ConfigManager.GetInstance().Setting;
             string file = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Help.pdf");
-            System.Diagnostics.Process.Start(setting.PdfViewer, string.Format(setting.PdfViewerArguments, file, page_));
+            try
+            {
+                System.Diagnostics.Process.Start(setting.PdfViewer, string.Format(setting.PdfViewerArguments, file, page_));
+            }
+            catch (System.ComponentModel.Win32Exception e)
+            {
+                FendevioCommon2.MessageManager.SimpleMessageShow("ヘルプ", "ヘルプの PDF ビューアを起動できません：" + setting.PdfViewer,
+                    "ツール＞設定 の「ヘルプの PDF ビューア」を確かめてください。\r\n" + e.Message, null, FendevioCommon2.MessageIconType.Error);
+            }
         }
     }
 }

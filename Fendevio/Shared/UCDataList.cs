@@ -99,7 +99,7 @@ namespace Hand.Fendevio.Shared
         }
 
         /// <summary>
-        /// 選ばれた申告データ（選択の列があるときはチェックしたもの、ないときは今の行）
+        /// 選ばれた申告データ（選択の列があるときはチェックしたもの、ないときは選んでいる行）
         /// </summary>
         public List<string> SelectedFiles
         {
@@ -115,11 +115,11 @@ namespace Hand.Fendevio.Shared
         }
 
         /// <summary>
-        /// 今の行
+        /// 選んでいる行（利用者が選ぶまではない）
         /// </summary>
         public DataRowView CurrentRow
         {
-            get { return this.dataSource.Current as DataRowView; }
+            get { return this.grid.SelectedRows.Count == 0 ? null : (DataRowView)this.grid.SelectedRows[0].DataBoundItem; }
         }
 
         /// <summary>
@@ -174,6 +174,7 @@ namespace Hand.Fendevio.Shared
                 column.ReadOnly = column.Name != "選択";
                 if (column.Name == "選択") column.Visible = _checkBoxes;
             }
+            this.grid.ClearSelection();
         }
 
         private void grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

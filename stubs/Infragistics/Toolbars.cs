@@ -128,7 +128,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public void Remove(string key_)
         {
             ToolStripMenuItem item = _tools[key_].Item;
-            item.Owner?.Items.Remove(item);
+            _manager.RemoveItem(key_, item);
             _tools.Remove(key_);
         }
 
@@ -167,12 +167,23 @@ namespace Infragistics.Win.UltraWinToolbars
             set { value.Controls.Add(_menuStrip); }
         }
 
+        /// <summary>取り除いたメニューバーのツールの位置（同じキーのツールはその位置に戻す）</summary>
+        private readonly Dictionary<string, int> _places = new Dictionary<string, int>();
+
+        internal void RemoveItem(string key_, ToolStripMenuItem item_)
+        {
+            if (item_.Owner == _menuStrip) _places[key_] = _menuStrip.Items.IndexOf(item_);
+            item_.Owner?.Items.Remove(item_);
+        }
+
         internal void AddItem(ToolBase tool_)
         {
             string category = tool_.SharedProps.Category;
             if (string.IsNullOrEmpty(category))
             {
-                _menuStrip.Items.Add(tool_.Item);
+                int place;
+                if (_places.TryGetValue(tool_.Key, out place) && place <= _menuStrip.Items.Count) _menuStrip.Items.Insert(place, tool_.Item);
+                else _menuStrip.Items.Add(tool_.Item);
                 return;
             }
             ToolStripItem[] found = _menuStrip.Items.Find(category, false);

@@ -48,6 +48,7 @@ namespace Hojin38.Tests
             WhenOpened(f => f is FormOpen, d =>
             {
                 watcher = WhenOpened(f => f.GetType() == typeof(Form), answer);
+                Select(d, "甲商事");
                 Press(d, "OK");
             });
             Click(form_, key_);
@@ -107,6 +108,22 @@ namespace Hojin38.Tests
                 Assert.Equal("3", dm["X_SHINKOKUKBNkubunCD"].S);
                 Assert.Equal("5.5.10.1", Date(dm, "62", "3", "4", "5"));
                 Assert.Equal("5.6.9.30", Date(dm, "63", "6", "7", "8"));
+            }
+        }
+
+        [Fact]
+        public void データ繰越と予定申告は事業年度が未入力か正しい日付でないと知らせて作らない()
+        {
+            SaveReturn(5, 6, 4, 1, 5, 6, 13, 30);
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                foreach (string key in new[] { "データ繰越B", "予定申告データ作成B" })
+                {
+                    Assert.Equal(new[] { "基本情報の事業年度が未入力、または不正な日付が入力されています" }, Convert(form, key));
+                }
+                Assert.Single(Directory.GetFiles(ConfigManager.GetInstance().Setting.DataFolder));
+                Assert.Equal("", Data(form).FilePath);
             }
         }
 

@@ -235,7 +235,7 @@ namespace Hojin38.Tests
         [Fact]
         public void 申告データやステータスや税理士氏名やフォルダを選ばないと知らせて画面を閉じない()
         {
-            ConfigManager.GetInstance().Setting.DataFolder = DataManagerTests.TempFolder();
+            string[] files = SaveReturns("甲商事");
             List<string> messages = new List<string>();
             using (FormMain form = new FormMain())
             {
@@ -246,7 +246,6 @@ namespace Hojin38.Tests
                     Press(d, "キャンセル");
                 });
                 Click(form, "開く");
-                string[] files = SaveReturns("甲商事");
                 foreach (string key in new[] { "削除", "ステータス変更", "税理士基本情報一括変更", "バックアップ" })
                 {
                     WhenOpened(f => f is FormDataListBase, d =>

@@ -27,6 +27,13 @@ namespace Hojin38.Tests
         }
 
         [Fact]
+        public void テストは利用者の設定とデータを変えないように一時フォルダをホームにして動く()
+        {
+            Assert.NotEqual(PrintTests.UserHome, Environment.GetFolderPath(Environment.SpecialFolder.Personal));
+            Assert.StartsWith(Path.GetTempPath(), Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "/");
+        }
+
+        [Fact]
         public void 未設定の単独項目はマスタの既定値か空文字とゼロを返し入力属性は入力可()
         {
             DataManager dm = NewReturn();

@@ -182,7 +182,26 @@ namespace Hojin38.Tests
         }
 
         [Fact]
-        public void デバッグ画面は入力された値を和暦の日付と桁区切りで表示する()
+        public void 印字設定のツールは選んだ値を保存し開いている画面を描き直す()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Click(form, "新規作成");
+                Click(form, "HTEKIY_HOJIN");
+                WhenOpened(f => f.Text == "印字設定", dialog =>
+                {
+                    Descendants(dialog).OfType<RadioButton>().Single(r => r.Text == "当初提出分").Checked = true;
+                    Descendants(dialog).OfType<Button>().Single().PerformClick();
+                });
+                Click(form, "印字設定");
+                Assert.Equal("1", Data(form)["HTEKIY_T_2_1_1"].S);
+                Assert.True(((RadioButton)form.ActiveMdiChild.Controls.Find("laRadioButton1", true)[0]).Checked);
+            }
+        }
+
+        [Fact]
+        public void デバッグ画面は入力された値を和暦の日付と桁区切りで欠けずに表示する()
         {
             using (FormMain form = new FormMain())
             {
@@ -204,6 +223,12 @@ namespace Hojin38.Tests
                 Assert.Equal("平成30・12・31", label("label_H06260_T_6_6_2"));
                 dm["H06340_T_1_7_1"].SC = "7";
                 Assert.Equal("7", label("label_H06340_T_1_7_1"));
+                foreach (string[] field in new[] { new[] { "H06340_T_1_6_102", "5" }, new[] { "H06340_T_1_6_6", "4" }, new[] { "H06340_T_1_6_7", "3" }, new[] { "H06340_T_1_6_8", "31" } })
+                {
+                    dm[field[0]].SS = field[1];
+                }
+                dm["H06340_T_1_7_1"].SC = "9876543";
+                Assert.All(Descendants(debug).OfType<Label>(), l => Assert.True(l.Parent.ClientRectangle.Contains(l.Bounds), l.Name + " " + l.Text));
                 debug.Close();
             }
         }

@@ -51,10 +51,22 @@ namespace Hojin38.Tests
             return Tuple.Create(pages, Run("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=" + device_ + " -sOutputFile=- " + ps));
         }
 
+        /// <summary>利用者のホーム（/etc/passwd）</summary>
+        internal static string UserHome
+        {
+            get { return File.ReadLines("/etc/passwd").Select(l => l.Split(':')).First(f => f[0] == Environment.UserName)[5]; }
+        }
+
+        /// <summary>cups-pdf が PDF を書くフォルダ（利用者のホームの PDF。テストは HOME を一時フォルダにして動く）</summary>
+        private static string PdfFolder
+        {
+            get { return Path.Combine(UserHome, "PDF"); }
+        }
+
         /// <summary>最後に出力された PDF</summary>
         internal static string LastPdf()
         {
-            return new DirectoryInfo(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF")).GetFiles().OrderBy(f => f.LastWriteTime).Last().FullName;
+            return new DirectoryInfo(PdfFolder).GetFiles().OrderBy(f => f.LastWriteTime).Last().FullName;
         }
 
         internal static string Run(string file_, string arguments_)
@@ -256,7 +268,7 @@ namespace Hojin38.Tests
         /// <summary>既定のプリンタ（cups-pdf）に印刷させ、書かれた PDF（jobs_ 件）のページ数を返す</summary>
         internal static int PrintedPdf(int jobs_, Action print_)
         {
-            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+            string folder = PdfFolder;
             Directory.CreateDirectory(folder);
             HashSet<string> before = new HashSet<string>(Directory.GetFiles(folder));
             print_();
@@ -286,6 +298,18 @@ namespace Hojin38.Tests
                 ((HandNumericEditor)dialog.Controls.Find("editorMaxNo", true)[0]).Value = to_;
                 ((Button)dialog.Controls.Find("buttonPrintOut", true)[0]).PerformClick();
             }
+        }
+
+        [Fact]
+        public void Kobetsuは帳票を標準の印刷の画面で印刷する()
+        {
+            DataManager dm = Offices("東京都");
+            int printed = PrintedPdf(1, () =>
+            {
+                FormMainTests.WhenOpened(f => f.Text == "Print", d => FormMainTests.Descendants(d).OfType<Button>().First(b => b.Text == "OK").PerformClick());
+                new PrintHojin(dm).Kobetsu("C06570");
+            });
+            Assert.Equal(1, printed);
         }
 
         /// <summary>利用者のように数値のエディタへ入力する（フォーカスを移し、文字を１つずつ送る）</summary>

@@ -29,8 +29,9 @@ namespace Hojin38.Tests
                 CheckedListBox list = Descendants(d).OfType<CheckedListBox>().Single();
                 if (list.Enabled)
                 {
-                    list.SetItemChecked(list.Items.IndexOf(hide_), false);
-                    list.SelectedIndex = list.Items.IndexOf(up_);
+                    // 利用者のように：隠す帳票はチェックボックスを、移す帳票は名前をクリックする
+                    ClickItem(list, list.Items.IndexOf(hide_), 4);
+                    ClickItem(list, list.Items.IndexOf(up_), 60);
                 }
                 Press(d, "上へ");
                 watcher = WhenOpened(f => f.GetType() == typeof(Form), m => Descendants(m).OfType<Button>().Single(b => b.Name == "HOJIN021OK").PerformClick());
@@ -40,8 +41,18 @@ namespace Hojin38.Tests
             watcher.Stop();
         }
 
+        /// <summary>一覧の項目の左から x_ の所をマウスでクリックする</summary>
+        private static void ClickItem(CheckedListBox list_, int index_, int x_)
+        {
+            System.Drawing.Rectangle item = list_.GetItemRectangle(index_);
+            System.IntPtr point = (System.IntPtr)(((item.Y + item.Height / 2) << 16) | (item.X + x_));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            wndProc.Invoke(list_, new object[] { Message.Create(list_.Handle, 0x0201, (System.IntPtr)1, point) });
+            wndProc.Invoke(list_, new object[] { Message.Create(list_.Handle, 0x0202, System.IntPtr.Zero, point) });
+        }
+
         [Fact]
-        public void 帳票メニューの設定で隠した帳票は画面とツールとデータを消し並び順とともに保存される()
+        public void 帳票メニューの設定で隠した帳票は画面とツールとデータを消し並び順とともに保存されメニューバーの並びは変わらない()
         {
             ConfigManager.GetInstance().Setting.DataFolder = DataManagerTests.TempFolder();
             using (FormMain form = new FormMain())
@@ -50,7 +61,10 @@ namespace Hojin38.Tests
                 Click(form, "新規作成");
                 Tool(form, "HTEKIY_HOJIN").PerformClick();
                 Data(form).T.Tables["HTEKIY1"].Rows[0]["C2"] = "租税特別措置法第42条";
+                System.Func<string[]> menuBar = () => form.Controls.OfType<MenuStrip>().Single().Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
+                string[] bar = menuBar();
                 EditMenu(form, "適用額明細書", "別表十六（二）定率法");
+                Assert.Equal(bar, menuBar());
                 Assert.DoesNotContain(form.MdiChildren, f => f.Name == "HTEKIY_HOJIN");
                 Assert.Throws<System.InvalidOperationException>(() => Tool(form, "HTEKIY_HOJIN"));
                 Assert.Equal(0, Data(form).T.Tables["HTEKIY1"].Rows.Count);
@@ -106,7 +120,7 @@ namespace Hojin38.Tests
         }
 
         [Fact]
-        public void ＤＢデータ作成は選んだテーブルに行を作りRowDataMonitorは現在行の項目を表示する()
+        public void ＤＢデータ作成は選んだテーブルに行を作りRowDataMonitorは現在行の項目を欠けずに表示する()
         {
             using (FormMain form = new FormMain())
             {
@@ -131,6 +145,20 @@ namespace Hojin38.Tests
                 });
                 Click(form, "RowDataMonitor");
                 Assert.Contains("VIEWIDX=2", fields);
+
+                // 明細でない項目は項目そのもの。列は値が欠けない幅にする
+                Data(form)["K01000_T_1_1_54"].SS = "15000000000000";
+                Tool(form, "K01000_HOJIN").PerformClick();
+                ((FormMDIBase)form.ActiveMdiChild).MoveFieldNoForSchemaCheck("K01000_T_1_1_54", 0);
+                List<DataGridViewCell> cells = null;
+                WhenOpened(f => f is RowDebugForm, d =>
+                {
+                    cells = Descendants(d).OfType<DataGridView>().Single().Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).ToList();
+                    Assert.All(cells, c => Assert.True(c.OwningColumn.Width >= c.PreferredSize.Width, c.Value + " " + c.OwningColumn.Width));
+                    d.Close();
+                });
+                Click(form, "RowDataMonitor");
+                Assert.Equal(new object[] { "K01000_T_1_1_54", "15000000000000" }, cells.Take(2).Select(c => c.Value));
             }
         }
 
@@ -160,7 +188,7 @@ namespace Hojin38.Tests
         }
 
         [Fact]
-        public void 目次と入力画面のF1は設定のビューアでヘルプをそのページで開く()
+        public void 目次と入力画面のF1は設定のビューアでヘルプをそのページで開き起動できないビューアは知らせる()
         {
             string log = Path.Combine(DataManagerTests.TempFolder(), "viewer.log");
             ConfigManager.GetInstance().Setting.PdfViewer = "/bin/sh";
@@ -175,6 +203,8 @@ namespace Hojin38.Tests
                     Tool(form, tool).PerformClick();
                     typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.ActiveMdiChild, new object[] { new KeyEventArgs(Keys.F1) });
                 }
+                ConfigManager.GetInstance().Setting.PdfViewer = "/usr/bin/no-such-viewer";
+                Assert.Equal("ヘルプの PDF ビューアを起動できません：/usr/bin/no-such-viewer", DataListTests.MessageOf(() => Click(form, "目次")).Split('ツ')[0]);
             }
             ConfigManager.GetInstance().Setting.PdfViewer = "xdg-open";
             ConfigManager.GetInstance().Setting.PdfViewerArguments = "\"{0}\"";

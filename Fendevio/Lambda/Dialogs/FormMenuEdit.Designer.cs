@@ -53,6 +53,8 @@ namespace Hand.Fendevio.Lambda
             this.checkedListBoxForms.Size = new System.Drawing.Size(300, 300);
             this.checkedListBoxForms.TabIndex = 1;
             this.checkedListBoxForms.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.checkedListBoxForms_ItemCheck);
+            this.checkedListBoxForms.MouseDown += new System.Windows.Forms.MouseEventHandler(this.checkedListBoxForms_MouseDown);
+            this.checkedListBoxForms.MouseUp += new System.Windows.Forms.MouseEventHandler(this.checkedListBoxForms_MouseUp);
             // 
             // buttonUp
             // 

@@ -87,9 +87,27 @@ namespace Hand.Fendevio.Lambda
         /// <summary>一覧を作り直している間（チェックの変更はデータから）</summary>
         private bool _filling;
 
+        /// <summary>帳票名をクリックしている間（クリックは帳票を選ぶだけで、表示はチェックボックスのクリックで変える）</summary>
+        private bool _isNameClick;
+
+        private void checkedListBoxForms_MouseDown(object sender, MouseEventArgs e)
+        {
+            _isNameClick = e.X >= this.checkedListBoxForms.ItemHeight;
+        }
+
+        private void checkedListBoxForms_MouseUp(object sender, MouseEventArgs e)
+        {
+            _isNameClick = false;
+        }
+
         private void checkedListBoxForms_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             if (_filling) return;
+            if (_isNameClick)
+            {
+                e.NewValue = e.CurrentValue;
+                return;
+            }
             GroupRows(Groups[this.comboBoxGroup.SelectedIndex])[e.Index]["VISIBLE"] = e.NewValue == CheckState.Checked;
         }
 

@@ -47,12 +47,16 @@ namespace Hand.Fendevio.Lambda
             {
                 string fieldNo = form_.GetActiveFldNo();
                 this.gridRow.Rows.Add(fieldNo, form_.D[fieldNo].S, form_.D[fieldNo].A);
-                return;
             }
-            foreach (DataColumn column in row.Table.Columns.Cast<DataColumn>().Where(c => !c.ColumnName.StartsWith("A_")))
+            else
             {
-                this.gridRow.Rows.Add(column.ColumnName, row[column], row.Table.Columns.Contains("A_" + column.ColumnName) ? row["A_" + column.ColumnName] : "");
+                foreach (DataColumn column in row.Table.Columns.Cast<DataColumn>().Where(c => !c.ColumnName.StartsWith("A_")))
+                {
+                    this.gridRow.Rows.Add(column.ColumnName, row[column], row.Table.Columns.Contains("A_" + column.ColumnName) ? row["A_" + column.ColumnName] : "");
+                }
             }
+            // 列は値が欠けない幅にする
+            this.gridRow.AutoResizeColumns();
         }
     }
 
