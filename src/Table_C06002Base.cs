@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Hojin38
     public class Table_C06002Base : Hand.Fendevio.Lambda.FormMDIBase
     {
         /// <summary>
-        /// True while OnActivated rebuilds the list.
+        /// 一覧を作り直している間（CellEnter では明細を切り替えない）
         /// </summary>
         private bool _isListMake;
 
@@ -40,10 +40,17 @@ namespace Hand.Fendevio.Hojin38
         }
 
         /// <summary>
-        /// 選ばれている都道府県の行を明細に表示する
+        /// 都道府県の一覧（行の数が変わったときは作り直す）の名前を今の値にし、選ばれている都道府県の行を明細に表示する
         /// </summary>
         public override void DBReDraw()
         {
+            DataRow[] rows = D.T.Tables["C060001"].Select("", "VIEWIDX");
+            ViewIdx = Math.Max(1, Math.Min(ViewIdx, rows.Length));
+            if (this.dataGridView1.Rows.Count != rows.Length) MakeList();
+            for (int i = 0; i < rows.Length; i++)
+            {
+                this.dataGridView1.Rows[i].Cells["KenMei"].Value = rows[i]["C2"];
+            }
             this.rowList1.meisai.DataRows = D.T.Tables["C060001"].Select("VIEWIDX = " + ViewIdx);
         }
 
@@ -53,6 +60,11 @@ namespace Hand.Fendevio.Hojin38
         protected override void OnActivated(EventArgs e)
         {
             base.OnActivated(e);
+            MakeList();
+        }
+
+        private void MakeList()
+        {
             _isListMake = true;
             this.dataGridView1.Rows.Clear();
             foreach (DataRow row in D.T.Tables["C060001"].Select("", "VIEWIDX"))
@@ -67,14 +79,32 @@ namespace Hand.Fendevio.Hojin38
         }
 
         /// <summary>
-        /// 一覧で選んだ都道府県を明細に表示する
+        /// 一覧で選んだ都道府県を明細に表示する（入力中の値は、先に表示していた都道府県へ保存する）
         /// </summary>
         private void dataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (_isListMake) return;
+            this.Row?.ExecuteLeaveCell();
             this.dataGridView1.Rows[e.RowIndex].Cells[0].Selected = true;
             ViewIdx = int.Parse(this.dataGridView1.Rows[e.RowIndex].Cells["Idx"].Value.ToString());
             ReDraw();
+        }
+
+        /// <summary>
+        /// 行の編集：都道府県の挿入と、選んでいる都道府県の削除（一覧のある画面と同じ。都道府県の画面は都道府県が１つはあるものとして作られているので、最後の１つは削除しない）
+        /// </summary>
+        protected override RowEditState ChangeRowEditStateEx()
+        {
+            return new RowEditState { IsLength = !D.IsReadOnly, IsInsert = true, IsDelete = GetActiveRow() != null && D.T.Tables["C060001"].Rows.Count > 1 };
+        }
+
+        /// <summary>
+        /// 選んでいる都道府県の前に都道府県を挿入し、挿入した都道府県を選ぶ
+        /// </summary>
+        public override void RowAdd(int index_, string tableId_, string fieldNo_)
+        {
+            ViewIdx = index_ + 1;
+            base.RowAdd(index_, tableId_, fieldNo_);
         }
 
         protected override void Dispose(bool disposing)

@@ -153,6 +153,16 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// 開いている画面を前面に出す。Mono は開いている MDI 子画面の Activate では Activated を通知しないので、
+        /// ここで通知する（画面は一覧などを作り直す）
+        /// </summary>
+        internal void BringForward()
+        {
+            Activate();
+            OnActivated(EventArgs.Empty);
+        }
+
+        /// <summary>
         /// 閉じるときは一覧を空にする（Mono は閉じるときに一覧を結び付け直して CellEnter を通知するため）
         /// </summary>
         protected override void OnClosed(EventArgs e)
@@ -350,8 +360,19 @@ namespace Hand.Fendevio.Lambda
             Control focus = editor is laRadioGroup ? (Control)((laRadioGroup)editor).RadioButton.FirstOrDefault(r => r.Checked) ?? editor : editor;
             focus.Focus();
             (editor as TextBox)?.SelectAll();
-            this.ScrollControlIntoView(editor);
+            ScrollIntoView(editor);
             FormMDIBase_EnterCell(editor);
+        }
+
+        /// <summary>
+        /// エディタが見えるように画面をスクロールする（Mono の ScrollControlIntoView は入れ子のコントロールの位置を誤る）
+        /// </summary>
+        private void ScrollIntoView(Control control_)
+        {
+            Rectangle bounds = RectangleToClient(control_.RectangleToScreen(control_.ClientRectangle));
+            Func<int, int, int, int> shift = (near, far, size) => near < 0 ? near : far > size ? Math.Min(near, far - size) : 0;
+            AutoScrollPosition = new Point(shift(bounds.Left, bounds.Right, ClientSize.Width) - AutoScrollPosition.X,
+                shift(bounds.Top, bounds.Bottom, ClientSize.Height) - AutoScrollPosition.Y);
         }
 
         /// <summary>
@@ -542,6 +563,9 @@ namespace Hand.Fendevio.Lambda
             if (_cell == null || _row.RecordCount == 0 || !IsEditable(_row, _cell, _record)) return;
             string value = ReadEditor(_editor);
             if (value == _row.GetValue(_cell, _record)) return;
+            // 表示している行へ保存する（一覧で選び直した行など、カーソルを移さずに表示する行が変わる）
+            DataRow dataRow = _row.GetDataRow(_record);
+            if (dataRow != null) this.D.CurrentViewIdx[dataRow.Table.TableName] = (int)dataRow["VIEWIDX"];
             CalcEventArgs calcEventArgs = new CalcEventArgs(_cell.FNo, value);
             FormMDIBase_BeforeCalculate(calcEventArgs);
             if (calcEventArgs.Cancel)
@@ -710,7 +734,7 @@ namespace Hand.Fendevio.Lambda
                     if (state.IsCopy) _copiedRow = ValueColumns(dataRow.Table).ToDictionary(c => c.ColumnName, c => dataRow[c]);
                     return;
                 case "行の貼付け":
-                    if (!state.IsPaste) return;
+                    if (!state.IsPaste || _copiedRow == null) return;
                     foreach (KeyValuePair<string, object> value in _copiedRow.Where(v => dataRow.Table.Columns.Contains(v.Key)))
                     {
                         dataRow[value.Key] = value.Value;

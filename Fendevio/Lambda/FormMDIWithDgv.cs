@@ -42,6 +42,8 @@ namespace Hand.Fendevio.Lambda
                 this.rowDetail.Cells.Add((Cell)new CellConverter().ConvertFrom(string.Format("{0}_D_1_{1},18,{2},16,1", formId_, column, y)));
                 y += 2;
             }
+            // 行のない表でも、開いたときからカーソルを置いて行の挿入ができるようにする
+            DefaultFieldNo = this.rowDetail.Cells[0].FNo;
         }
 
         /// <summary>
@@ -89,12 +91,16 @@ namespace Hand.Fendevio.Lambda
             _filling = false;
         }
 
+        /// <summary>
+        /// 一覧で選んだ行を表示する（入力中の値は、先に入力していた行へ保存する）
+        /// </summary>
         private void dataGridView1_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (_filling) return;
+            CommitEditor();
             ViewIndex = (int)this.dataGridView1.Rows[e.RowIndex].Cells["Idx"].Value;
             D.CurrentViewIdx[_table] = ViewIndex;
-            base.DBReDraw();
+            ReDraw();
         }
 
         /// <summary>

@@ -21,6 +21,8 @@ namespace Hand.Fendevio.Lambda
         public FormMainBase()
         {
             InitializeComponent();
+            // Mono は初めて求められたときに作り、開いている子画面の一覧を結び付け直す（選択のない CellEnter を通知する）ので、先に作る
+            this.BindingContext = new BindingContext();
             string menuFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MainMenu.xml");
             if (File.Exists(menuFile))
             {
@@ -138,18 +140,20 @@ namespace Hand.Fendevio.Lambda
         protected void MakeMdiChild(string id_, string kubun_, string text_)
         {
             FormMDIBase child = SearchChildForm(id_ + "_" + kubun_);
-            if (child == null)
+            if (child != null)
             {
-                Type type = GetType().Assembly.GetType(GetType().Namespace + ".Table_" + id_, true);
-                child = (FormMDIBase)Activator.CreateInstance(type, _dataManager);
-                child.Name = id_ + "_" + kubun_;
-                child.Text = text_;
-                child.MdiParent = this;
-                //帳票を開いている間は最近開いたデータを隠し、最後の帳票を閉じたら表示する
-                child.FormClosed += (sender_, e_) => this.UCDataListRecentOpen.Visible = this.MdiChildren.All(f => f == sender_);
-                this.UCDataListRecentOpen.Visible = false;
-                child.Show();
+                child.BringForward();
+                return;
             }
+            Type type = GetType().Assembly.GetType(GetType().Namespace + ".Table_" + id_, true);
+            child = (FormMDIBase)Activator.CreateInstance(type, _dataManager);
+            child.Name = id_ + "_" + kubun_;
+            child.Text = text_;
+            child.MdiParent = this;
+            //帳票を開いている間は最近開いたデータを隠し、最後の帳票を閉じたら表示する
+            child.FormClosed += (sender_, e_) => this.UCDataListRecentOpen.Visible = this.MdiChildren.All(f => f == sender_);
+            this.UCDataListRecentOpen.Visible = false;
+            child.Show();
             child.Activate();
         }
 
@@ -368,7 +372,9 @@ namespace Hand.Fendevio.Lambda
                 form.Controls.Add(list);
                 if (form.ShowDialog(this) == DialogResult.OK && list.SelectedItem != null)
                 {
-                    ((Form)list.SelectedItem).Activate();
+                    Form selected = (Form)list.SelectedItem;
+                    if (selected is FormMDIBase) ((FormMDIBase)selected).BringForward();
+                    else selected.Activate();
                 }
             }
         }

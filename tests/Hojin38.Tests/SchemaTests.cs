@@ -149,7 +149,7 @@ namespace Hojin38.Tests
     
 
         [Fact]
-        public void 一覧のある画面は行のない表にも行を挿入し選んでいる行を削除する()
+        public void 一覧のある画面は開いてすぐ行のない表にも行を挿入し選んでいる行を削除する()
         {
             using (FormMain form = new FormMain())
             {
@@ -158,9 +158,10 @@ namespace Hojin38.Tests
                 DataTable table = Data(form).T.Tables["H060231"];
                 Tool(form, "H06024_HOJIN").PerformClick();
                 Table_H06024 child = (Table_H06024)form.ActiveMdiChild;
-                child.MoveFieldNo("H06023_D_1_C403");
                 Assert.False(Tool(form, "行の削除").Enabled);
                 Click(form, "行の挿入");
+                Assert.Equal(1, table.Rows.Count);
+                child.MoveFieldNo("H06023_D_1_C403");
                 Descendants(child).OfType<Hand.Fendevio.Lambda.Controls.laTextBox>().First(t => t.Visible && t.Cell?.FNo == "H06023_D_1_C403").Text = "札幌";
                 Click(form, "行の挿入");
                 Assert.Equal(new[] { "", "札幌" }, child.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["KenMei"].Value.ToString()));

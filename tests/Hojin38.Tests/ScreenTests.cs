@@ -112,6 +112,39 @@ namespace Hojin38.Tests
         }
 
         [Fact]
+        public void HTEKIYの行の貼付けは何もコピーしていなければ何もせずコピーした行を貼り付ける()
+        {
+            typeof(FormMDIBase).GetField("_copiedRow", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            FormMDIBase child = Open("HTEKIY_HOJIN");
+            child.MoveFieldNoForSchemaCheck("HTEKIY_D_1_C7", 36);
+            Type(child, "700", Keys.Enter);
+            Assert.True(FormMainTests.Tool(_form, "行の貼付け").Enabled);
+            FormMainTests.Tool(_form, "行の貼付け").PerformClick();
+            Assert.Equal(0m, _dm.T.Tables["HTEKIY1"].Select("VIEWIDX = 38")[0]["C7"]);
+            child.MoveFieldNoForSchemaCheck("HTEKIY_D_1_C7", 36);
+            FormMainTests.Tool(_form, "行のコピー").PerformClick();
+            child.MoveFieldNoForSchemaCheck("HTEKIY_D_1_C7", 37);
+            FormMainTests.Tool(_form, "行の貼付け").PerformClick();
+            Assert.Equal(700m, _dm.T.Tables["HTEKIY1"].Select("VIEWIDX = 38")[0]["C7"]);
+        }
+
+        [Fact]
+        public void HTEKIYは下の行へ移ってもカーソルが見え入力しても明細の表が縮まない()
+        {
+            FormMDIBase child = Open("HTEKIY_HOJIN");
+            RowList list = FormMainTests.Descendants(child).OfType<RowList>().Single();
+            int height = list.Height;
+            child.MoveFieldNo("HTEKIY_D_1_C7");
+            for (int i = 0; i < 35; i++) Press(Editor(child), Keys.Down);
+            Assert.Equal(36, (int)child.GetActiveRow()["VIEWIDX"]);
+            Control editor = Editor(child);
+            Assert.True(child.ClientRectangle.Contains(child.RectangleToClient(editor.RectangleToScreen(editor.ClientRectangle))));
+            Type(child, "5000");
+            Assert.Equal(5000m, _dm.T.Tables["HTEKIY1"].Select("VIEWIDX = 36")[0]["C7"]);
+            Assert.Equal(height, list.Height);
+        }
+
+        [Fact]
         public void KZDAIAは対のチェックボックスを打ち消し合い税目で年分の入力欄を変える()
         {
             FormMDIBase child = Open("KZDAIA_HOJIN");
@@ -145,6 +178,77 @@ namespace Hojin38.Tests
             Press(Editor(child), Keys.Tab);
             Assert.Equal(1, tabs.SelectedIndex);
             Assert.Equal("KZDAIR_T_8_1_2", child.GetActiveFldNo());
+        }
+
+        [Fact]
+        public void 一覧のある画面は入力中に行を選び直すと入力していた行へ保存し選んだ行の値を表示する()
+        {
+            _dm.CreateInitDBRows("C200001", 2);
+            Table_C20000 child = (Table_C20000)Open("C20000_TIHOU");
+            child.MoveFieldNo("C20000_D_1_C123");
+            Editor(child).Text = "1500";
+            child.dataGridView1.CurrentCell = child.dataGridView1.Rows[1].Cells["KenMei"];
+            Assert.Equal("0", Editor(child).Text);
+            child.MoveFieldNo("C20000_D_1_C700");
+            Assert.Equal(new object[] { 1500m, 0m }, _dm.T.Tables["C200001"].Select("", "VIEWIDX").Select(r => r["C123"]));
+        }
+
+        [Fact]
+        public void 都道府県の画面は一覧で選んだ都道府県へ入力し入力中の値は表示していた都道府県へ保存する()
+        {
+            DataTable table = _dm.T.Tables["C060001"];
+            _dm.CreateInitDBRows("C060001", 2);
+            table.Rows[0]["C1"] = "13";
+            table.Rows[1]["C1"] = "27";
+            Table_C06002Base child = (Table_C06002Base)Open("C06000_TIHOU");
+            child.MoveFieldNo("C06000_D_1_C1");
+            child.dataGridView1.CurrentCell = child.dataGridView1.Rows[1].Cells[0];
+            Assert.Equal("27", Editor(child).Text);
+            Type(child, "");
+            Assert.Equal(new object[] { "13", "" }, table.Rows.Cast<DataRow>().Select(r => r["C1"]));
+            Editor(child).Text = "Osaka";
+            child.dataGridView1.CurrentCell = child.dataGridView1.Rows[0].Cells[0];
+            Assert.Equal("", Editor(child).Text);
+            Assert.Equal(new object[] { System.DBNull.Value, "Osaka" }, table.Rows.Cast<DataRow>().Select(r => r["C2"]));
+            Assert.Equal("Osaka", child.dataGridView1.Rows[1].Cells["KenMei"].Value);
+        }
+
+        [Fact]
+        public void 都道府県の画面は行の挿入で都道府県を増やし選んでいる都道府県を行の削除で減らす()
+        {
+            Table_C06002Base child = (Table_C06002Base)Open("C06000_TIHOU");
+            Assert.False(FormMainTests.Tool(_form, "行の削除").Enabled);
+            FormMainTests.Tool(_form, "行の挿入").PerformClick();
+            DataTable table = _dm.T.Tables["C060001"];
+            Assert.Equal(2, table.Rows.Count);
+            Assert.Equal(2, child.dataGridView1.Rows.Count);
+            Assert.Equal(1, child.ViewIdx);
+            child.MoveFieldNo("C06000_D_1_C2");
+            Type(child, "Hokkaido");
+            Assert.Equal("Hokkaido", table.Select("VIEWIDX = 1")[0]["C2"]);
+            Assert.True(FormMainTests.Tool(_form, "行の削除").Enabled);
+            FormMainTests.Tool(_form, "行の削除").PerformClick();
+            Assert.Equal(System.DBNull.Value, table.Rows.Cast<DataRow>().Single()["C2"]);
+            Assert.Single(child.dataGridView1.Rows.Cast<DataGridViewRow>());
+        }
+
+        [Fact]
+        public void 開いている都道府県の画面を前に出すと姉妹画面で入力した名前を一覧に出す()
+        {
+            Table_C06570 c06570 = (Table_C06570)Open("C06570_TIHOU");
+            FormMDIBase c06002 = Open("C06002_TIHOU");
+            c06002.MoveFieldNo("C06000_D_1_C2");
+            Type(c06002, "Hokkaido");
+            Assert.Same(c06570, Open("C06570_TIHOU"));
+            Assert.Equal("Hokkaido", c06570.dataGridView1.Rows[0].Cells["KenMei"].Value);
+        }
+
+        [Fact]
+        public void 都道府県の一覧のある画面を最大化していても別の画面を開ける()
+        {
+            Open("C06570_TIHOU").WindowState = FormWindowState.Maximized;
+            Assert.Equal("C06580_TIHOU", Open("C06580_TIHOU").Name);
+            Assert.Equal("C06580_TIHOU", _form.ActiveMdiChild.Name);
         }
 
         [Fact]

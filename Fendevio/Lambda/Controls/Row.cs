@@ -350,10 +350,11 @@ namespace Hand.Fendevio.Lambda.Controls
         }
 
         /// <summary>
-        /// 見出しと明細を並べ、全体が収まる大きさにする
+        /// 見出しと明細を並べ、全体が収まる大きさにする（高さは行で決まるので、画面の下端には合わせない）
         /// </summary>
         internal void LayoutRows()
         {
+            Anchor &= ~AnchorStyles.Bottom;
             _header.Font = _meisai.Font = Font;
             _header.Bounds = new Rectangle(0, 0, HeaderWidth, HeaderHeight);
             _meisai.Location = new Point(0, HeaderHeight);
