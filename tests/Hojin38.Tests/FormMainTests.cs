@@ -87,6 +87,13 @@ namespace Hojin38.Tests
             return timer;
         }
 
+        /// <summary>コントロールにウィンドウメッセージを送る（利用者のキーやマウスの操作のように）</summary>
+        internal static void Send(Control control_, int message_, IntPtr wParam_, IntPtr lParam_)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control_, new object[] { Message.Create(control_.Handle, message_, wParam_, lParam_) });
+        }
+
         internal static void Click(FormMain form_, string key_)
         {
             typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", BindingFlags.Instance | BindingFlags.NonPublic)

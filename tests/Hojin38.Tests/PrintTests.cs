@@ -324,8 +324,7 @@ namespace Hojin38.Tests
             TextBox box = editor_.Controls.OfType<TextBox>().Single();
             foreach (char c in text_)
             {
-                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+                FormMainTests.Send(box, 0x0102, (IntPtr)c, IntPtr.Zero);
             }
         }
 

@@ -46,9 +46,8 @@ namespace Hojin38.Tests
         {
             System.Drawing.Rectangle item = list_.GetItemRectangle(index_);
             System.IntPtr point = (System.IntPtr)(((item.Y + item.Height / 2) << 16) | (item.X + x_));
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-            wndProc.Invoke(list_, new object[] { Message.Create(list_.Handle, 0x0201, (System.IntPtr)1, point) });
-            wndProc.Invoke(list_, new object[] { Message.Create(list_.Handle, 0x0202, System.IntPtr.Zero, point) });
+            Send(list_, 0x0201, (System.IntPtr)1, point);
+            Send(list_, 0x0202, System.IntPtr.Zero, point);
         }
 
         [Fact]
