@@ -138,6 +138,8 @@ namespace Hand.Fendevio.Hojin38
             switch (ID_)
             {
                 case "KZDAIA":
+                    if (!(mdi is Table_KZDAIA))
+                        return;
 
                     //'フィールドの種類で画面を切り替えます（2007/02/15）
                     switch (fieldNo_)
@@ -171,6 +173,8 @@ namespace Hand.Fendevio.Hojin38
 
                 case "KZKSA1":
                 case "KZKSA2":
+                    if (!(ID_ == "KZKSA1" ? mdi is Table_KZKSA1 : mdi is Table_KZKSA2))
+                        return;
 
                     //'フィールドの種類で画面を切り替えます（2007/02/15）
                     var selectIndex1 = new int[1];

@@ -628,7 +628,7 @@ namespace Hand.Fendevio.Hojin38
                                                 do
                                                 {
                                                     fldno = mdif.GetCell(fldno).MovePrev;
-                                                    attr = (FieldAttribute)dr[string.Format("A_{0}",
+                                                    attr = fldno == "" ? FieldAttribute.Namespc : (FieldAttribute)dr[string.Format("A_{0}",
                                                         fldno.Split('_')[3])];
                                                 }
                                                 while (fldno != "" && attr == FieldAttribute.Protect);
@@ -732,7 +732,8 @@ namespace Hand.Fendevio.Hojin38
                         writeString += Environment.NewLine; ;
                         writeString += "Resolution," + System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width.ToString() + "×" + System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height.ToString() + Environment.NewLine;
                         // The DPI line is the last one and has no trailing newline.
-                        writeString += "DPI," + System.Drawing.Graphics.FromHwnd(this.Handle).DpiX.ToString();
+                        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromHwnd(this.Handle))
+                            writeString += "DPI," + graphics.DpiX.ToString();
                         // On the clipboard, each newline is replaced by "&br;", so the whole
                         // report is one line, e.g. "Hojin38.exe,x&br;Lambda2.dll,y&br;…".
                         System.Windows.Forms.Clipboard.SetText(writeString.Replace(Environment.NewLine, "&br;"));

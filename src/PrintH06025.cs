@@ -129,7 +129,7 @@ namespace Hand.Fendevio.Hojin38
                             var ls = outrec_.Text[0].Split('.');
                             // Only the integer part is grouped; the fraction is kept as typed, not
                             // rounded. For example, "1234567.05" becomes "1,234,567.05".
-                            outrec_.Text[0] = Convert.ToDecimal(ls[0]).ToString("#,##0") + (ls.Length > 1 ? string.Format(".{0}", ls[1]) : "");
+                            outrec_.Text[0] = (ls[0].StartsWith("-") ? "-" : "") + Convert.ToDecimal(ls[0].TrimStart('-')).ToString("#,##0") + (ls.Length > 1 ? string.Format(".{0}", ls[1]) : "");
                         }
                         break;
                 }

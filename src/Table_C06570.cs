@@ -62,7 +62,8 @@ namespace Hand.Fendevio.Hojin38 {
 
             // Scale header and row heights from 96 dpi. At 144 dpi a row height of 21 becomes 31,
             // since 31.5 is truncated.
-            float dpiX = Graphics.FromHwnd(this.Handle).DpiX;
+            float dpiX;
+            using (Graphics graphics = Graphics.FromHwnd(this.Handle)) dpiX = graphics.DpiX;
             this.dataGridView1.ColumnHeadersHeight = (int)(this.dataGridView1.ColumnHeadersHeight * dpiX / 96F);
             this.dataGridView1.RowTemplate.Height = (int)(this.dataGridView1.RowTemplate.Height * dpiX / 96F);
         }

@@ -176,14 +176,17 @@ namespace Hand.Fendevio.Hojin38
 						(e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == System.Windows.Forms.Keys.Return ))
 					{
 						// This mirrors the forward table. Rows 7 and 8 are left backward only from
-						// C3, row 14 from C6, and rows 11 and 20 from C1, each going to C7 of the
-						// row above. Row 0 goes back to the header field.
+						// C3, row 14 from C6, rows 11 and 20 from C1, and the others from C7, each
+						// going to C7 of the row above. Row 0 goes back to the header field.
 						switch (rowIndex.ToString())
 						{
 							case "0":
-								this.MoveFieldNo("HTEKIY_T_1_1_3");
+								if ( e_.FNo == "HTEKIY_D_1_C7" )
+								{
+									this.MoveFieldNo("HTEKIY_T_1_1_3");
 					
-								e_.Handled = true;
+									e_.Handled = true;
+								}
 								break;
 							case "1": case "2": case "3": case "4": case "5": case "6":
 							case "9": case "10":
@@ -191,9 +194,12 @@ namespace Hand.Fendevio.Hojin38
 							case "15": case "16": case "17": case "18": case "19": 
 							case "21": case "22": case "23": case "24": case "25": case "26": case "27": case "28":
 							case "29": case "30": case "31": case "32": case "33": case "34": case "35":
-								this.MoveFieldNo("HTEKIY_D_1_C7",rowIndex-1);
+								if ( e_.FNo == "HTEKIY_D_1_C7" )
+								{
+									this.MoveFieldNo("HTEKIY_D_1_C7",rowIndex-1);
 					
-								e_.Handled = true;
+									e_.Handled = true;
+								}
 								break;
 							case "7": case "8":
 								if ( e_.FNo == "HTEKIY_D_1_C3" )

@@ -361,7 +361,8 @@ namespace Hand.Fendevio.Hojin38
                 {
                     // コンボボックスで変更するまでの表示状態と
                     // 変更後の表示状態が異なるとき
-                    if (combo.Text != this.beforeComboBoxText)
+                    if (this.beforeComboBoxText != null
+                        && combo.Text != this.beforeComboBoxText)
                     {
                         this.SetNenbunState(fNo, combo.Text, false);
                     }

@@ -225,9 +225,12 @@ namespace Hojin38.Tests
             Assert.Single(Regex.Matches(printed.Item2, @"C209\s*0\b"));
 
             table.Rows[2]["C430"] = 1234567.05m;
+            table.Rows[2]["C447"] = -0.5m;
             PrintClass h06025 = PrintHojin.Load("H06025", dm, true);
             h06025.SetSelectedItems(3);
-            Assert.Matches(@"C430\s*1,234,567\.05", PrintToText(h06025).Item2);
+            printed = PrintToText(h06025);
+            Assert.Matches(@"C430\s*1,234,567\.05", printed.Item2);
+            Assert.Matches(@"C447\s*-0\.5", printed.Item2);
         }
 
         [Fact]

@@ -109,6 +109,20 @@ namespace Hojin38.Tests
         }
 
         [Fact]
+        public void 開いた画面がアクティブにならないときはタブを選ばずに終える()
+        {
+            using (FormMain form = new FormMain())
+            {
+                Tool(form, "新規作成").PerformClick();
+                MethodInfo open = typeof(FormMain).GetMethod("TyohyoOpen", BindingFlags.Instance | BindingFlags.NonPublic);
+                open.Invoke(form, new object[] { "KZDAIA", "HOJIN", "KZDAIA", "KZDAIR_T_8_1_6", 0 });
+                open.Invoke(form, new object[] { "KZKSA1", "TIHOU", "KZKSA1", "KZKSA1_T_10_1_1", 0 });
+                Assert.Null(form.ActiveMdiChild);
+                Assert.Contains(form.MdiChildren, f => f.Name == "KZKSA1_TIHOU");
+            }
+        }
+
+        [Fact]
         public void 一覧のある画面へは一覧で行を選んでその行の項目へ移る()
         {
             using (FormMain form = new FormMain())

@@ -109,6 +109,11 @@ namespace Hojin38.Tests
             Press(Editor(child), Keys.Tab | Keys.Shift);
             Assert.Equal(7, (int)child.GetActiveRow()["VIEWIDX"]);
             Assert.False(FormMainTests.Descendants(child).OfType<laButton>().Single().Enabled);
+
+            child.MoveFieldNoForSchemaCheck("HTEKIY_D_1_C8", 3);
+            Press(Editor(child), Keys.Tab | Keys.Shift);
+            Assert.Equal("HTEKIY_D_1_C7", child.GetActiveFldNo());
+            Assert.Equal(4, (int)child.GetActiveRow()["VIEWIDX"]);
         }
 
         [Fact]
