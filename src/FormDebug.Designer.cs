@@ -1,44 +1,7 @@
-using System;
-using Hand.Fendevio.Lambda;
-
 namespace Hand.Fendevio.Hojin38
 {
     partial class FormDebug
     {
-        /// <summary>
-        /// データマネージャ
-        /// </summary>
-        private DataManager _dataManager;
-
-        /// <summary>
-        /// コンストラクタ
-        /// </summary>
-        /// <param name="dataManager_">データマネージャ</param>
-        public FormDebug(DataManager dataManager_)
-        {
-            InitializeComponent();
-            _dataManager = dataManager_;
-            _dataManager.Calculate += DataManager_Calculate;
-        }
-
-        private void FormDebug_Shown(object sender, EventArgs e)
-        {
-            ReDrawAll();
-        }
-
-        //入力された値が計算されたら表示し直す
-        private void DataManager_Calculate(DataManager sender_, string formId_)
-        {
-            ReDrawAll();
-        }
-
-        private void ReDrawAll()
-        {
-            ReDrawH06340();
-            ReDrawH06260();
-            ReDrawH06601();
-        }
-
         /// <summary>
         /// 必要なデザイナ変数です。
         /// </summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Common;
@@ -5,6 +6,36 @@ using Hand.Fendevio.Hojin38.Common;
 
 namespace Hand.Fendevio.Hojin38 {
     public partial class FormDebug : FormBase {
+        /// <summary>
+        /// データマネージャ
+        /// </summary>
+        private DataManager _dataManager;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="dataManager_">データマネージャ</param>
+        public FormDebug(DataManager dataManager_) {
+            InitializeComponent();
+            _dataManager = dataManager_;
+            _dataManager.Calculate += DataManager_Calculate;
+        }
+
+        private void FormDebug_Shown(object sender, EventArgs e) {
+            ReDrawAll();
+        }
+
+        //入力された値が計算されたら表示し直す
+        private void DataManager_Calculate(DataManager sender_, string formId_) {
+            ReDrawAll();
+        }
+
+        private void ReDrawAll() {
+            ReDrawH06340();
+            ReDrawH06260();
+            ReDrawH06601();
+        }
+
         /// <summary>
         /// Copies the stored values of both H06340 sections into their labels, one assignment per
         /// field. Nothing is written back to _dataManager. Every row follows the same key pattern,

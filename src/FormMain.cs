@@ -4,6 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using System.Linq;
 using System.Management;
+using System.IO;
+using System.Reflection;
+using System.Xml.Linq;
 //usingディレクティブ
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
@@ -15,6 +18,255 @@ namespace Hand.Fendevio.Hojin38
 	//メインフォームクラス
 	public partial class FormMain : FormMainBase
 	{
+        public FormMain()
+        {
+            InitializeComponent();
+            //ツールのクリックは日付チェックなどの後で基本クラスの共通処理へ
+            this.Toolbars.ToolClick -= base.ultraToolbarsManager1_ToolClick;
+            this.Toolbars.ToolClick += this.ultraToolbarsManager1_ToolClick;
+            //データ変換などで表示する個別のメッセージ
+            this._dataManager.MessageManKobetu = this.messageManagerKobetu;
+            //上書き・再計算の後にスキーマチェックし、エラーのダブルクリックでその項目へ移る
+            this.Toolbars.ToolClick += (sender_, e_) =>
+            {
+                if (e_.Tool.Key == "上書き" || e_.Tool.Key == "再計算") this.ucSchemaError.Check(this._dataManager);
+            };
+            this.ucSchemaError.CellValue = SetCellValue;
+            this.ucSchemaError.ErrorSelected += error_ => TyohyoOpen(error_.ID, error_.Kubun, error_.Text, error_.FieldNo, error_.ViewIdx);
+        }
+
+        /// <summary>
+        /// 状態ボタンのチェックを元に戻したことで起きるクリックを無視する
+        /// </summary>
+        private bool _toolClicked;
+
+        /// <summary>
+        /// プログラム名（アセンブリのタイトル）
+        /// </summary>
+        private static string ProgramTitle
+        {
+            get { return typeof(FormMain).Assembly.GetCustomAttribute<AssemblyTitleAttribute>().Title; }
+        }
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            this.Text = ProgramTitle;
+            //最近開いたデータ：ダブルクリックで開く
+            this.UCDataListRecentOpen.Files = ConfigManager.GetInstance().Setting.RecentFiles;
+            this.UCDataListRecentOpen.DataOpen += file_ =>
+            {
+                this.OpenData(file_);
+                ShowKihonJohoTable();
+            };
+        }
+
+        private void FormMain_Shown(object sender, EventArgs e)
+        {
+            //最近開いたデータから選べるようにする
+            this.UCDataListRecentOpen.Focus();
+        }
+
+        private void FormMain_MdiChildActivate(object sender, EventArgs e)
+        {
+            //アクティブな帳票名をタイトルに表示
+            this.Text = this.ActiveMdiChild == null ? ProgramTitle : ProgramTitle + " - " + this.ActiveMdiChild.Text;
+            //処理選択・印字設定はその帳票にあるときだけ
+            foreach (string toolKey in new[] { "処理選択", "印字設定" })
+            {
+                this.MenuEnableSetSub(toolKey, this.ActiveMdiChild != null && GetProcessSelectToolEnable(toolKey, this.ActiveMdiChild.Name));
+            }
+        }
+
+        private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            this._dataManager.Dispose();
+        }
+
+        //帳票メニューの設定ボタン
+        private void ultraButtonMenuSet_Click(object sender, EventArgs e)
+        {
+            this.ultraToolbarsManager1_ToolClick(this, new ToolClickEventArgs(this.Toolbars.Tools["帳票メニューの設定"], null));
+        }
+
+        /// <summary>
+        /// 基本情報を開く
+        /// </summary>
+        private void ShowKihonJohoTable()
+        {
+            DataRow menu = this._dataManager.T.Tables["MainMenu"].Select("ID = 'K01000'")[0];
+            MakeMdiChild("K01000", (string)menu["KUBUN"], (string)menu["MEI"]);
+        }
+
+        /// <summary>
+        /// 日付チェック：アクティブな帳票の日付（元号・年・月・日）を確かめる。
+        /// 平成の日付は平成31年4月30日まで。
+        /// </summary>
+        /// <param name="isMessage_">誤りのときメッセージを表示する</param>
+        /// <returns>誤りがなければ true</returns>
+        private bool DateValidating(bool isMessage_)
+        {
+            Form child = this.ActiveMdiChild;
+            if (child == null) return true;
+            string formId = child.Name.Split('_')[0];
+            XElement form = MasterFileLibrary.Master.Elements("Form").FirstOrDefault(f => (string)f.Attribute("ID") == formId);
+            if (form == null) return true;
+            foreach (XElement date in form.Elements("Date"))
+            {
+                if (this._dataManager[(string)date.Attribute("Gengo")].S != "4") continue;
+                int year = this._dataManager[(string)date.Attribute("Year")].I;
+                int month = this._dataManager[(string)date.Attribute("Month")].I;
+                int day = this._dataManager[(string)date.Attribute("Day")].I;
+                if (year * 10000 + month * 100 + day > 310430)
+                {
+                    if (isMessage_) this.messageManagerKobetu.MessageShow("HOJIN104", child.Text);
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 帳票の処理選択・印字設定（マスタの帳票の Process）
+        /// </summary>
+        private static XElement ProcessSetting(string formId_, string toolKey_)
+        {
+            return MasterFileLibrary.Master.Elements("Form").Where(f => (string)f.Attribute("ID") == formId_)
+                .Elements("Process").FirstOrDefault(p => (string)p.Attribute("Tool") == toolKey_);
+        }
+
+        /// <summary>
+        /// 子画面（ID_KUBUN）の帳票に処理選択・印字設定があるか
+        /// </summary>
+        private bool GetProcessSelectToolEnable(string toolKey_, string childName_)
+        {
+            return ProcessSetting(childName_.Split('_')[0], toolKey_) != null;
+        }
+
+        /// <summary>
+        /// 帳票の処理選択・印字設定の画面で選ばせ、変わった値を保存する
+        /// </summary>
+        /// <returns>値を変えたら true</returns>
+        private bool ProcessSelect(string formId_, string toolKey_)
+        {
+            XElement setting = ProcessSetting(formId_, toolKey_);
+            if (setting == null) return false;
+            string fieldNo = (string)setting.Attribute("Field");
+            string value = this._dataManager[fieldNo].S;
+            using (Form form = new Form())
+            {
+                form.Text = toolKey_;
+                form.FormBorderStyle = FormBorderStyle.FixedDialog;
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.ShowInTaskbar = false;
+                form.AutoSize = true;
+                FlowLayoutPanel panel = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(12) };
+                foreach (XElement item in setting.Elements("Item"))
+                {
+                    panel.Controls.Add(new RadioButton { Text = item.Value, Tag = (string)item.Attribute("Value"), AutoSize = true, Checked = (string)item.Attribute("Value") == value });
+                }
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+                panel.Controls.Add(ok);
+                form.AcceptButton = ok;
+                form.Controls.Add(panel);
+                if (form.ShowDialog(this) != DialogResult.OK) return false;
+                string selected = panel.Controls.OfType<RadioButton>().Where(r => r.Checked).Select(r => (string)r.Tag).FirstOrDefault();
+                if (selected == null || selected == value) return false;
+                this._dataManager[fieldNo].SC = selected;
+                return true;
+            }
+        }
+
+        /// <summary>
+        /// 減価償却データのインポート・連動
+        /// </summary>
+        private void GenkaDataImport()
+        {
+            //連動の対象の別表（償却方法ごと）が帳票メニューにあるか
+            Dictionary<string, string> targets = new Dictionary<string, string> { { "定額法", "H16010" }, { "定率法", "H16020" } };
+            if (!targets.Values.Any(id => MenuUtility.IsFormSelected(_dataManager, id, "HOJIN")))
+            {
+                messageManagerKobetu.MessageShow("HOJIN048");
+                return;
+            }
+            if (messageManagerKobetu.MessageShow("HOJIN049") != "HOJINOK") return;
+            string[] files;
+            using (OpenFileDialog dialog = new OpenFileDialog { Title = "減価償却データの選択", Filter = "減価償却データ|*.csv", Multiselect = true })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK || dialog.FileNames.Length == 0)
+                {
+                    messageManagerKobetu.MessageShow("HOJIN050");
+                    return;
+                }
+                files = dialog.FileNames;
+            }
+            //読めるデータか（減価償却プログラムで開いていない、連動バージョンが同じ）
+            List<string[]> assets = new List<string[]>();
+            foreach (string file in files)
+            {
+                string[] lines = File.ReadAllLines(file);
+                int version;
+                string error = File.Exists(file + ".lock") ? "HOJIN064" : !int.TryParse(lines.FirstOrDefault()?.Split(',').ElementAtOrDefault(1), out version) ? "HOJIN051"
+                    : version > GenkaRendoVersion ? "HOJIN065" : version < GenkaRendoVersion ? "HOJIN066" : null;
+                decimal number;
+                if (error == null && lines.Skip(2).Select(l => l.Split(',')).Any(a => a.Length != 7 || !targets.ContainsKey(a[0]) || !a.Skip(3).All(v => decimal.TryParse(v, out number)))) error = "HOJIN051";
+                if (error != null)
+                {
+                    messageManagerKobetu.MessageShow(error, Path.GetFileName(file));
+                    return;
+                }
+                assets.AddRange(lines.Skip(2).Select(l => l.Split(',')));
+            }
+            //各別表の入力済みのデータを消して、償却方法の別表の行にする
+            foreach (KeyValuePair<string, string> target in targets)
+            {
+                _dataManager.DeleteFormIdDatasNonDB(target.Value, "1");
+                DataTable table = _dataManager.T.Tables[target.Value + "1"];
+                foreach (string[] asset in assets.Where(a => a[0] == target.Key))
+                {
+                    DataRow row = table.NewRow();
+                    row["VIEWIDX"] = table.Rows.Count + 1;
+                    for (int i = 1; i <= 6; i++) row["C" + i] = asset[i];
+                    table.Rows.Add(row);
+                }
+            }
+            _dataManager.Modified = true;
+            RedrawMDIChildren();
+        }
+
+        /// <summary>
+        /// 読み込む減価償却データの連動バージョン
+        /// </summary>
+        private const int GenkaRendoVersion = 2;
+
+        /// <summary>
+        /// 税理士基本情報一括変更：入力した税理士の情報をチェックした申告データに書き込む
+        /// </summary>
+        private void ZeirishiIkkatuProc(FormSearch searchForm_, FormZeirishiIkkatu.InvokeDataListColumnSet columnSet_)
+        {
+            using (formZeirishiIkkatu = new FormZeirishiIkkatu())
+            {
+                formZeirishiIkkatu.SearchForm = searchForm_;
+                formZeirishiIkkatu.DataListColumnSet += columnSet_;
+                if (formZeirishiIkkatu.ShowDialog(this) != DialogResult.OK) return;
+                foreach (string file in formZeirishiIkkatu.DataList.SelectedFiles)
+                {
+                    this.RewriteData(file, dm => { foreach (KeyValuePair<string, string> field in formZeirishiIkkatu.Fields) dm[field.Key].SS = field.Value; });
+                }
+            }
+            this.UCDataListRecentOpen.ReLoad();
+        }
+
+        /// <summary>
+        /// 税理士基本情報一括変更の申告データの一覧に、税理士の事務所名と電話番号の列を足す
+        /// </summary>
+        private void formZeirishiIkkatu_DataListColumnSet()
+        {
+            formZeirishiIkkatu.DataList.AddColumn("事務所名", "X_ZEIRISHIJIMUSYONM");
+            formZeirishiIkkatu.DataList.AddColumn("電話番号", "X_ZEIRISHITELtel1");
+        }
+
+        private FormZeirishiIkkatu formZeirishiIkkatu;
+
         private void ultraToolbarsManager1_ToolClick(object sender, Infragistics.Win.UltraWinToolbars.ToolClickEventArgs e)
         {
             // Setting Checked on a StateButtonTool further down re-enters this handler.
