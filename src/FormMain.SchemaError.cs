@@ -73,8 +73,8 @@ namespace Hand.Fendevio.Hojin38
 
             //'運用毎の用途で使われているものは、Toolsに同名のボタンが無いので印刷できないし、
             //'スキーマ用の特殊な印刷処理もココで呼び出されるので、起動できないようにしておきます（2007/03/02）
-            var v = ID_;
-            var k = kubun_;
+            var menuId = ID_;
+            var menuKubun = kubun_;
             var toolName = ID_ + "_" + kubun_;
 
             DataRow[] rows;
@@ -83,16 +83,16 @@ namespace Hand.Fendevio.Hojin38
             // stops when PARENT_ID is empty.
             do
             {
-                rows = _dataManager.T.Tables["MainMenu"].Select("ID = '" + v + "' AND KUBUN = '" + k + "' AND VISIBLE = 'true'");
+                rows = _dataManager.T.Tables["MainMenu"].Select("ID = '" + menuId + "' AND KUBUN = '" + menuKubun + "' AND VISIBLE = 'true'");
                 if (rows.Length == 0) return;
                 // Toolbars.Tools is looked up by "ID_KUBUN". Each menu row that is visited
                 // therefore needs a tool with exactly that key.
                 if (!(Toolbars.Tools[toolName].SharedProps.Visible
                       & Toolbars.Tools[toolName].SharedProps.Enabled)) return;
-                v = rows[0]["PARENT_ID"].ToString();
-                k = rows[0]["PARENT_KUBUN"].ToString();
-                toolName = v + "_" + k;
-            } while (v != "");
+                menuId = rows[0]["PARENT_ID"].ToString();
+                menuKubun = rows[0]["PARENT_KUBUN"].ToString();
+                toolName = menuId + "_" + menuKubun;
+            } while (menuId != "");
 
             // DZAIMU skips the fixed-field check. Its jump goes through MoveFieldNoForSchemaCheck
             // at the end.
@@ -157,9 +157,9 @@ namespace Hand.Fendevio.Hojin38
                         case "KZDAIR_T_8_1_7":
                             // For memo fields, the first Row control on the current tab is kept.
                             // The final MoveFieldNo then uses the overload that takes it.
-                            foreach (var obj in (mdi as Table_KZDAIA).tabControl1.SelectedTab.Controls)
+                            foreach (var control in (mdi as Table_KZDAIA).tabControl1.SelectedTab.Controls)
                             {
-                                var r = obj as Row;
+                                var r = control as Row;
 
                                 if (r != null)
                                 {
@@ -177,35 +177,35 @@ namespace Hand.Fendevio.Hojin38
                         return;
 
                     //'フィールドの種類で画面を切り替えます（2007/02/15）
-                    var selectIndex1 = new int[1];
+                    int tabIndexKZKSA = 0;
                     // Part [2] of the field number selects the tab. Values 4, 10 and 5 share tab
                     // 2.
                     switch (fieldNo_.Split('_')[2])
                     {
                         case "1":
                         case "2":
-                            selectIndex1[0] = 0;
+                            tabIndexKZKSA = 0;
                             break;
                         case "3":
-                            selectIndex1[0] = 1;
+                            tabIndexKZKSA = 1;
                             break;
                         case "4":
                         case "10":
                         case "5":
-                            selectIndex1[0] = 2;
+                            tabIndexKZKSA = 2;
                             break;
                         case "6":
                         case "7":
-                            selectIndex1[0] = 3;
+                            tabIndexKZKSA = 3;
                             break;
                     }
                     if (ID_ == "KZKSA1")
                     {
-                        (mdi as Table_KZKSA1).tabControl1.SelectedIndex = selectIndex1[0];
+                        (mdi as Table_KZKSA1).tabControl1.SelectedIndex = tabIndexKZKSA;
                     }
                     else
                     {
-                        (mdi as Table_KZKSA2).tabControl1.SelectedIndex = selectIndex1[0];
+                        (mdi as Table_KZKSA2).tabControl1.SelectedIndex = tabIndexKZKSA;
                     }
 
                     break;
@@ -217,20 +217,20 @@ namespace Hand.Fendevio.Hojin38
                         return;
 
                     //'フィールドの種類で画面を切り替えます（2007/02/08）
-                    var selectIndex2 = new int[1];
+                    int tabIndexH06013 = 0;
                     switch (fieldNo_.Split('_')[2])
                     {
                         case "1":
-                            selectIndex2[0] = 0;
+                            tabIndexH06013 = 0;
                             break;
                         case "2":
-                            selectIndex2[0] = 1;
+                            tabIndexH06013 = 1;
                             break;
                         case "3":
-                            selectIndex2[0] = 2;
+                            tabIndexH06013 = 2;
                             break;
                     }
-                    (mdi as Table_H06013).tabControl1.SelectedIndex = selectIndex2[0];
+                    (mdi as Table_H06013).tabControl1.SelectedIndex = tabIndexH06013;
                     break;
 
                 case "H06025":
@@ -238,7 +238,7 @@ namespace Hand.Fendevio.Hojin38
                         return;
 
 
-                    var flag1 = false;
+                    var foundH06025 = false;
                     for (var i = 0; i < (mdi as Table_H06025).dataGridView1.Rows.Count; i++)
                     {
                         // Rows are matched by the integer in the Idx cell, not by position. Every
@@ -251,11 +251,11 @@ namespace Hand.Fendevio.Hojin38
                             // Clearing viewidx_ after a row is chosen sends the final jump through
                             // MoveFieldNo instead of the row-based path.
                             viewidx_ = 0;
-                            flag1 = true; //登録がれば見つかった枚数はゼロでない。
+                            foundH06025 = true; //登録がれば見つかった枚数はゼロでない。
                             break;
                         }
                     }
-                    if (flag1) break;
+                    if (foundH06025) break;
 
                     // If no row carries this Idx, the method ends without moving to a field.
                     return;
@@ -264,68 +264,68 @@ namespace Hand.Fendevio.Hojin38
                     if (!(mdi is Table_H06052))
                         return;
                     //場合でわける。
-                    var selectIndex4 = new int[1];
+                    int tabIndexH06052 = 0;
                     switch (fieldNo_.Split('_')[2])
                     {
                         case "1":
-                            selectIndex4[0] = 0;
+                            tabIndexH06052 = 0;
                             break;
                         case "2":
-                            selectIndex4[0] = 1;
+                            tabIndexH06052 = 1;
                             break;
                         case "3":
-                            selectIndex4[0] = 2;
+                            tabIndexH06052 = 2;
                             break;
                     }
-                    (mdi as Table_H06052).tabControl1.SelectedIndex = selectIndex4[0];
+                    (mdi as Table_H06052).tabControl1.SelectedIndex = tabIndexH06052;
 
                     break;
 
                 case "H08000":
                     if (!(mdi is Table_H08000))
                         return;
-                    var selectIndex3 = new int[1];
+                    int tabIndexH08000 = 0;
                     switch (fieldNo_.Split('_')[2])
                     {
                         // Tab order here is not the order of part [2]: 1→2, 2→1, 3→0, 4→3.
                         case "1":
-                            selectIndex3[0] = 2;
+                            tabIndexH08000 = 2;
                             break;
                         case "2":
-                            selectIndex3[0] = 1;
+                            tabIndexH08000 = 1;
                             break;
                         case "3":
-                            selectIndex3[0] = 0;
+                            tabIndexH08000 = 0;
                             break;
                         case "4":
-                            selectIndex3[0] = 3;
+                            tabIndexH08000 = 3;
                             break;
                     }
-                    (mdi as Table_H08000).tabControl1.SelectedIndex = selectIndex3[0];
+                    (mdi as Table_H08000).tabControl1.SelectedIndex = tabIndexH08000;
                     break;
 
                 case "H14020":
                     if (!(mdi is Table_H14020))
                         return;
                     //場合でわける。
-                    var selectIndex5 = new int[1];
+                    int tabIndexH14020 = 0;
                     switch (fieldNo_.Split('_')[2])
                     {
                         case "1":
-                            selectIndex5[0] = 0;
+                            tabIndexH14020 = 0;
                             break;
                         case "2":
-                            selectIndex5[0] = 1;
+                            tabIndexH14020 = 1;
                             break;
                         // Parts 3 and 4 are swapped: 4 selects tab 2 and 3 selects tab 3.
                         case "4":
-                            selectIndex5[0] = 2;
+                            tabIndexH14020 = 2;
                             break;
                         case "3":
-                            selectIndex5[0] = 3;
+                            tabIndexH14020 = 3;
                             break;
                     }
-                    (mdi as Table_H14020).tabControl1.SelectedIndex = selectIndex5[0];
+                    (mdi as Table_H14020).tabControl1.SelectedIndex = tabIndexH14020;
 
                     break;
 
@@ -334,17 +334,17 @@ namespace Hand.Fendevio.Hojin38
                     if (!(mdi is Table_H10061))
                         return;
                     //場合でわける。
-                    var selectIndex6 = new int[1];
+                    int tabIndexH10061 = 0;
                     switch (fieldNo_.Split('_')[2])
                     {
                         case "1":
-                            selectIndex6[0] = 0;
+                            tabIndexH10061 = 0;
                             break;
                         case "2":
-                            selectIndex6[0] = 1;
+                            tabIndexH10061 = 1;
                             break;
                     }
-                    (mdi as Table_H10061).tabControl1.SelectedIndex = selectIndex6[0];
+                    (mdi as Table_H10061).tabControl1.SelectedIndex = tabIndexH10061;
 
                     break;
 
@@ -393,19 +393,19 @@ namespace Hand.Fendevio.Hojin38
                     if (!(mdi is Table_C20430))
                         return;
 
-                    var dataTable1 = (Table_C20430)mdi;
-                    var flag2 = false;
-                    for (var i = 0; i < dataTable1.dataGridView1.Rows.Count; i++)
+                    var tableC20430 = (Table_C20430)mdi;
+                    var foundC20430 = false;
+                    for (var i = 0; i < tableC20430.dataGridView1.Rows.Count; i++)
                     {
-                        if (int.Parse(dataTable1.dataGridView1.Rows[i].Cells["Idx"].Value.ToString()) == viewidx_)
+                        if (int.Parse(tableC20430.dataGridView1.Rows[i].Cells["Idx"].Value.ToString()) == viewidx_)
                         {
-                            dataTable1.dataGridView1.CurrentCell = dataTable1.dataGridView1.Rows[i].Cells["KenMei"];
+                            tableC20430.dataGridView1.CurrentCell = tableC20430.dataGridView1.Rows[i].Cells["KenMei"];
                             viewidx_ = 0;
-                            flag2 = true; //登録がれば見つかった枚数はゼロでない。
+                            foundC20430 = true; //登録がれば見つかった枚数はゼロでない。
                             break;
                         }
                     }
-                    if (flag2) break;
+                    if (foundC20430) break;
                     // '跳ぶセルが見つからないときはそのまま終える。
                     return;
 
@@ -446,11 +446,11 @@ namespace Hand.Fendevio.Hojin38
 
                 //'「個別注記表」を起動したときは、その中で個別注記表をアクティブにする（2007/10/25）
                 case "DZAIMU":
-                    var dataTable4 = mdi as Table_DZAIMU;
-                    if (dataTable4 != null)
+                    var tableDZAIMU = mdi as Table_DZAIMU;
+                    if (tableDZAIMU != null)
                     {
                         // This activates the tab titled 個別注記表 inside DZAIMU.
-                        dataTable4.SelectTab("個別注記表");
+                        tableDZAIMU.SelectTab("個別注記表");
                     }
                     break;
             }

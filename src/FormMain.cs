@@ -424,8 +424,6 @@ namespace Hand.Fendevio.Hojin38
                             {
                                 //ユーザーのリアルタイム税計算設定を取得
                                 bool userSetting = ConfigManager.GetInstance().Setting.IsRealTimeCalc;
-                                //申告区分
-                                string uSHINKOKUKBN = _dataManager["X_SHINKOKUKBNkubunCD"].S;
 
                                 // Real-time calculation is forced on and saved before the
                                 // carry-forward dialog. The finally block restores the user's
@@ -652,8 +650,7 @@ namespace Hand.Fendevio.Hojin38
                                     // ViewIndex overrides any value the switch set.
                                     if (this.ActiveMdiChild is FormMDIWithDgv)
                                     {
-                                        FormMDIWithDgv _activeMDIWithDgv = (FormMDIWithDgv)this.ActiveMdiChild;
-                                        viewIndex = _activeMDIWithDgv.ViewIndex;
+                                        viewIndex = ((FormMDIWithDgv)this.ActiveMdiChild).ViewIndex;
                                     }
                                     printer.Preview(childName[0], viewIndex);
 
@@ -672,15 +669,12 @@ namespace Hand.Fendevio.Hojin38
 
                     case "帳票メニューの設定":
 
-                        Hand.Fendevio.Lambda.FormMDIBase form_ = (Hand.Fendevio.Lambda.FormMDIBase)this.ActiveMdiChild;
                         using (FormMenuEdit frmMenuEdit = new FormMenuEdit(this._dataManager.T))
                         {
                             frmMenuEdit.IsReadOnly = this._dataManager.IsReadOnly;
                             frmMenuEdit.MessageMan = this.messageManagerKobetu;
 
-                            var ret = frmMenuEdit.ShowDialog();
-
-                            if (ret == DialogResult.OK)
+                            if (frmMenuEdit.ShowDialog() == DialogResult.OK)
                             {
                                 // On a read-only return, an OK result changes nothing in the menu
                                 // or the data.
@@ -1025,19 +1019,19 @@ namespace Hand.Fendevio.Hojin38
 
             //未表示項目の並び順を初期値に戻す
             //これにより、再び表示する時は初期値の並びで表示されるようになります
-            DataRow[] drs2 = this._dataManager.T.Tables["MainMenu"].Select(
+            DataRow[] hiddenDrs = this._dataManager.T.Tables["MainMenu"].Select(
                         "KUBUN = '" + kubun_ + "' AND VISIBLE = 'false' AND LEVEL = 1",
                          "SORT");
-            DataRow[] defalutDrs = mainMenuDataSet.Tables["MainMenu"].Select();
-            foreach (DataRow dr in drs2)
+            DataRow[] defaultDrs = mainMenuDataSet.Tables["MainMenu"].Select();
+            foreach (DataRow dr in hiddenDrs)
             {
-                foreach (DataRow defalutDr in defalutDrs)
+                foreach (DataRow defaultDr in defaultDrs)
                 {
                     // A match requires both ID and KUBUN. A hidden row with no default row keeps
                     // its current SORT for the final ordering.
-                    if ((dr["ID"].ToString() == defalutDr["ID"].ToString()) && (dr["KUBUN"].ToString() == defalutDr["KUBUN"].ToString()))
+                    if ((dr["ID"].ToString() == defaultDr["ID"].ToString()) && (dr["KUBUN"].ToString() == defaultDr["KUBUN"].ToString()))
                     {
-                        dr["SORT"] = defalutDr["SORT"];
+                        dr["SORT"] = defaultDr["SORT"];
                         break;
                     }
                 }

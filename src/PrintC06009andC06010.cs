@@ -14,14 +14,14 @@ namespace Hand.Fendevio.Hojin38
 
         public override void SetSelectedItems(int item_)
         {
-            DataRow[] rowArray = base.DataManager.T.Tables["C060001"].Select(string.Empty, "VIEWIDX");
+            DataRow[] rows = base.DataManager.T.Tables["C060001"].Select(string.Empty, "VIEWIDX");
             // item_ is 1-based. Preview mode adds both forms for this row, whatever the job ID is.
-            this.AddDrawClass(item_, rowArray[item_ - 1]["C1"].ToString(), true);
+            this.AddDrawClass(item_, rows[item_ - 1]["C1"].ToString(), true);
         }
 
         public override void SetSelectedItems(bool[] items_)
         {
-            DataRow[] rowArray = base.DataManager.T.Tables["C060001"].Select(string.Empty, "VIEWIDX");
+            DataRow[] rows = base.DataManager.T.Tables["C060001"].Select(string.Empty, "VIEWIDX");
             if (items_.Length != 0)
             {
                 for (int i = 0; i < items_.Length; i++)
@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Hojin38
                         // Passes the position plus one as the view index. This assumes that the
                         // VIEWIDX values, once sorted, run 1, 2, 3 and so on, because SetViewIndex
                         // selects rows by that exact value.
-                        this.AddDrawClass(i + 1, rowArray[i]["C1"].ToString(), false);
+                        this.AddDrawClass(i + 1, rows[i]["C1"].ToString(), false);
                     }
                 }
             }
@@ -44,35 +44,35 @@ namespace Hand.Fendevio.Hojin38
 
         private void AddDrawClass(int index_, string prefCode_, bool preview_)
         {
-            string id = "";
-            string str2 = "";
+            string primaryId = "";
+            string secondaryId = "";
             // The setting picks the form pair. Value 0 gives C06002 and C06010, and any other
             // value gives C06009 and C06011.
             if (base.DataManager["K01000_T_2_1_7"].I == 0)
             {
-                id = "C06002";
-                str2 = "C06010";
+                primaryId = "C06002";
+                secondaryId = "C06010";
             }
             else
             {
-                id = "C06009";
-                str2 = "C06011";
+                primaryId = "C06009";
+                secondaryId = "C06011";
             }
             // Outside preview, only the form whose ID matches this job is added. A job ID matching
             // neither form adds nothing for the row.
-            if (preview_ || (base.ID == id))
+            if (preview_ || (base.ID == primaryId))
             {
-                PrintC06009andC06010.DrawPrimaryForm item = new PrintC06009andC06010.DrawPrimaryForm(id, PrintHojin.PRINTDATADLL, base.DataManager);
+                PrintC06009andC06010.DrawPrimaryForm primaryForm = new PrintC06009andC06010.DrawPrimaryForm(primaryId, PrintHojin.PRINTDATADLL, base.DataManager);
                 // Setting ViewIndex loads the rows for this index and sets the IsHonsha flag, so
                 // it must happen before the form is drawn.
-                item.ViewIndex = index_;
-                this.drawClasses.Add(item);
+                primaryForm.ViewIndex = index_;
+                this.drawClasses.Add(primaryForm);
             }
-            if (preview_ || (base.ID == str2))
+            if (preview_ || (base.ID == secondaryId))
             {
-                PrintC06009andC06010.DrawSecondaryForm drawc = new PrintC06009andC06010.DrawSecondaryForm(str2, PrintHojin.PRINTDATADLL, base.DataManager);
-                drawc.ViewIndex = index_;
-                this.drawClasses.Add(drawc);
+                PrintC06009andC06010.DrawSecondaryForm secondaryForm = new PrintC06009andC06010.DrawSecondaryForm(secondaryId, PrintHojin.PRINTDATADLL, base.DataManager);
+                secondaryForm.ViewIndex = index_;
+                this.drawClasses.Add(secondaryForm);
             }
         }
 
@@ -82,11 +82,11 @@ namespace Hand.Fendevio.Hojin38
 
             public DrawPrimaryForm(string id_, string printdll_, DataManager dm_) : base(id_, printdll_, dm_)
             {
-                // Delegate.Combine keeps any handlers the base class already attached, so these
-                // run in addition to them.
-                base.onJyokenZero = (JyokenZero)Delegate.Combine(base.onJyokenZero, new JyokenZero(this.Zero));
-                base.onJudgeJyoken = (judgeJyoken)Delegate.Combine(base.onJudgeJyoken, new judgeJyoken(this.JyokenPrint));
-                base.onDataRowNo = (DataRowNo)Delegate.Combine(base.onDataRowNo, new DataRowNo(this.GetDataRowNo));
+                // += keeps any handlers the base class already attached, so these run in addition
+                // to them.
+                base.onJyokenZero += new JyokenZero(this.Zero);
+                base.onJudgeJyoken += new judgeJyoken(this.JyokenPrint);
+                base.onDataRowNo += new DataRowNo(this.GetDataRowNo);
             }
 
             public void SetViewIndex(int value_)
@@ -109,7 +109,6 @@ namespace Hand.Fendevio.Hojin38
 
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                string[] textArray;
                 switch (outrec_.FieldName.ToString())
                 {
                     case "K01000_T_1_1_62":
@@ -327,8 +326,7 @@ namespace Hand.Fendevio.Hojin38
                         // prints only on rows other than view index 1.
                         if ((dm_["CKYOTU_T_11_1_1"].I == 0) && !this.IsHonsha)
                         {
-                            textArray = new string[] { base.DataRows[0][recno_]["C5"].ToString().Replace("\r", "").Replace("\n", "") };
-                            outrec_.Text = textArray;
+                            outrec_.Text = new string[] { base.DataRows[0][recno_]["C5"].ToString().Replace("\r", "").Replace("\n", "") };
                         }
                         else
                         {
@@ -342,19 +340,18 @@ namespace Hand.Fendevio.Hojin38
                         // "B"} becomes "AB".
                         if ((dm_["CKYOTU_T_11_1_1"].I == 0) && !this.IsHonsha)
                         {
-                            textArray = new string[] { dm_["X_NOZEISHAADR"].S };
-                            outrec_.Text = textArray;
+                            outrec_.Text = new string[] { dm_["X_NOZEISHAADR"].S };
                             outrec_.IsPrint = true;
                         }
                         else
                         {
-                            string str = string.Empty;
-                            foreach (string str2 in outrec_.Text)
+                            string joined = string.Empty;
+                            foreach (string line in outrec_.Text)
                             {
-                                str = str + str2;
+                                joined = joined + line;
                             }
                             outrec_.Text = new string[1];
-                            outrec_.Text[0] = str;
+                            outrec_.Text[0] = joined;
                         }
                         break;
 
@@ -365,13 +362,12 @@ namespace Hand.Fendevio.Hojin38
 
                     case "C06000_D_1_C2":
                     {
-                        string str3 = outrec_.Text[0];
+                        string text = outrec_.Text[0];
                         // Only non-empty text is wrapped in full-width parentheses. Null or empty
                         // text is left unchanged.
-                        if (!string.IsNullOrEmpty(str3))
+                        if (!string.IsNullOrEmpty(text))
                         {
-                            textArray = new string[] { "（" + str3 + "）" };
-                            outrec_.Text = textArray;
+                            outrec_.Text = new string[] { "（" + text + "）" };
                         }
                         break;
                     }
@@ -426,8 +422,8 @@ namespace Hand.Fendevio.Hojin38
 
             public DrawSecondaryForm(string id_, string printdll_, DataManager dm_) : base(id_, printdll_, dm_)
             {
-                base.onJyokenZero = (JyokenZero)Delegate.Combine(base.onJyokenZero, new JyokenZero(this.Zero));
-                base.onDataRowNo = (DataRowNo)Delegate.Combine(base.onDataRowNo, new DataRowNo(this.GetDataRowNo));
+                base.onJyokenZero += new JyokenZero(this.Zero);
+                base.onDataRowNo += new DataRowNo(this.GetDataRowNo);
             }
 
             public void SetViewIndex(int value_)

@@ -14,10 +14,10 @@ namespace Hand.Fendevio.Hojin38
 
         public override void SetSelectedItems(int item_)
         {
-            int[] x = new int[1];
-            x[0] = item_;
+            int[] viewIndexes = new int[1];
+            viewIndexes[0] = item_;
             DrawH06024 drawClass = new DrawH06024(ID, PrintHojin.PRINTDATADLL, DataManager);
-            drawClass.SetViewIndex(x);
+            drawClass.SetViewIndex(viewIndexes);
 
             drawClasses.Add(drawClass);
         }
@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Hojin38
             }
 
             // The selections are counted first so the array holds exactly the chosen records.
-            int[] x = new int[j];
+            int[] viewIndexes = new int[j];
             if (items_.Length != 0)
             {
                 j = 0;
@@ -42,13 +42,13 @@ namespace Hand.Fendevio.Hojin38
                     {
                         // Entry i of items_ maps to rows[i], the C44 = 1 rows sorted by VIEWIDX,
                         // so items_ must follow that order and be no longer than rows.
-                        x[j++] = (int)rows[i]["VIEWIDX"];
+                        viewIndexes[j++] = (int)rows[i]["VIEWIDX"];
                     }
                 }
             }
 
             DrawH06024 drawClass = new DrawH06024(ID, PrintHojin.PRINTDATADLL, DataManager);
-            drawClass.SetViewIndex(x);
+            drawClass.SetViewIndex(viewIndexes);
 
             drawClasses.Add(drawClass);
         }
@@ -75,12 +75,12 @@ namespace Hand.Fendevio.Hojin38
                 {
                     for (int i = 0; i < value_.Length; i++)
                     {
-                        DataRow[] row = DataManager.T.Tables["H060231"].Select(
+                        DataRow[] rows = DataManager.T.Tables["H060231"].Select(
                             string.Format("VIEWIDX = {0}", value_[i]));
-                        if (row.Length != 0)
+                        if (rows.Length != 0)
                         {
                             // If no row has this VIEWIDX, the slot stays null.
-                            DataRows[0][i] = row[0];
+                            DataRows[0][i] = rows[0];
                         }
                     }
                     // One page per record. With an empty array MaxPageNo is not set here.

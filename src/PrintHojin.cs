@@ -179,13 +179,13 @@ namespace Hand.Fendevio.Hojin38
                 // DataManager.
                 if ((id_ == "NFUKE1") || (id_ == "NSICHO"))
                 {
-                    string str = id_.Equals("NSICHO") ? "C200001" : "C060001";
-                    bool[] flagArray = new bool[PrintUtility.RecordCount(this.DataManager.T.Tables[str], "") + 1];
-                    for (int i = 0; i < flagArray.Length; i++)
+                    string tableName = id_.Equals("NSICHO") ? "C200001" : "C060001";
+                    bool[] items = new bool[PrintUtility.RecordCount(this.DataManager.T.Tables[tableName], "") + 1];
+                    for (int i = 0; i < items.Length; i++)
                     {
-                        flagArray[i] = true;
+                        items[i] = true;
                     }
-                    printClass.SetSelectedItems(flagArray);
+                    printClass.SetSelectedItems(items);
                 }
                 else
                 {
@@ -198,11 +198,10 @@ namespace Hand.Fendevio.Hojin38
                 using (PrintPreviewDialog dialog = new PrintPreviewDialog())
                 {
                     dialog.RowIndex = rowIndex_;
-                    string str2 = id_;
                     // The dialog ID must name the layout Load actually picked. H01012 follows the
                     // same H01010_T_6_1_9 == 1 test that Load uses, and H06013 is loaded as
                     // H06012. C07005 is shown under C07004.
-                    switch (str2)
+                    switch (id_)
                     {
                         case "H01012":
                             dialog.ID = (this.DataManager["H01010_T_6_1_9"].I == 1) ? "H01013" : "H01015";
@@ -1289,15 +1288,15 @@ namespace Hand.Fendevio.Hojin38
             DataTable dtTo = src.Clone();
             try
             {
-                int num = PrintUtility.RecordCount(Table_, filter_);
-                DataRow[] rowArray = Table_.Select(filter_, "VIEWIDX");
+                int recordCount = PrintUtility.RecordCount(Table_, filter_);
+                DataRow[] records = Table_.Select(filter_, "VIEWIDX");
                 // If every record fits, the first page takes all of them. Otherwise it takes
                 // row_-1 records so its last slot can hold the subtotal. For example, with row_=5
                 // and 12 records, 4 records go on the first page and the subtotal is the 5th row.
-                int count = (num <= row_) ? num : (row_ - 1);
+                int count = (recordCount <= row_) ? recordCount : (row_ - 1);
                 for (int i = 0; i < count; i++)
                 {
-                    dtTo.ImportRow(rowArray[i]);
+                    dtTo.ImportRow(records[i]);
                     // Each imported row is renumbered so the row at zero-based position k carries
                     // VIEWIDX k+2. The "VIEWIDX > n" filters below rely on this numbering.
                     dtTo.Rows[dtTo.Rows.Count - 1]["VIEWIDX"] = dtTo.Rows.Count + 1;
@@ -1305,7 +1304,7 @@ namespace Hand.Fendevio.Hojin38
                 // When everything fits on one page, blank rows pad the table to exactly row_ rows,
                 // with no subtotal. For example, row_=10 with 7 records gives 7 records and 3
                 // blanks.
-                if (num <= row_)
+                if (recordCount <= row_)
                 {
                     int index = dtTo.Rows.Count;
                     while (index < row_)
@@ -1320,35 +1319,35 @@ namespace Hand.Fendevio.Hojin38
                     // all of them pass "VIEWIDX > 1".
                     dtTo.Rows.Add(PrintUtility.GetKei(dtTo, string.Format("VIEWIDX > {0}", 1), -1));
                     // Page subtotals are skipped only when a grand total is wanted and the
-                    // overflow fits on one page with a slot left for it. That means num <=
+                    // overflow fits on one page with a slot left for it. That means recordCount <=
                     // (row_-1)+(rowJiyo_-1). For example, with row_=5 and rowJiyo_=4, 7 records
                     // give no overflow subtotal, but 8 records do.
-                    bool flag = !(isGokei_ && (num <= ((row_ - 1) + (rowJiyo_ - 1))));
-                    for (int num4 = row_ - 1; num4 < num; num4++)
+                    bool pageSubtotals = !(isGokei_ && (recordCount <= ((row_ - 1) + (rowJiyo_ - 1))));
+                    for (int recordIndex = row_ - 1; recordIndex < recordCount; recordIndex++)
                     {
                         // Once the current overflow page holds rowJiyo_-1 rows, a subtotal closes
                         // it before the next record is imported. As a result, every full overflow
                         // page has rowJiyo_-1 records followed by one subtotal.
-                        if (flag && ((dtTo.Rows.Count - row_) % rowJiyo_) == (rowJiyo_ - 1))
+                        if (pageSubtotals && ((dtTo.Rows.Count - row_) % rowJiyo_) == (rowJiyo_ - 1))
                         {
                             // The threshold equals the row count at the start of this overflow
                             // page. Given the k+2 numbering, this page's imported rows all have
                             // VIEWIDX above it.
                             dtTo.Rows.Add(PrintUtility.GetKei(dtTo, string.Format("VIEWIDX > {0}", dtTo.Rows.Count - (rowJiyo_ - 1)), -1));
                         }
-                        dtTo.ImportRow(rowArray[num4]);
+                        dtTo.ImportRow(records[recordIndex]);
                         dtTo.Rows[dtTo.Rows.Count - 1]["VIEWIDX"] = dtTo.Rows.Count + 1;
                     }
-                    if (flag)
+                    if (pageSubtotals)
                     {
                         // The last overflow page keeps two closing slots when a grand total
                         // follows (subtotal, then grand total), otherwise one. The blank rows fill
                         // the gap up to those slots.
-                        int num5 = isGokei_ ? 2 : 1;
+                        int closingRows = isGokei_ ? 2 : 1;
                         // The loop starts from the number of rows already on the last overflow
-                        // page. If that page is already at or past rowJiyo_-num5, no blanks are
+                        // page. If that page is already at or past rowJiyo_-closingRows, no blanks are
                         // added.
-                        for (int num6 = (dtTo.Rows.Count - row_) % rowJiyo_; num6 < (rowJiyo_ - num5); num6++)
+                        for (int pageRow = (dtTo.Rows.Count - row_) % rowJiyo_; pageRow < (rowJiyo_ - closingRows); pageRow++)
                         {
                             dtTo.Rows.Add(PrintUtility.GetRowEmpty(dtTo));
                         }
@@ -1356,7 +1355,7 @@ namespace Hand.Fendevio.Hojin38
                         // The layout is 4 records plus a subtotal, then 3 plus a subtotal, then 3
                         // plus a subtotal, then 2 plus one blank plus a subtotal. That gives 17
                         // rows, which is 5 + 3×4.
-                        dtTo.Rows.Add(PrintUtility.GetKei(dtTo, string.Format("VIEWIDX > {0}", dtTo.Rows.Count - (rowJiyo_ - num5)), -1));
+                        dtTo.Rows.Add(PrintUtility.GetKei(dtTo, string.Format("VIEWIDX > {0}", dtTo.Rows.Count - (rowJiyo_ - closingRows)), -1));
                     }
                     // The grand total always sits in the last slot of a page. If the subtotal just
                     // filled the last page, a whole extra page is started. For example, row_=5,
@@ -1364,7 +1363,7 @@ namespace Hand.Fendevio.Hojin38
                     // the grand total.
                     if (isGokei_)
                     {
-                        for (int num7 = (dtTo.Rows.Count - row_) % rowJiyo_; num7 < (rowJiyo_ - 1); num7++)
+                        for (int pageRow = (dtTo.Rows.Count - row_) % rowJiyo_; pageRow < (rowJiyo_ - 1); pageRow++)
                         {
                             dtTo.Rows.Add(PrintUtility.GetRowEmpty(dtTo));
                         }

@@ -32,10 +32,9 @@ namespace Hand.Fendevio.Hojin38
             {
                 // This is a bit mask of the chosen copies: submission 0x01, input 0x02, retention
                 // 0x04. Submission plus retention gives 0x05, and 0 makes OnPrintOut return -2.
-                int rt = (checkBoxTeishutsu.Checked == true ? 0x01 : 0x00)
+                return (checkBoxTeishutsu.Checked == true ? 0x01 : 0x00)
                         | (checkBoxNyuryoku.Checked == true ? 0x02 : 0x00)
                         | (checkBoxHikae.Checked == true ? 0x04 : 0x00);
-                return rt;
             }
         }
         #endregion
@@ -374,11 +373,11 @@ namespace Hand.Fendevio.Hojin38
                 // from its first row. The stored value must be a boxed int for this cast to
                 // succeed.
                 int viewidx = 0;
-                foreach (object obj2 in Document_.DrawClassList)
+                foreach (object item in Document_.DrawClassList)
                 {
-                    if (obj2 is DrawClass)
+                    if (item is DrawClass)
                     {
-                        viewidx = (int)((DrawClass)obj2).DataRows[0][0]["VIEWIDX"];
+                        viewidx = (int)((DrawClass)item).DataRows[0][0]["VIEWIDX"];
                     }
                 }
                 Document_.DrawClassList.Clear();

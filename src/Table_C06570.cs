@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Hojin38 {
         public override void DBReDraw() {
             // Only detail rows whose VIEWIDX equals the selected list row are shown. ViewIdx is 1
             // until a row is picked.
-            this.rowList1.meisai.DataRows = D.T.Tables[("C060001")].Select("VIEWIDX = " + ViewIdx);
+            this.rowList1.meisai.DataRows = D.T.Tables["C060001"].Select("VIEWIDX = " + ViewIdx);
         }
         #endregion
         #region ƒCƒxƒ“ƒg
@@ -81,9 +81,9 @@ namespace Hand.Fendevio.Hojin38 {
             this.dataGridView1.SuspendLayout();
 
             // The list is ordered by VIEWIDX. The hidden Idx column carries it for SelectReDraw.
-            DataRow[] dr = D.T.Tables["C060001"].Select("", "VIEWIDX");
+            DataRow[] rows = D.T.Tables["C060001"].Select("", "VIEWIDX");
             this.dataGridView1.Rows.Clear();
-            foreach (DataRow row in dr) {
+            foreach (DataRow row in rows) {
                 this.dataGridView1.Rows.Add(new object[] {
 					row["C2"],
                     row["VIEWIDX"]
@@ -260,21 +260,21 @@ namespace Hand.Fendevio.Hojin38 {
 
             base.ReDraw();
 
-            Rectangle drd = dataGridView1.GetRowDisplayRectangle(rowIdx, false);
+            Rectangle rowRect = dataGridView1.GetRowDisplayRectangle(rowIdx, false);
 
             // Scroll only when the row lies above or below the visible part of the form.
             // DisplayRectangle.Y is zero or negative once scrolled, hence Math.Abs. With a scroll
             // of 300 and a client height of 786, a row at 150 scrolls, but a row at 500 (between
             // 300 and 1086) does not.
-            if (Math.Abs(drd.Y) <= Math.Abs(DisplayRectangle.Y) ||
-                Math.Abs(DisplayRectangle.Y) + ClientSize.Height <= Math.Abs(drd.Y)) {
+            if (Math.Abs(rowRect.Y) <= Math.Abs(DisplayRectangle.Y) ||
+                Math.Abs(DisplayRectangle.Y) + ClientSize.Height <= Math.Abs(rowRect.Y)) {
                 // Šî€‚É‚·‚éY‚ÌÀ•W‚ª‚mawo‹éŒ`‚Ì”ÍˆÍ”»’è‚Æ“¯‚¶êŠ‚È‚Ì‚Å
                 // scroll‚·‚éŽž‚É‚O”Ô–Ú‚ÌÀ•W‚¾‚Á‚½•ê‚ª‚O‚Ì‚Ü‚Ü‚¾‚ÆˆÚ“®‚µ‚È‚¢‚Ì‚Å
                 // ‰º‚É‚R‚O‚Ì—]”’‚ð‚Â‚¯‚Äˆ—‚µ‚Ä‚¢‚é
-                if (drd.Y == 24) {
-                    drd.Y = 0;
+                if (rowRect.Y == 24) {
+                    rowRect.Y = 0;
                 }
-                AutoScrollPosition = new Point(AutoScrollPosition.X, drd.Y);
+                AutoScrollPosition = new Point(AutoScrollPosition.X, rowRect.Y);
             }
 
             Rendo();

@@ -62,9 +62,9 @@ namespace Hand.Fendevio.Hojin38
 					// This switch keys on the VIEWIDX column, while FormMDIBase_MovingCell and
 					// ChangeRowEditStateEx use GetAllActiveRowIndex, so case numbers cannot be
 					// copied between them.
-					int rowIndex = (int)GetActiveRow()["VIEWIDX"];
+					int viewIdx = (int)GetActiveRow()["VIEWIDX"];
 				
-					switch (rowIndex.ToString())
+					switch (viewIdx.ToString())
 					{
 						case "1": case "2": case "3": case "4": case "5":
 						case "6": case "7":
@@ -508,9 +508,9 @@ namespace Hand.Fendevio.Hojin38
 		{
 			try
 			{
-				int rowIndex = (int)GetActiveRow()["VIEWIDX"];
+				int viewIdx = (int)GetActiveRow()["VIEWIDX"];
 			
-				using ( Dialog_TekiyoGakuMeisai dlg = new Dialog_TekiyoGakuMeisai(this.D,rowIndex))
+				using ( Dialog_TekiyoGakuMeisai dlg = new Dialog_TekiyoGakuMeisai(this.D,viewIdx))
 				{
 					// The dialog result is not checked. HTEKIY is recalculated after every close
 					// and before the active cell is redrawn, so the cell shows the recalculated

@@ -256,11 +256,11 @@ namespace Hand.Fendevio.Hojin38
 
         private void MovingCellDown(string fieldNo_)
         {
-            string[] anchor = fieldNo_.Split('_');
+            string[] parts = fieldNo_.Split('_');
             // The field number splits on '_' into five parts, so part 3 is the lane and part 4 the
             // row. "KZDAIR_T_5_4_106" gives lane 4, row 106.
-            int laneNo = int.Parse(anchor[3]);
-            int rowNo = int.Parse(anchor[4]);
+            int laneNo = int.Parse(parts[3]);
+            int rowNo = int.Parse(parts[4]);
             // Row 106 is clamped to 5 so the search starts at the day field, the highest row
             // tried. Going down, row 102 is never a target.
             if(5 < rowNo) rowNo = 5;
@@ -290,9 +290,9 @@ namespace Hand.Fendevio.Hojin38
 
         private void MovingCellUp(string fieldNo_)
         {
-            string[] anchor = fieldNo_.Split('_');
-            int laneNo = int.Parse(anchor[3]);
-            int rowNo = int.Parse(anchor[4]);
+            string[] parts = fieldNo_.Split('_');
+            int laneNo = int.Parse(parts[3]);
+            int rowNo = int.Parse(parts[4]);
 
 
             // Lanes 5 to 8 are skipped, so from lane 10 the order is 9, then 4, and from lane 9 it
@@ -450,10 +450,10 @@ namespace Hand.Fendevio.Hojin38
                     break;
             }
 
-            string[] indexA = fieldName_.Split('_');
+            string[] parts = fieldName_.Split('_');
             // Part 3 of the field number is the lane, for example 9 for "KZDAIR_T_5_9_11". It
             // names that lane's era and date fields, 5_9_102 and 5_9_3 to 5_9_5.
-            int no = int.Parse(indexA[3]);
+            int no = int.Parse(parts[3]);
             switch (value_)
             {
                 case "相続税":
@@ -619,7 +619,7 @@ namespace Hand.Fendevio.Hojin38
         /// パターン３（元号入力あり～年月入力あり）
         /// </summary>
         /// <param name="no"></param>
-        private void NenbunPattern3(int no_, int locationY__)
+        private void NenbunPattern3(int no_, int locationY_)
         {
             // Only the day is moved to 99 and locked. 分 is shown at 71, right after the month.
             const int locationX_month_base = 65;
@@ -628,15 +628,15 @@ namespace Hand.Fendevio.Hojin38
             this.D[string.Format("KZDAIR_T_5_{0}_102", no_)].A = FieldAttribute.Namespc;
             this.D[string.Format("KZDAIR_T_5_{0}_3", no_)].A = FieldAttribute.Namespc;
 
-            this.GetCell(string.Format("KZDAIR_T_5_{0}_4", no_)).Location = new Point(locationX_month_base, locationY__);
+            this.GetCell(string.Format("KZDAIR_T_5_{0}_4", no_)).Location = new Point(locationX_month_base, locationY_);
             this.D[string.Format("KZDAIR_T_5_{0}_4", no_)].A = FieldAttribute.Namespc;
 
-            this.GetCell(string.Format("KZDAIR_T_5_{0}_5", no_)).Location = new Point(locationX_day_invisible, locationY__);
+            this.GetCell(string.Format("KZDAIR_T_5_{0}_5", no_)).Location = new Point(locationX_day_invisible, locationY_);
             this.D[string.Format("KZDAIR_T_5_{0}_5", no_)].A = FieldAttribute.Lock;
 
             foreach (FixedCell fc in this.row1.FixedCells)
             {
-                if (fc.Location.Y != locationY__)
+                if (fc.Location.Y != locationY_)
                 {
                     continue;
                 }
@@ -768,8 +768,7 @@ namespace Hand.Fendevio.Hojin38
                     this.Row.ExecuteLeaveCell();
                 }
                 // Tab 0 uses row2 and tab 1 uses row3.
-                Row rc = (tabControl1.SelectedIndex == 0) ? this.row2 : this.row3;
-                this.MoveFieldNo("KZDAIR_T_8_1_2", rc);
+                this.MoveFieldNo("KZDAIR_T_8_1_2", (tabControl1.SelectedIndex == 0) ? this.row2 : this.row3);
             }
             // Cleared on every change, so the flag suppresses exactly one jump.
             isShiftTabMove = false;//タブコントロール用フラグ

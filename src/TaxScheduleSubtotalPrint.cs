@@ -124,8 +124,7 @@ namespace Hand.Fendevio.Hojin38
                     case "C20000_D_2_C123":
                         // Drops trailing zeros after the decimal point, then any bare point left
                         // over. "12.500" becomes "12.5", and "3.000" becomes "3".
-                        var trimedString = Regex.Replace(outrec_.Text[0], @"(\.\d*?)0+$", "$1");
-                        outrec_.Text[0] = trimedString.TrimEnd('.');
+                        outrec_.Text[0] = Regex.Replace(outrec_.Text[0], @"(\.\d*?)0+$", "$1").TrimEnd('.');
                         break;
                 }
             }

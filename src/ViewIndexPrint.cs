@@ -126,8 +126,7 @@ namespace Hand.Fendevio.Hojin38
 
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
-                string column = outrec_.FieldName.ToString();
-                switch (column)
+                switch (outrec_.FieldName.ToString())
                 {
                     case "K01000_T_1_1_62":
                     case "K01000_T_1_1_63":
