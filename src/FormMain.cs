@@ -207,8 +207,7 @@ namespace Hand.Fendevio.Hojin38
                 int version;
                 string error = File.Exists(file + ".lock") ? "HOJIN064" : !int.TryParse(lines.FirstOrDefault()?.Split(',').ElementAtOrDefault(1), out version) ? "HOJIN051"
                     : version > GenkaRendoVersion ? "HOJIN065" : version < GenkaRendoVersion ? "HOJIN066" : null;
-                decimal number;
-                if (error == null && lines.Skip(2).Select(l => l.Split(',')).Any(a => a.Length != 7 || !targets.ContainsKey(a[0]) || !a.Skip(3).All(v => decimal.TryParse(v, out number)))) error = "HOJIN051";
+                if (error == null && lines.Skip(2).Select(l => l.Split(',')).Any(a => a.Length != 7 || !targets.ContainsKey(a[0]) || !a.Skip(3).All(v => decimal.TryParse(v, out _)))) error = "HOJIN051";
                 if (error != null)
                 {
                     messageManagerKobetu.MessageShow(error, Path.GetFileName(file));

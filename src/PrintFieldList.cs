@@ -50,10 +50,10 @@ namespace Hand.Fendevio.Hojin
         private void AddDrawClass(System.Func<int, bool> isSelected_)
         {
             drawClasses.Clear();
-            string offices;
-            if (_officeTables.TryGetValue(ID, out offices))
+            string officeTable;
+            if (_officeTables.TryGetValue(ID, out officeTable))
             {
-                foreach (DataRow office in DataManager.T.Tables[offices].Select("", "VIEWIDX").Where(r => isSelected_((int)r["VIEWIDX"])))
+                foreach (DataRow office in DataManager.T.Tables[officeTable].Select("", "VIEWIDX").Where(r => isSelected_((int)r["VIEWIDX"])))
                 {
                     drawClasses.Add(new FieldListDraw(ID, DocumentName, new[] { "法人名　" + DataManager["X_NOZEISHANM"].S }.Concat(RowText(office.Table, office)).ToList()));
                 }
@@ -102,7 +102,7 @@ namespace Hand.Fendevio.Shared38
     {
         private const int LinesPerPage = 50;
 
-        public FieldListDraw(string id_, string title_, List<string> lines_) : base(id_, (DataManager)null)
+        public FieldListDraw(string id_, string title_, List<string> lines_) : base(id_, null)
         {
             Title = title_;
             Layout.Add(new LayoutRecord { Text = title_ + "（" + id_ + "）", X = 15F, Y = 10F, Width = 150F, Height = 7F, Size = 12F });

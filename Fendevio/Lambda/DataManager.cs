@@ -246,8 +246,8 @@ namespace Hand.Fendevio.Lambda
                     foreach (XElement column in table.Elements("Column"))
                     {
                         string name = (string)column.Attribute("Name");
-                        DataColumn value = rowTable.Columns.Add(name, ColumnType((string)column.Attribute("Type")));
-                        if (value.DataType == typeof(decimal) || value.DataType == typeof(int)) value.DefaultValue = 0;
+                        DataColumn valueColumn = rowTable.Columns.Add(name, ColumnType((string)column.Attribute("Type")));
+                        if (valueColumn.DataType == typeof(decimal) || valueColumn.DataType == typeof(int)) valueColumn.DefaultValue = 0;
                         rowTable.Columns.Add("A_" + name, typeof(FieldAttribute)).DefaultValue = DefaultAttribute(column);
                     }
                 }

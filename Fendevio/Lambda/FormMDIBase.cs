@@ -83,7 +83,7 @@ namespace Hand.Fendevio.Lambda
         /// <summary>
         /// 画面の入力領域（上から順）
         /// </summary>
-        private IEnumerable<Row> Rows
+        private IEnumerable<Row> OrderedRows
         {
             get { return Descendants(this).OfType<Row>().OrderBy(r => PointToClient(r.PointToScreen(Point.Empty)).Y).ThenBy(r => PointToClient(r.PointToScreen(Point.Empty)).X); }
         }
@@ -126,7 +126,7 @@ namespace Hand.Fendevio.Lambda
             LayoutRows();
             base.OnLoad(e);
             RefreshFixedEditors();
-            Cell first = Rows.Where(r => !IsOnHiddenTab(r)).SelectMany(r => r.Cells).FirstOrDefault(c => IsEditable(c.FNo));
+            Cell first = OrderedRows.Where(r => !IsOnHiddenTab(r)).SelectMany(r => r.Cells).FirstOrDefault(c => IsEditable(c.FNo));
             string fieldNo = this.DefaultFieldNo ?? first?.FNo;
             if (fieldNo != null) MoveFieldNo(fieldNo);
         }
@@ -267,7 +267,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public void MoveFieldNo(string fieldNo_)
         {
-            Row row = Rows.FirstOrDefault(r => r.Cells.Exists(c => c.FNo == fieldNo_));
+            Row row = OrderedRows.FirstOrDefault(r => r.Cells.Exists(c => c.FNo == fieldNo_));
             if (row == null) return;
             MoveCell(row, row.Cells.Find(c => c.FNo == fieldNo_), row == _row ? _record : 0);
         }
@@ -285,7 +285,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         protected void MoveFieldNo(string fieldNo_, int rowIndex_)
         {
-            Row row = Rows.First(r => r.Cells.Exists(c => c.FNo == fieldNo_));
+            Row row = OrderedRows.First(r => r.Cells.Exists(c => c.FNo == fieldNo_));
             MoveCell(row, row.Cells.Find(c => c.FNo == fieldNo_), rowIndex_);
         }
 
@@ -304,7 +304,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public void MoveFieldNoForSchemaCheck(string fieldNo_, int viewIdx_)
         {
-            Row row = Rows.FirstOrDefault(r => r.Cells.Exists(c => c.FNo == fieldNo_));
+            Row row = OrderedRows.FirstOrDefault(r => r.Cells.Exists(c => c.FNo == fieldNo_));
             if (row == null) return;
             if (!(row is Rows))
             {
@@ -357,7 +357,7 @@ namespace Hand.Fendevio.Lambda
                 }
             }
             LoadEditor();
-            Control focus = editor is laRadioGroup ? (Control)((laRadioGroup)editor).RadioButton.FirstOrDefault(r => r.Checked) ?? editor : editor;
+            Control focus = editor is laRadioGroup ? ((laRadioGroup)editor).RadioButton.FirstOrDefault(r => r.Checked) ?? editor : editor;
             focus.Focus();
             (editor as TextBox)?.SelectAll();
             ScrollIntoView(editor);
@@ -387,7 +387,7 @@ namespace Hand.Fendevio.Lambda
                 return;
             }
             bool back = e_.KeyCode == Keys.Up || (e_.Shift && (e_.KeyCode == Keys.Tab || e_.KeyCode == Keys.Enter));
-            List<Tuple<Row, Cell, int>> stops = Rows.Where(r => !IsOnHiddenTab(r))
+            List<Tuple<Row, Cell, int>> stops = OrderedRows.Where(r => !IsOnHiddenTab(r))
                 .SelectMany(r => Enumerable.Range(0, r.RecordCount).SelectMany(rec => r.Cells.Select(c => Tuple.Create(r, c, rec)))).ToList();
             int index = stops.FindIndex(s => s.Item1 == _row && s.Item2 == _cell && s.Item3 == _record);
             for (int i = index + (back ? -1 : 1); i >= 0 && i < stops.Count; i += back ? -1 : 1)
@@ -534,7 +534,7 @@ namespace Hand.Fendevio.Lambda
 
         private bool IsEditable(string fieldNo_)
         {
-            Row row = Rows.First(r => r.Cells.Exists(c => c.FNo == fieldNo_));
+            Row row = OrderedRows.First(r => r.Cells.Exists(c => c.FNo == fieldNo_));
             return row.RecordCount > 0 && IsEditable(row, row.Cells.Find(c => c.FNo == fieldNo_), 0);
         }
 
@@ -780,16 +780,16 @@ namespace Hand.Fendevio.Lambda
                 return;
             }
             MethodInfo adjacent = GetType().GetMethod("GetAdjacentFieldNo", BindingFlags.Public | BindingFlags.Static);
-            Func<string, string> move = f => (string)adjacent.Invoke(null, new object[] { f, isUp_, this.D });
+            Func<string, string> adjacentFieldNo = f => (string)adjacent.Invoke(null, new object[] { f, isUp_, this.D });
             foreach (Cell cell in _row.Cells.Where(c => c.Location.Y == _cell.Location.Y))
             {
-                Cell other = GetCell(move(cell.FNo));
+                Cell other = GetCell(adjacentFieldNo(cell.FNo));
                 if (other == null || other == cell || other.Location.X != cell.Location.X) continue;
                 string value = this.D[cell.FNo].S;
                 this.D[cell.FNo].SS = this.D[other.FNo].S;
                 this.D[other.FNo].SS = value;
             }
-            string fieldNo = move(_cell.FNo);
+            string fieldNo = adjacentFieldNo(_cell.FNo);
             ReDraw();
             MoveFieldNo(fieldNo, _row);
         }

@@ -15,7 +15,7 @@ namespace Hand.Fendevio.Lambda
     /// </summary>
     public class FormMDIGridBase : FormMDIBase
     {
-        private readonly string _table;
+        private readonly string _tableName;
         private readonly string _kenMei;
         private readonly string _jigyoshoMei;
 
@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Lambda
         {
             InitializeComponent();
             D = dataManager_;
-            _table = formId_ + "1";
+            _tableName = formId_ + "1";
             _kenMei = kenMei_;
             _jigyoshoMei = jigyoshoMei_;
             XElement table = MasterFileLibrary.Master.Elements("Form").Single(f => (string)f.Attribute("ID") == formId_).Elements("Table").First();
@@ -64,7 +64,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public override void DBReDraw()
         {
-            DataRow[] rows = D.T.Tables[_table].Select("", "VIEWIDX");
+            DataRow[] rows = D.T.Tables[_tableName].Select("", "VIEWIDX");
             ViewIndex = Math.Max(1, Math.Min(ViewIndex, rows.Length));
             if (this.dataGridView1.Rows.Count != rows.Length) FillList();
             for (int i = 0; i < rows.Length; i++)
@@ -82,12 +82,12 @@ namespace Hand.Fendevio.Lambda
         {
             _filling = true;
             this.dataGridView1.Rows.Clear();
-            foreach (DataRow row in D.T.Tables[_table].Select("", "VIEWIDX"))
+            foreach (DataRow row in D.T.Tables[_tableName].Select("", "VIEWIDX"))
             {
                 int index = this.dataGridView1.Rows.Add(null, null, row["VIEWIDX"]);
                 if ((int)row["VIEWIDX"] == ViewIndex) this.dataGridView1.Rows[index].Cells["KenMei"].Selected = true;
             }
-            D.CurrentViewIdx[_table] = ViewIndex;
+            D.CurrentViewIdx[_tableName] = ViewIndex;
             _filling = false;
         }
 
@@ -99,7 +99,7 @@ namespace Hand.Fendevio.Lambda
             if (_filling) return;
             CommitEditor();
             ViewIndex = (int)this.dataGridView1.Rows[e.RowIndex].Cells["Idx"].Value;
-            D.CurrentViewIdx[_table] = ViewIndex;
+            D.CurrentViewIdx[_tableName] = ViewIndex;
             ReDraw();
         }
 

@@ -75,7 +75,7 @@ namespace Hand.Fendevio.SchemaCheck
                         {
                             SchemaError error = new SchemaError { ID = id, Kubun = (string)menu["KUBUN"], Text = (string)menu["MEI"], FieldNo = fieldNo, ViewIdx = row == null ? 0 : (int)row["VIEWIDX"], Message = (string)field.Attribute("Message") };
                             errors.Add(error);
-                            listViewError.Items.Add(new ListViewItem(new[] { error.Text, row == null ? "" : error.ViewIdx.ToString(), Label("都道府県名", id, row), Label("市町村名", id, row), error.Message }) { Tag = error });
+                            listViewError.Items.Add(new ListViewItem(new[] { error.Text, row == null ? "" : error.ViewIdx.ToString(), CellText("都道府県名", id, row), CellText("市町村名", id, row), error.Message }) { Tag = error });
                         }
                     }
                 }
@@ -86,7 +86,7 @@ namespace Hand.Fendevio.SchemaCheck
         /// <summary>
         /// 行の都道府県名・市町村名（行のないエラーと、値のない列は空）
         /// </summary>
-        private string Label(string columnName_, string id_, DataRow row_)
+        private string CellText(string columnName_, string id_, DataRow row_)
         {
             try
             {

@@ -127,8 +127,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public void Remove(string key_)
         {
-            ToolStripMenuItem item = _tools[key_].Item;
-            _manager.RemoveItem(key_, item);
+            _manager.RemoveItem(key_, _tools[key_].Item);
             _tools.Remove(key_);
         }
 

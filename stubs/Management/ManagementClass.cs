@@ -35,10 +35,10 @@ namespace System.Management
                 }
                 cpus.Last()[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
             }
-            string maxFrequency = "/sys/devices/system/cpu/cpu0/cpufreq/cpuinfo_max_freq";
+            string maxFrequencyFile = "/sys/devices/system/cpu/cpu0/cpufreq/cpuinfo_max_freq";
             foreach (Dictionary<string, string> cpu in cpus.Where(c => c.Count > 0).GroupBy(c => c.ContainsKey("physical id") ? c["physical id"] : "0").Select(g => g.First()))
             {
-                string mhz = File.Exists(maxFrequency) ? (long.Parse(File.ReadAllText(maxFrequency).Trim()) / 1000).ToString()
+                string mhz = File.Exists(maxFrequencyFile) ? (long.Parse(File.ReadAllText(maxFrequencyFile).Trim()) / 1000).ToString()
                     : cpu.ContainsKey("cpu MHz") ? ((long)double.Parse(cpu["cpu MHz"], Globalization.CultureInfo.InvariantCulture)).ToString() : "0";
                 yield return new ManagementObject(new Dictionary<string, object> { { "Name", cpu.ContainsKey("model name") ? cpu["model name"] : string.Join(" ", new[] { "CPU implementer", "CPU part" }.Where(cpu.ContainsKey).Select(k => k + " " + cpu[k])) }, { "MaxClockSpeed", uint.Parse(mhz) } });
             }

@@ -136,12 +136,12 @@ namespace Hojin38.Tests
 
             DataManager loaded = new DataManager();
             loaded.Load(dm.FilePath);
-            DataTable rows = loaded.T.Tables["C060001"];
-            Assert.Equal(2, rows.Rows.Count);
-            Assert.Equal(12345.5m, rows.Rows[1]["C43"]);
-            Assert.Equal(FieldAttribute.Protect, (FieldAttribute)rows.Rows[1]["A_C43"]);
-            Assert.Equal(DBNull.Value, rows.Rows[0]["C2"]);
-            Assert.Equal(2, rows.Rows[1]["VIEWIDX"]);
+            DataTable table = loaded.T.Tables["C060001"];
+            Assert.Equal(2, table.Rows.Count);
+            Assert.Equal(12345.5m, table.Rows[1]["C43"]);
+            Assert.Equal(FieldAttribute.Protect, (FieldAttribute)table.Rows[1]["A_C43"]);
+            Assert.Equal(DBNull.Value, table.Rows[0]["C2"]);
+            Assert.Equal(2, table.Rows[1]["VIEWIDX"]);
             Assert.Equal("法人'名\"", loaded["K01000_T_1_1_54"].S);
             Assert.Equal(false, loaded.T.Tables["MainMenu"].Rows[1]["VISIBLE"]);
             Assert.Equal(typeof(int), loaded.T.Tables["MainMenu"].Columns["SORT"].DataType);

@@ -295,7 +295,7 @@ namespace Hojin38.Tests
             {
                 dialog.Show();
                 string[] boxes = { "checkBoxTeishutsu", "checkBoxNyuryoku", "checkBoxHikae" };
-                for (int i = 0; i < 3; i++) ((CheckBox)dialog.Controls.Find(boxes[i], true)[0]).Checked = targets_[i];
+                for (int i = 0; i < boxes.Length; i++) ((CheckBox)dialog.Controls.Find(boxes[i], true)[0]).Checked = targets_[i];
                 ((RadioButton)dialog.Controls.Find("radioButtonRange", true)[0]).Checked = true;
                 ((HandNumericEditor)dialog.Controls.Find("editorMinNo", true)[0]).Value = from_;
                 ((HandNumericEditor)dialog.Controls.Find("editorMaxNo", true)[0]).Value = to_;
@@ -375,7 +375,7 @@ namespace Hojin38.Tests
             c06530.DrawClasses[0].MaxPageNo = 3;
             printed = PrintedPdf(2, () => Kobetsu("C06530", dm, c06530, new[] { true, true, true }, 2, 3));
             Assert.Equal(4, printed);
-            Assert.Equal(4, c06530.DrawClasses[0].TargetFlags);
+            Assert.Equal((int)Targets.控用, c06530.DrawClasses[0].TargetFlags);
 
             PrintClass c07002 = PrintHojin.Load("C07002", dm, true);
             c07002.SetSelectedItems(2);

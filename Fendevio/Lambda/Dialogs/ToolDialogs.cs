@@ -94,7 +94,7 @@ namespace Hand.Fendevio.Lambda
                     int viewIdx = (int)row["VIEWIDX"];
                     foreach (DataColumn column in table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "VIEWIDX" && !c.ColumnName.StartsWith("A_")))
                     {
-                        row[column] = column.DataType == typeof(string) ? (object)(column.ColumnName + "-" + viewIdx)
+                        row[column] = column.DataType == typeof(string) ? column.ColumnName + "-" + viewIdx
                             : column.DataType == typeof(decimal) ? viewIdx * 1000m : column.DataType == typeof(int) ? (object)viewIdx : false;
                     }
                 }
