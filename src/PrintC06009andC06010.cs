@@ -3,7 +3,6 @@ namespace Hand.Fendevio.Hojin38
     using Hand.Fendevio.Lambda;
     using Hand.Fendevio.Lambda.Print;
     using static Hand.Fendevio.Lambda.Print.DrawClass;
-    using System;
     using System.Data;
 
     internal class PrintC06009andC06010 : PrintClass
