@@ -159,7 +159,7 @@ namespace Hand.Fendevio.Hojin38
                     {
                         if (radioButtonPage.Checked)
                         {
-                            docPrint.DefaultPageSettings.PrinterSettings.PrintRange = PrintRange.CurrentPage;
+                            docPrint.DefaultPageSettings.PrinterSettings.PrintRange = PrintRange.SomePages;
                             docPrint.PrinterSettings.FromPage = CurrentPageNo;
                             docPrint.PrinterSettings.ToPage = CurrentPageNo;
                         }

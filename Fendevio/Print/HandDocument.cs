@@ -9,7 +9,7 @@ namespace Hand.Fendevio.Lambda.Print
     /// <summary>
     /// 帳票（DrawClass）の並びを印刷するドキュメント。
     /// 帳票ごとに、TargetFlags の写しごとに、ページ 1～MaxPageNo を印刷する。
-    /// ページの番号は帳票のページを通して数え、PrinterSettings の印刷範囲（SomePages・CurrentPage の FromPage～ToPage）に入るページだけを印刷する。
+    /// ページの番号は帳票のページを通して数え、PrinterSettings の印刷範囲が SomePages のときは FromPage～ToPage に入るページだけを印刷する。
     /// </summary>
     public class HandDocument : PrintDocument
     {
@@ -48,7 +48,7 @@ namespace Hand.Fendevio.Lambda.Print
         {
             base.OnBeginPrint(e);
             IsAbort = false;
-            bool all = PrinterSettings.PrintRange != PrintRange.SomePages && PrinterSettings.PrintRange != PrintRange.CurrentPage;
+            bool all = PrinterSettings.PrintRange != PrintRange.SomePages;
             _pages = new List<Tuple<DrawClass, int, int>>();
             int offset = 0;
             foreach (DrawClass drawClass in DrawClassList)

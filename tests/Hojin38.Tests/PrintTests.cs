@@ -331,8 +331,32 @@ namespace Hojin38.Tests
             }
         }
 
+        /// <summary>プレビューで 次へ を next_ 回押し、印刷ボタンの個別印刷の画面で choose_ をしてから印刷し、PDF のページ数を返す</summary>
+        private static int PrintFromPreview(FormMain form_, int next_, Action<Form> choose_)
+        {
+            Exception error = null;
+            return PrintedPdf(1, () =>
+            {
+                FormMainTests.WhenOpened(f => f is Hand.Fendevio.Hojin38.PrintPreviewDialog, preview =>
+                {
+                    FormMainTests.WhenOpened(f => f is PrintKobetsuDialog, dialog =>
+                    {
+                        choose_(dialog);
+                        // 例外をメッセージループへ渡すとプレビューが閉じなくなるので、画面を閉じてから確かめる
+                        try { ((Button)dialog.Controls.Find("buttonPrintOut", true)[0]).PerformClick(); }
+                        catch (Exception ex) { error = ex; dialog.Close(); }
+                    });
+                    for (int i = 0; i < next_; i++) ((Button)preview.Controls.Find("buttonNext", true)[0]).PerformClick();
+                    ((Button)preview.Controls.Find("ButtonPrintOut", true)[0]).PerformClick();
+                    preview.Close();
+                });
+                FormMainTests.Click(form_, "印刷プレビュー");
+                Assert.Null(error);
+            });
+        }
+
         [Fact]
-        public void プレビューの印刷ボタンの個別印刷は入力したページの範囲をすべての写しと部数で印刷する()
+        public void プレビューの印刷ボタンの個別印刷は入力したページの範囲か表示しているページをすべての写しと部数で印刷する()
         {
             using (FormMain form = new FormMain())
             {
@@ -340,25 +364,21 @@ namespace Hojin38.Tests
                 FormMainTests.Click(form, "新規作成");
                 FormMainTests.Data(form).CreateInitDBRows("C073001", 30);
                 FormMainTests.Click(form, "C20500_TIHOU");
-                int printed = PrintedPdf(1, () =>
+                int printed = PrintFromPreview(form, 0, dialog =>
                 {
-                    FormMainTests.WhenOpened(f => f is Hand.Fendevio.Hojin38.PrintPreviewDialog, preview =>
-                    {
-                        FormMainTests.WhenOpened(f => f is PrintKobetsuDialog, dialog =>
-                        {
-                            ((RadioButton)dialog.Controls.Find("radioButtonRange", true)[0]).Checked = true;
-                            TypeNumber(dialog.Controls.Find("editorMinNo", true)[0], "2");
-                            TypeNumber(dialog.Controls.Find("editorMaxNo", true)[0], "3");
-                            ((NumericUpDown)dialog.Controls.Find("numericCopies", true)[0]).Value = 2;
-                            ((Button)dialog.Controls.Find("buttonPrintOut", true)[0]).PerformClick();
-                        });
-                        ((Button)preview.Controls.Find("ButtonPrintOut", true)[0]).PerformClick();
-                        preview.Close();
-                    });
-                    FormMainTests.Click(form, "印刷プレビュー");
+                    ((RadioButton)dialog.Controls.Find("radioButtonRange", true)[0]).Checked = true;
+                    TypeNumber(dialog.Controls.Find("editorMinNo", true)[0], "2");
+                    TypeNumber(dialog.Controls.Find("editorMaxNo", true)[0], "3");
+                    ((NumericUpDown)dialog.Controls.Find("numericCopies", true)[0]).Value = 2;
                 });
                 // C20500_1 の２ページ × 提出用・控用 × ２部
                 Assert.Equal(8, printed);
+
+                // 既定の 現在のページ：表示している２ページ目（C20500_1 の最終頁でない方）× 提出用・控用
+                Assert.Equal(2, PrintFromPreview(form, 1, dialog => { }));
+                string text = Run("pdftotext", LastPdf() + " -");
+                Assert.Contains("C20500_1", text);
+                Assert.DoesNotContain("最終頁", text);
             }
         }
 
